@@ -1,0 +1,877 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Xml;
+using BranoMex.DataAbstract.Expressions;
+using BranoMex.DataAbstract.Schema;
+using BranoMex.DataAbstract.Server;
+using BranoMex.Script.EcmaScript;
+using BranoMex.Script.EcmaScript.PropertyAccess;
+using BranoMex.SDK.Server;
+using BranoMex.DataAbstract;
+
+namespace BranoMex.DataAbstract.Scripting
+{
+  /// <summary>
+  /// Script-facing view of one schema update rule; every property reads and writes the wrapped rule
+  /// directly, so script edits change the live schema object.
+  /// </summary>
+  public class SchemaUpdateRuleWrapper : ISchemaWrapper
+  {
+    private readonly SchemaUpdateRule fUpdateRule;
+
+    protected object get_Native()
+    {
+      return this.fUpdateRule;
+    }
+
+    public SchemaUpdateRuleWrapper(SchemaUpdateRule updateRule)
+    {
+      this.fUpdateRule = updateRule;
+    }
+
+    public string description
+    {
+      get
+      {
+        return this.fUpdateRule.Description;
+      }
+      set
+      {
+        this.fUpdateRule.Description = value;
+      }
+    }
+
+    public string name
+    {
+      get
+      {
+        return this.fUpdateRule.Name;
+      }
+      set
+      {
+        this.fUpdateRule.Name = value;
+      }
+    }
+
+    public string dataTableName
+    {
+      get
+      {
+        return this.fUpdateRule.DataTableName;
+      }
+      set
+      {
+        this.fUpdateRule.DataTableName = value;
+      }
+    }
+
+    public bool doInsert
+    {
+      get
+      {
+        return this.fUpdateRule.AllowInsert;
+      }
+      set
+      {
+        this.fUpdateRule.AllowInsert = value;
+      }
+    }
+
+    public bool doUpdate
+    {
+      get
+      {
+        return this.fUpdateRule.AllowUpdate;
+      }
+      set
+      {
+        this.fUpdateRule.AllowUpdate = value;
+      }
+    }
+
+    public bool doDelete
+    {
+      get
+      {
+        return this.fUpdateRule.AllowDelete;
+      }
+      set
+      {
+        this.fUpdateRule.AllowDelete = value;
+      }
+    }
+
+    public string failureBehavior
+    {
+      get
+      {
+        return this.fUpdateRule.FailureBehavior.ToString();
+      }
+      set
+      {
+        // Parsing ignores case, so "ignore" and "Ignore" both work; a name that matches no
+        // FailureBehaviorType member makes Enum.Parse throw, and a null value throws as well.
+        this.fUpdateRule.FailureBehavior = (FailureBehaviorType) Enum.Parse(typeof (FailureBehaviorType), value, true);
+      }
+    }
+  }
+
+  /// <summary>
+  /// Script-facing view of a whole schema, exposing its tables, commands, relationships and update
+  /// rules as list wrappers built once at construction.
+  /// </summary>
+  public class SchemaWrapper : ObjectWrapper
+  {
+    private readonly GlobalObject fGlobal;
+    private readonly SchemaListWrapper fUpdateRules;
+    private readonly SchemaListWrapper fRelationships;
+    private readonly SchemaListWrapper fCommands;
+    private readonly SchemaListWrapper fDataTables;
+    private readonly BranoMex.DataAbstract.Schema.Schema fSchema;
+
+    /// <summary>
+    /// Emits the four list members without surrounding braces; the base serializer is expected to
+    /// wrap them with the simple properties.
+    /// </summary>
+    protected override string StringifyComplexProperties()
+    {
+      SchemaWrapper schemaWrapper = this;
+      StringBuilder stringBuilder = new StringBuilder();
+      stringBuilder.Append("\"dataTables\":");
+      stringBuilder.Append(schemaWrapper.dataTables.toJSON(this));
+      stringBuilder.Append(',');
+      stringBuilder.Append("\"commands\":");
+      stringBuilder.Append(schemaWrapper.commands.toJSON(this));
+      stringBuilder.Append(',');
+      stringBuilder.Append("\"relationships\":");
+      stringBuilder.Append(schemaWrapper.relationships.toJSON(this));
+      stringBuilder.Append(',');
+      stringBuilder.Append("\"updateRules\":");
+      stringBuilder.Append(schemaWrapper.updateRules.toJSON(this));
+      return stringBuilder.ToString();
+    }
+
+    public SchemaWrapper(GlobalObject global, BranoMex.DataAbstract.Schema.Schema schema)
+    {
+      this.fGlobal = global;
+      this.fSchema = schema;
+      this.fUpdateRules = new SchemaListWrapper(this.fGlobal, (IList) this.fSchema.UpdateRules);
+      this.fRelationships = new SchemaListWrapper(this.fGlobal, (IList) this.fSchema.Relationships);
+      this.fCommands = new SchemaListWrapper(this.fGlobal, (IList) this.fSchema.Commands);
+      // Plain, union and join tables are merged into one list so that scripts and findDataTable
+      // see a single table set. The list is a snapshot taken here, so tables added to the schema
+      // later do not appear in dataTables.
+      List<SchemaDataTable> list = new List<SchemaDataTable>();
+      list.AddRange((IEnumerable<SchemaDataTable>) this.fSchema.DataTables);
+      SchemaUnionDataTableCollection unionDataTables = this.fSchema.UnionDataTables;
+      // A schema may have no union or join collection at all; a null collection is skipped rather
+      // than enumerated.
+      if (unionDataTables != null)
+      {
+        using (IEnumerator<SchemaUnionDataTable> enumerator = ((Collection<SchemaUnionDataTable>) unionDataTables).GetEnumerator())
+        {
+          while (enumerator.MoveNext())
+          {
+            SchemaUnionDataTable current = enumerator.Current;
+            list.Add((SchemaDataTable) current);
+          }
+        }
+      }
+      SchemaJoinDataTableCollection joinDataTables = this.fSchema.JoinDataTables;
+      if (joinDataTables != null)
+      {
+        using (IEnumerator<SchemaJoinDataTable> enumerator = ((Collection<SchemaJoinDataTable>) joinDataTables).GetEnumerator())
+        {
+          while (enumerator.MoveNext())
+          {
+            SchemaJoinDataTable current = enumerator.Current;
+            list.Add((SchemaDataTable) current);
+          }
+        }
+      }
+      this.fDataTables = new SchemaListWrapper(this.fGlobal, (IList) list);
+    }
+
+    public SchemaListWrapper dataTables
+    {
+      get
+      {
+        return this.fDataTables;
+      }
+    }
+
+    public SchemaListWrapper commands
+    {
+      get
+      {
+        return this.fCommands;
+      }
+    }
+
+    public SchemaListWrapper relationships
+    {
+      get
+      {
+        return this.fRelationships;
+      }
+    }
+
+    public SchemaListWrapper updateRules
+    {
+      get
+      {
+        return this.fUpdateRules;
+      }
+    }
+
+    public int version
+    {
+      get
+      {
+        return this.fSchema.Version;
+      }
+      set
+      {
+        this.fSchema.Version = value;
+      }
+    }
+
+    public string customAttributes
+    {
+      get
+      {
+        return this.fSchema.CustomAttributes;
+      }
+      set
+      {
+        this.fSchema.CustomAttributes = value;
+      }
+    }
+
+    public SchemaCommandWrapper findCommand(string name)
+    {
+      // Wraps whatever FindItem returns, so an unknown name gives a wrapper around null rather
+      // than null itself.
+      return new SchemaCommandWrapper(this.fGlobal, this.fSchema.Commands.FindItem(name));
+    }
+
+    public SchemaDataTableWrapper findDataTable(string name)
+    {
+      // Searches the merged list, so union and join tables are found too; a match that is not a
+      // SchemaDataTable becomes null through the "as" cast.
+      return new SchemaDataTableWrapper(this.fGlobal, this.fDataTables.find(name) as SchemaDataTable);
+    }
+  }
+
+  /// <summary>
+  /// Read-only description of one result column: its name, zero-based ordinal and Data Abstract
+  /// data type name.
+  /// </summary>
+  public class SelectFieldInfo : ObjectWrapper
+  {
+    private readonly DataColumn fData;
+
+    public SelectFieldInfo(DataColumn column)
+    {
+      this.fData = column;
+    }
+
+    public string name
+    {
+      get
+      {
+        return this.fData.ColumnName;
+      }
+    }
+
+    public int index
+    {
+      get
+      {
+        return this.fData.Ordinal;
+      }
+    }
+
+    public string type
+    {
+      get
+      {
+        // AutoIncrement is passed along because an auto-increment column maps to a different data
+        // type than a plain column of the same CLR type.
+        return FieldUtils.TypeToDataType(this.fData.DataType, this.fData.AutoIncrement).ToString();
+      }
+    }
+  }
+
+  /// <summary>
+  /// Script-facing query result. Rows can be reached by index or walked with a forward cursor
+  /// through nextRow and reset.
+  /// </summary>
+  public class SelectResult : ObjectWrapper
+  {
+    private readonly DataTable fData;
+    private int fIndex;
+
+    [IndexerName("item")]
+    public SelectResultRow this[int index]
+    {
+      get
+      {
+        // A new row wrapper is created on every access, so two reads of the same index give
+        // distinct objects. An index outside the rows throws from the DataTable.
+        return new SelectResultRow(this.fData.Rows[index]);
+      }
+    }
+
+    protected override string StringifyComplexProperties()
+    {
+      SelectResult result = this;
+      StringBuilder stringBuilder = new StringBuilder();
+      stringBuilder.Append("\"fields\":[");
+      for (int i = 0; i < this.fData.Columns.Count; i++)
+      {
+        if (i > 0)
+          stringBuilder.Append(',');
+        stringBuilder.Append(result.getField(i).toJSON(this));
+      }
+      stringBuilder.Append(']');
+      stringBuilder.Append(",\"rows\":[");
+      for (int i = 0; i < this.fData.Rows.Count; i++)
+      {
+        if (i > 0)
+          stringBuilder.Append(',');
+        stringBuilder.Append(result[i].toJSON(this));
+      }
+      stringBuilder.Append(']');
+      return stringBuilder.ToString();
+    }
+
+    public SelectResult(DataTable table)
+    {
+      this.fData = table;
+      // A cursor of -1 means no row has been returned yet, so the first nextRow returns row 0.
+      this.fIndex = -1;
+    }
+
+    public int count
+    {
+      get
+      {
+        return this.fData.Rows.Count;
+      }
+    }
+
+    public int fieldCount
+    {
+      get
+      {
+        return this.fData.Columns.Count;
+      }
+    }
+
+    public void reset()
+    {
+      this.fIndex = -1;
+    }
+
+    public SelectResultRow nextRow()
+    {
+      SelectResult selectResult = this;
+      // At the end the cursor stays on the last row, so later calls keep returning null until
+      // reset; an empty result returns null at once.
+      if (this.fIndex + 1 >= selectResult.count)
+        return (SelectResultRow) null;
+      ++this.fIndex;
+      return selectResult[this.fIndex];
+    }
+
+    public SelectFieldInfo getField(int index)
+    {
+      return new SelectFieldInfo(this.fData.Columns[index]);
+    }
+
+    public SelectFieldInfo getField(string name)
+    {
+      SelectResult help = this;
+      int result;
+      // A name made only of digits is treated as an ordinal, so "2" means the third column. A
+      // column whose real name is numeric can therefore not be looked up by that name.
+      return int.TryParse(name, out result) ? help.getField(result) : new SelectFieldInfo(this.fData.Columns[name]);
+    }
+  }
+
+  /// <summary>
+  /// One result row. Missing values read as JavaScript undefined instead of throwing.
+  /// </summary>
+  public class SelectResultRow : ObjectWrapper
+  {
+    private readonly DataRow fRow;
+    private int fCount;
+
+    [IndexerName("item")]
+    public object this[int index]
+    {
+      get
+      {
+        // An out-of-range index gives undefined rather than an exception. This also covers an
+        // unknown column name, because IndexOf returns -1.
+        if (index < 0 || index >= this.fCount)
+          return (object) Undefined.Instance;
+        object obj = this.fRow[index];
+        // DBNull is mapped to undefined so that scripts never see the .NET null marker.
+        if (obj == null || obj == DBNull.Value)
+          return (object) Undefined.Instance;
+        return obj;
+      }
+    }
+
+    [IndexerName("item")]
+    public object this[string name]
+    {
+      get
+      {
+        SelectResultRow selectResultRow = this;
+        return selectResultRow[this.fRow.Table.Columns.IndexOf(name)];
+      }
+    }
+
+    protected override string StringifyComplexProperties()
+    {
+      StringBuilder stringBuilder = new StringBuilder();
+      stringBuilder.Append("\"items\":[");
+      for (int i = 0; i < this.fCount; i++)
+      {
+        object value = this.fRow[i];
+        // For JSON, DBNull becomes null instead of undefined. A value that serializes to an empty
+        // string is written as {} so the array stays valid JSON.
+        if (value == DBNull.Value)
+          value = (object) null;
+        string str = JSON.ToString(value);
+        if (i > 0)
+          stringBuilder.Append(',');
+        if (string.IsNullOrEmpty(str))
+          stringBuilder.Append("{}");
+        else
+          stringBuilder.Append(str);
+      }
+      stringBuilder.Append(']');
+      return stringBuilder.ToString();
+    }
+
+    public SelectResultRow(DataRow row)
+    {
+      this.fRow = row;
+      // The column count is captured when the row is built; columns added to the table later are
+      // neither indexed nor serialized.
+      this.fCount = this.fRow.Table.Columns.Count;
+    }
+
+    public int count
+    {
+      get
+      {
+        return this.fCount;
+      }
+      private set
+      {
+        this.fCount = value;
+      }
+    }
+  }
+
+  /// <summary>
+  /// Script access to the current session and its roles. Every member except available throws a
+  /// ScriptException when there is no usable session.
+  /// </summary>
+  public class SessionWrapper : ObjectWrapper
+  {
+    private readonly IScriptSession fSession;
+
+    public string roles
+    {
+      get
+      {
+        SessionWrapper sessionWrapper = this;
+        sessionWrapper.CheckIsSessionAvailable();
+        // Roles are exposed as one comma-separated string, and a null role array reads as the
+        // empty string.
+        return string.Join(new string(',', 1), this.fSession.Roles ?? new string[0]);
+      }
+      set
+      {
+        SessionWrapper sessionWrapper = this;
+        sessionWrapper.CheckIsSessionAvailable();
+        // Splitting on commas keeps any spaces and empty entries: "a, b" gives "a" and " b". A
+        // null value throws.
+        this.fSession.Roles = value.Split(',');
+      }
+    }
+
+    public string id
+    {
+      get
+      {
+        SessionWrapper sessionWrapper = this;
+        sessionWrapper.CheckIsSessionAvailable();
+        return this.fSession.ID;
+      }
+    }
+
+    public bool isNew
+    {
+      get
+      {
+        SessionWrapper sessionWrapper = this;
+        sessionWrapper.CheckIsSessionAvailable();
+        return this.fSession.New;
+      }
+    }
+
+    public bool expired
+    {
+      get
+      {
+        SessionWrapper sessionWrapper = this;
+        sessionWrapper.CheckIsSessionAvailable();
+        return this.fSession.Expired;
+      }
+    }
+
+    public int timeout
+    {
+      get
+      {
+        SessionWrapper sessionWrapper = this;
+        sessionWrapper.CheckIsSessionAvailable();
+        return this.fSession.Timeout;
+      }
+    }
+
+    [IndexerName("item")]
+    public object this[string key]
+    {
+      get
+      {
+        SessionWrapper sessionWrapper = this;
+        sessionWrapper.CheckIsSessionAvailable();
+        return this.fSession[key];
+      }
+      set
+      {
+        SessionWrapper sessionWrapper = this;
+        sessionWrapper.CheckIsSessionAvailable();
+        this.fSession[key] = value;
+      }
+    }
+
+    private void CheckIsSessionAvailable()
+    {
+      // A session object can exist and still not be Available, so both conditions are checked.
+      if (this.fSession == null || !this.fSession.Available)
+        throw new ScriptException("No session available (possible reasons: no SessionManager for this service or trying to access the session from the client)");
+    }
+
+    protected override string StringifyComplexProperties()
+    {
+      SessionWrapper sessionWrapper = this;
+      sessionWrapper.CheckIsSessionAvailable();
+      StringBuilder stringBuilder = new StringBuilder();
+      stringBuilder.Append("\"items\":{");
+      bool flag = false;
+      ReadOnlyCollection<string> names = this.fSession.Names;
+      if (names != null)
+      {
+        using (IEnumerator<string> enumerator = names.GetEnumerator())
+        {
+          while (enumerator.MoveNext())
+          {
+            string current = enumerator.Current;
+            string str = JSON.ToString(this.fSession[current]);
+            // Values that do not serialize are left out. The flag places commas only between items
+            // that were actually written.
+            if (!string.IsNullOrEmpty(str))
+            {
+              if (flag)
+                stringBuilder.Append(',');
+              else
+                flag = true;
+              stringBuilder.AppendFormat("{0}:{1}", (object) JSON.ToString((object) current), (object) str);
+            }
+          }
+        }
+      }
+      stringBuilder.Append('}');
+      return stringBuilder.ToString();
+    }
+
+    public SessionWrapper(IScriptSession session)
+    {
+      this.fSession = session;
+    }
+
+    public bool available
+    {
+      get
+      {
+        // Only checks for a session object; unlike CheckIsSessionAvailable it ignores the
+        // Available flag, so true does not guarantee that the other members will succeed.
+        return this.fSession != null;
+      }
+    }
+
+    public void addRole(string role)
+    {
+      SessionWrapper sessionWrapper = this;
+      sessionWrapper.CheckIsSessionAvailable();
+      this.fSession.AddRole(role);
+    }
+
+    public void removeRole(string role)
+    {
+      SessionWrapper sessionWrapper = this;
+      sessionWrapper.CheckIsSessionAvailable();
+      this.fSession.RemoveRole(role);
+    }
+
+    public bool hasRole(string role)
+    {
+      SessionWrapper sessionWrapper = this;
+      sessionWrapper.CheckIsSessionAvailable();
+      return this.fSession.HasRole(role);
+    }
+  }
+
+  /// <summary>
+  /// Script-facing view of an incoming table request. Version-specific members test for the V7 form
+  /// first and fall back to V5/V6; on older request forms they read null or 0 and their setters do
+  /// nothing.
+  /// </summary>
+  public class TableRequestWrapper : ObjectWrapper
+  {
+    private readonly GlobalObject fGlobal;
+    private readonly TableRequestInfo fV4;
+
+    public WhereExpressionWrapper whereBuilder
+    {
+      get
+      {
+        // V7 carries the where clause as a string, while V5 carries it as XML and reads through
+        // OuterXml.
+        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
+        if (fV4 != null)
+          return WhereBuilderWrapper.CreateWrapper(this.fGlobal, WhereExpression.FromString(fV4.WhereClause));
+        return WhereBuilderWrapper.CreateWrapper(this.fGlobal, WhereExpression.FromString(((this.fV4 as TableRequestInfoV5)?.WhereClause)?.OuterXml));
+      }
+      set
+      {
+        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
+        if (fV4 != null)
+        {
+          WhereExpressionWrapper whereExpressionWrapper = value;
+          // Assigning null clears the clause in both the string and the XML form.
+          fV4.WhereClause = whereExpressionWrapper != null ? whereExpressionWrapper.asString : (string) null;
+        }
+        else
+        {
+          TableRequestInfoV5 tableRequestInfoV5 = this.fV4 as TableRequestInfoV5;
+          if (tableRequestInfoV5 == null)
+            return;
+          WhereExpressionWrapper whereExpressionWrapper = value;
+          tableRequestInfoV5.WhereClause = whereExpressionWrapper != null ? whereExpressionWrapper.ToXmlNode() : (XmlNode) null;
+        }
+      }
+    }
+
+    public string sql
+    {
+      set
+      {
+        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
+        if (fV4 != null)
+        {
+          TableRequestInfoV7 tableRequestInfoV7 = fV4;
+          if (tableRequestInfoV7 == null)
+            return;
+          tableRequestInfoV7.DASQL = value;
+        }
+        else
+        {
+          TableRequestInfoV6 tableRequestInfoV6 = this.fV4 as TableRequestInfoV6;
+          if (tableRequestInfoV6 == null)
+            return;
+          tableRequestInfoV6.Sql = value;
+        }
+      }
+      get
+      {
+        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
+        if (fV4 != null)
+          return fV4.DASQL;
+        return (this.fV4 as TableRequestInfoV6)?.Sql;
+      }
+    }
+
+    public int dynSelectFieldCount
+    {
+      get
+      {
+        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
+        if (fV4 != null)
+        {
+          // Split never returns null, so the null check cannot fire. A DynamicSelect string with
+          // no separators, including the empty string, counts as one field.
+          string[] strArray = fV4.DynamicSelect.Split(';');
+          return strArray == null ? 0 : strArray.Length;
+        }
+        string[] source = (this.fV4 as TableRequestInfoV5)?.DynamicSelectFieldNames;
+        return source == null ? 0 : source.Length;
+      }
+    }
+
+    public string where
+    {
+      get
+      {
+        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
+        if (fV4 != null)
+          return fV4.WhereClause;
+        return (this.fV4 as TableRequestInfoV5)?.WhereClause?.OuterXml;
+      }
+      set
+      {
+        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
+        if (fV4 != null)
+        {
+          fV4.WhereClause = value;
+        }
+        else
+        {
+          TableRequestInfoV5 tableRequestInfoV5 = this.fV4 as TableRequestInfoV5;
+          if (tableRequestInfoV5 == null)
+            return;
+          if (value == null)
+            tableRequestInfoV5.WhereClause = (XmlNode) null;
+          else
+            tableRequestInfoV5.WhereClause = WhereExpression.FromString(value).ToXmlNode();
+        }
+      }
+    }
+
+    protected override string StringifyComplexProperties()
+    {
+      TableRequestWrapper tableRequestWrapper = this;
+      StringBuilder stringBuilder = new StringBuilder();
+      stringBuilder.Append("\"dynSelectFields\":[");
+      int fieldCount = tableRequestWrapper.dynSelectFieldCount;
+      for (int i = 0; i < fieldCount; i++)
+      {
+        if (i > 0)
+          stringBuilder.Append(',');
+        stringBuilder.Append(JSON.ToString((object) tableRequestWrapper.dynSelectField(i)));
+      }
+      stringBuilder.Append("],");
+      stringBuilder.Append("\"parameters\":[");
+      int parameterCount = tableRequestWrapper.parameterCount;
+      for (int i = 0; i < parameterCount; i++)
+      {
+        if (i > 0)
+          stringBuilder.Append(',');
+        stringBuilder.Append("{\"name\":");
+        stringBuilder.Append(JSON.ToString((object) tableRequestWrapper.parameterName(i)));
+        stringBuilder.Append(",\"value\":");
+        string str = JSON.ToString(tableRequestWrapper.parameterValue(i));
+        // A parameter value that serializes to an empty string is written as {} to keep the JSON
+        // valid.
+        if (string.IsNullOrEmpty(str))
+          str = "{}";
+        stringBuilder.Append(str);
+        stringBuilder.Append('}');
+      }
+      stringBuilder.Append(']');
+      return stringBuilder.ToString();
+    }
+
+    public TableRequestWrapper(GlobalObject global, TableRequestInfo request)
+    {
+      this.fGlobal = global;
+      this.fV4 = request;
+    }
+
+    public string userFilter
+    {
+      get
+      {
+        return this.fV4.UserFilter;
+      }
+      set
+      {
+        this.fV4.UserFilter = value;
+      }
+    }
+
+    public bool includeSchema
+    {
+      get
+      {
+        return this.fV4.IncludeSchema;
+      }
+      set
+      {
+        this.fV4.IncludeSchema = value;
+      }
+    }
+
+    public int maxRecords
+    {
+      get
+      {
+        return this.fV4.MaxRecords;
+      }
+      set
+      {
+        this.fV4.MaxRecords = value;
+      }
+    }
+
+    public int parameterCount
+    {
+      get
+      {
+        DataParameter[] parameters = this.fV4.Parameters;
+        // A request with no parameter array reports 0 parameters; parameterName and parameterValue
+        // index the array without any check.
+        return parameters == null ? 0 : parameters.Length;
+      }
+    }
+
+    public string parameterName(int index)
+    {
+      return this.fV4.Parameters[index].Name;
+    }
+
+    public object parameterValue(int index)
+    {
+      return this.fV4.Parameters[index].Value;
+    }
+
+    public string dynSelectField(int index)
+    {
+      string[] strArray;
+      if (this.fV4 is TableRequestInfoV7)
+        strArray = (this.fV4 as TableRequestInfoV7).DynamicSelect.Split(';');
+      else
+        strArray = (this.fV4 as TableRequestInfoV5)?.DynamicSelectFieldNames;
+      string[] source = strArray;
+      // Returns null only when there are no fields; an index past the end of a non-empty list
+      // throws.
+      if ((source != null ? source.Length : 0) > 0)
+        return strArray[index];
+      return (string) null;
+    }
+  }
+}
