@@ -8,7 +8,6 @@ namespace BranoVan {
   using BranoMex.DataAbstract;
   using BranoMex.DataAbstract.Linq;
   using BranoMex.DataAbstract.Schema;
-  using BranoMex.DataAbstract.Schema.Introspection;
 
   
   /// <summary>

@@ -4,7 +4,6 @@ using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
 using System.ComponentModel;
-using BranoMex.SDK.Types;
 
 namespace BranoVan
 {

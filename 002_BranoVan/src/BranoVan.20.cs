@@ -9,8 +9,6 @@ namespace BranoVan
 	using BranoMex.DataAbstract;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Schema.Types;
-	using EncryptionType=BranoMex.DataAbstract.Schema.EncryptionType;
 	
 	#region Entity `BranoVan.es_ct_step_plan_detail`
 	

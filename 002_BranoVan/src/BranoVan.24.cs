@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BeforeAfter = BranoMex.DataAbstract.Linq.BeforeAfter;
-using RelationType = BranoMex.DataAbstract.Schema.RelationType;
 using DataType = BranoMex.DataAbstract.Schema.DataType;
 
 namespace BranoVan {

@@ -7,7 +7,6 @@ namespace BranoVan
 	using System.Linq.Expressions;
 	using System.Xml.Serialization;
 	using BranoMex.DataAbstract;
-	using BranoMex.DataAbstract.Security;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
 

@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using System.Xml.Serialization;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Constraints;
 using BranoMex.DataAbstract.Linq;
 
 namespace BranoVan

@@ -523,7 +523,7 @@ namespace BranoVan {
             set {
                 // Reassigning the same node instance, or null over null, counts as unchanged and
                 // raises no events.
-                if ((System.Collections.Generic.Comparer<System.Xml.XmlNode>.Default.Compare(this.f____sol_xml_layout, value) != 0)) {
+                if ((!object.ReferenceEquals(this.f____sol_xml_layout, value))) {
                     this.OnPropertyChanging("sol_xml_layout");
                     this.f____sol_xml_layout = value;
                     this.OnPropertyChanged("sol_xml_layout");

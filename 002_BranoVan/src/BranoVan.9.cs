@@ -6,7 +6,6 @@ namespace BranoVan {
 	using System.ComponentModel;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Schema.Types;
 	using System.Collections;
 	
 	

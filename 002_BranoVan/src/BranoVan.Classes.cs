@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 namespace BranoVan {
 using System;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
     
     /// <summary>
     /// Row type for one fiscal-year cost and depreciation record of an asset. It supports three

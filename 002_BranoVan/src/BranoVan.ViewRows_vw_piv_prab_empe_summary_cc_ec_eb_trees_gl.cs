@@ -8,7 +8,6 @@ namespace BranoVan
     using System.Data.Linq.Mapping;
     using BranoMex.DataAbstract.Linq;
     using BranoMex.DataAbstract.Schema;
-    using BranoMex.DataAbstract.ModelAttributes;
     
     /// <summary>
     /// Row type for the vw_piv_prab_empe_summary_cc_ec_eb_trees_gl view named in

@@ -8,7 +8,6 @@ namespace BranoVan
   using System.Xml.Schema;
   using BranoMex.DataAbstract.Linq;
   using BranoMex.DataAbstract.Schema;
-  using BranoMex.DataAbstract.Schema.Types;
 
 /// <summary>
 /// Record for table es_staging_all_objects. Edits meant for the database go between BeginUpdate and

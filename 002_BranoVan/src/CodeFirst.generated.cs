@@ -6,7 +6,6 @@ namespace BranoVan {
     using BranoMex.DataAbstract.Linq;
     using BranoMex.DataAbstract.Schema;
 
-    [TableName("vw_rep_gl_budget_prepare")]
     public partial class vw_rep_gl_budget_prepare : ICloneable, INotifyPropertyChanged, INotifyPropertyChanging {
 
         /// <summary>

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Auth;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Messages;
-using BranoMex.DataAbstract.Parser;
 using BranoMex.DataAbstract.Schema;
 namespace BranoVan
 {

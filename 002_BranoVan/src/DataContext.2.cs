@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Linq.Expressions;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Storage;
 
 namespace BranoVan
 {

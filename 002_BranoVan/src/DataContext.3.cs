@@ -1,8 +1,6 @@
 namespace BranoVan {
   using System.Collections.Generic;
   using BranoMex.DataAbstract;
-  using BranoMex.DataAbstract.Store;
-  using BranoMex.DataAbstract.DataFilters;
 
   public partial class DataContext  {
     /// <summary>

@@ -18,14 +18,14 @@ namespace BranoVan
             // materialisation, so the getter hands back the same object that was assigned.
             set
             {
-                _vw_cube1215_sandbox = value;
+                f____vw_cube1215_sandbox = value;
             }
 
             // If the assigned value is a deferred LINQ query, each enumeration of this getter runs
             // that query again and may return different rows.
             get
             {
-                return _vw_cube1215_sandbox;
+                return f____vw_cube1215_sandbox;
             }
         }
 
@@ -36,12 +36,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_cube1210_sandbox = value;
+                f____vw_cube1210_sandbox = value;
             }
 
             get
             {
-                return _vw_cube1210_sandbox;
+                return f____vw_cube1210_sandbox;
             }
         }
 
@@ -52,12 +52,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_cube1202_sandbox = value;
+                f____vw_cube1202_sandbox = value;
             }
 
             get
             {
-                return _vw_cube1202_sandbox;
+                return f____vw_cube1202_sandbox;
             }
         }
 
@@ -68,12 +68,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_cube1121_sandbox = value;
+                f____vw_cube1121_sandbox = value;
             }
 
             get
             {
-                return _vw_cube1121_sandbox;
+                return f____vw_cube1121_sandbox;
             }
         }
 
@@ -84,12 +84,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_cube1120_sandbox = value;
+                f____vw_cube1120_sandbox = value;
             }
 
             get
             {
-                return _vw_cube1120_sandbox;
+                return f____vw_cube1120_sandbox;
             }
         }
 
@@ -100,12 +100,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_cube1114_sandbox = value;
+                f____vw_cube1114_sandbox = value;
             }
 
             get
             {
-                return _vw_cube1114_sandbox;
+                return f____vw_cube1114_sandbox;
             }
         }
 
@@ -116,12 +116,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_cube1105_sandbox = value;
+                f____vw_cube1105_sandbox = value;
             }
 
             get
             {
-                return _vw_cube1105_sandbox;
+                return f____vw_cube1105_sandbox;
             }
         }
 
@@ -132,12 +132,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_cube1102_sandbox = value;
+                f____vw_cube1102_sandbox = value;
             }
 
             get
             {
-                return _vw_cube1102_sandbox;
+                return f____vw_cube1102_sandbox;
             }
         }
 
@@ -148,12 +148,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_cube1101_sandbox = value;
+                f____vw_cube1101_sandbox = value;
             }
 
             get
             {
-                return _vw_cube1101_sandbox;
+                return f____vw_cube1101_sandbox;
             }
         }
 
@@ -164,12 +164,12 @@ namespace BranoVan
         {
             set
             {
-                _prc_get_cube_sb_cols_to_hide = value;
+                f____prc_get_cube_sb_cols_to_hide = value;
             }
 
             get
             {
-                return _prc_get_cube_sb_cols_to_hide;
+                return f____prc_get_cube_sb_cols_to_hide;
             }
         }
 
@@ -180,12 +180,12 @@ namespace BranoVan
         {
             set
             {
-                _prc_get_gl_summary = value;
+                f____prc_get_gl_summary = value;
             }
 
             get
             {
-                return _prc_get_gl_summary;
+                return f____prc_get_gl_summary;
             }
         }
 
@@ -199,12 +199,12 @@ namespace BranoVan
             // been assigned.
             set
             {
-                _vw_rep_billing_accounts_receivable = value;
+                f____vw_rep_billing_accounts_receivable = value;
             }
 
             get
             {
-                return _vw_rep_billing_accounts_receivable;
+                return f____vw_rep_billing_accounts_receivable;
             }
         }
 
@@ -215,12 +215,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_budget_documents = value;
+                f____vw_rep_budget_documents = value;
             }
 
             get
             {
-                return _vw_rep_budget_documents;
+                return f____vw_rep_budget_documents;
             }
         }
 
@@ -232,12 +232,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cost_centres = value;
+                f____vw_rep_cost_centres = value;
             }
 
             get
             {
-                return _vw_rep_cost_centres;
+                return f____vw_rep_cost_centres;
             }
         }
 
@@ -249,12 +249,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube_notes = value;
+                f____vw_rep_cube_notes = value;
             }
 
             get
             {
-                return _vw_rep_cube_notes;
+                return f____vw_rep_cube_notes;
             }
         }
 
@@ -265,12 +265,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube1101 = value;
+                f____vw_rep_cube1101 = value;
             }
 
             get
             {
-                return _vw_rep_cube1101;
+                return f____vw_rep_cube1101;
             }
         }
 
@@ -281,12 +281,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube1102 = value;
+                f____vw_rep_cube1102 = value;
             }
 
             get
             {
-                return _vw_rep_cube1102;
+                return f____vw_rep_cube1102;
             }
         }
 
@@ -297,12 +297,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube1105 = value;
+                f____vw_rep_cube1105 = value;
             }
 
             get
             {
-                return _vw_rep_cube1105;
+                return f____vw_rep_cube1105;
             }
         }
 
@@ -313,12 +313,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube1114 = value;
+                f____vw_rep_cube1114 = value;
             }
 
             get
             {
-                return _vw_rep_cube1114;
+                return f____vw_rep_cube1114;
             }
         }
 
@@ -329,12 +329,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube1120 = value;
+                f____vw_rep_cube1120 = value;
             }
 
             get
             {
-                return _vw_rep_cube1120;
+                return f____vw_rep_cube1120;
             }
         }
 
@@ -345,12 +345,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube1121 = value;
+                f____vw_rep_cube1121 = value;
             }
 
             get
             {
-                return _vw_rep_cube1121;
+                return f____vw_rep_cube1121;
             }
         }
 
@@ -361,12 +361,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube1202 = value;
+                f____vw_rep_cube1202 = value;
             }
 
             get
             {
-                return _vw_rep_cube1202;
+                return f____vw_rep_cube1202;
             }
         }
 
@@ -377,12 +377,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube1210 = value;
+                f____vw_rep_cube1210 = value;
             }
 
             get
             {
-                return _vw_rep_cube1210;
+                return f____vw_rep_cube1210;
             }
         }
 
@@ -393,12 +393,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube1215 = value;
+                f____vw_rep_cube1215 = value;
             }
 
             get
             {
-                return _vw_rep_cube1215;
+                return f____vw_rep_cube1215;
             }
         }
 
@@ -409,12 +409,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_cube1220 = value;
+                f____vw_rep_cube1220 = value;
             }
 
             get
             {
-                return _vw_rep_cube1220;
+                return f____vw_rep_cube1220;
             }
         }
 
@@ -426,12 +426,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_dashb_notes = value;
+                f____vw_rep_dashb_notes = value;
             }
 
             get
             {
-                return _vw_rep_dashb_notes;
+                return f____vw_rep_dashb_notes;
             }
         }
 
@@ -443,12 +443,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_employee_class_types = value;
+                f____vw_rep_employee_class_types = value;
             }
 
             get
             {
-                return _vw_rep_employee_class_types;
+                return f____vw_rep_employee_class_types;
             }
         }
 
@@ -460,12 +460,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_general_ledger_actual = value;
+                f____vw_rep_general_ledger_actual = value;
             }
 
             get
             {
-                return _vw_rep_general_ledger_actual;
+                return f____vw_rep_general_ledger_actual;
             }
         }
 
@@ -477,12 +477,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_general_ledger_actual_summary = value;
+                f____vw_rep_general_ledger_actual_summary = value;
             }
 
             get
             {
-                return _vw_rep_general_ledger_actual_summary;
+                return f____vw_rep_general_ledger_actual_summary;
             }
         }
 
@@ -494,12 +494,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_general_ledger_budget = value;
+                f____vw_rep_general_ledger_budget = value;
             }
 
             get
             {
-                return _vw_rep_general_ledger_budget;
+                return f____vw_rep_general_ledger_budget;
             }
         }
 
@@ -511,12 +511,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_gl_budget_prepare = value;
+                f____vw_rep_gl_budget_prepare = value;
             }
 
             get
             {
-                return _vw_rep_gl_budget_prepare;
+                return f____vw_rep_gl_budget_prepare;
             }
         }
 
@@ -524,12 +524,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_gl_budget_prepare_salary_dist = value;
+                f____vw_rep_gl_budget_prepare_salary_dist = value;
             }
 
             get
             {
-                return _vw_rep_gl_budget_prepare_salary_dist;
+                return f____vw_rep_gl_budget_prepare_salary_dist;
             }
         }
 
@@ -537,12 +537,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_gl_budget_prepare_tree_summary = value;
+                f____vw_rep_gl_budget_prepare_tree_summary = value;
             }
 
             get
             {
-                return _vw_rep_gl_budget_prepare_tree_summary;
+                return f____vw_rep_gl_budget_prepare_tree_summary;
             }
         }
 
@@ -554,12 +554,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_inventory_actual = value;
+                f____vw_rep_inventory_actual = value;
             }
 
             get
             {
-                return _vw_rep_inventory_actual;
+                return f____vw_rep_inventory_actual;
             }
         }
 
@@ -567,12 +567,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_inventory_actual_summary = value;
+                f____vw_rep_inventory_actual_summary = value;
             }
 
             get
             {
-                return _vw_rep_inventory_actual_summary;
+                return f____vw_rep_inventory_actual_summary;
             }
         }
 
@@ -584,12 +584,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_notes_and_attachments = value;
+                f____vw_rep_notes_and_attachments = value;
             }
 
             get
             {
-                return _vw_rep_notes_and_attachments;
+                return f____vw_rep_notes_and_attachments;
             }
         }
 
@@ -601,12 +601,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_payroll_actual = value;
+                f____vw_rep_payroll_actual = value;
             }
 
             get
             {
-                return _vw_rep_payroll_actual;
+                return f____vw_rep_payroll_actual;
             }
         }
 
@@ -614,12 +614,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_payroll_actual_summary = value;
+                f____vw_rep_payroll_actual_summary = value;
             }
 
             get
             {
-                return _vw_rep_payroll_actual_summary;
+                return f____vw_rep_payroll_actual_summary;
             }
         }
 
@@ -627,12 +627,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_payroll_budget = value;
+                f____vw_rep_payroll_budget = value;
             }
 
             get
             {
-                return _vw_rep_payroll_budget;
+                return f____vw_rep_payroll_budget;
             }
         }
 
@@ -640,12 +640,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_salary_grid_types = value;
+                f____vw_rep_salary_grid_types = value;
             }
 
             get
             {
-                return _vw_rep_salary_grid_types;
+                return f____vw_rep_salary_grid_types;
             }
         }
 
@@ -657,12 +657,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_salary_master = value;
+                f____vw_rep_salary_master = value;
             }
 
             get
             {
-                return _vw_rep_salary_master;
+                return f____vw_rep_salary_master;
             }
         }
 
@@ -670,12 +670,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_secondary_accounts = value;
+                f____vw_rep_secondary_accounts = value;
             }
 
             get
             {
-                return _vw_rep_secondary_accounts;
+                return f____vw_rep_secondary_accounts;
             }
         }
 
@@ -686,12 +686,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_statistics = value;
+                f____vw_rep_statistics = value;
             }
 
             get
             {
-                return _vw_rep_statistics;
+                return f____vw_rep_statistics;
             }
         }
 
@@ -702,12 +702,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_user_cost_centre_security = value;
+                f____vw_rep_user_cost_centre_security = value;
             }
 
             get
             {
-                return _vw_rep_user_cost_centre_security;
+                return f____vw_rep_user_cost_centre_security;
             }
         }
 
@@ -715,12 +715,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_vouchers = value;
+                f____vw_rep_vouchers = value;
             }
 
             get
             {
-                return _vw_rep_vouchers;
+                return f____vw_rep_vouchers;
             }
         }
 
@@ -732,12 +732,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_worksheet_items_allocations = value;
+                f____vw_rep_worksheet_items_allocations = value;
             }
 
             get
             {
-                return _vw_rep_worksheet_items_allocations;
+                return f____vw_rep_worksheet_items_allocations;
             }
         }
 
@@ -748,12 +748,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_pbm_ref_syp_ids_xref = value;
+                f____vw_pbm_ref_syp_ids_xref = value;
             }
 
             get
             {
-                return _vw_pbm_ref_syp_ids_xref;
+                return f____vw_pbm_ref_syp_ids_xref;
             }
         }
 
@@ -764,12 +764,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_preset_groups = value;
+                f____es_ct_preset_groups = value;
             }
 
             get
             {
-                return _es_ct_preset_groups;
+                return f____es_ct_preset_groups;
             }
         }
 
@@ -781,12 +781,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_lookup_info = value;
+                f____vw_lookup_info = value;
             }
 
             get
             {
-                return _vw_lookup_info;
+                return f____vw_lookup_info;
             }
         }
 
@@ -797,12 +797,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_reason_type_detail = value;
+                f____es_ct_reason_type_detail = value;
             }
 
             get
             {
-                return _es_ct_reason_type_detail;
+                return f____es_ct_reason_type_detail;
             }
         }
 
@@ -813,12 +813,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_earning_benefit_levels = value;
+                f____es_ct_earning_benefit_levels = value;
             }
 
             get
             {
-                return _es_ct_earning_benefit_levels;
+                return f____es_ct_earning_benefit_levels;
             }
         }
 
@@ -829,12 +829,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_earning_benefit_nodes = value;
+                f____es_ct_earning_benefit_nodes = value;
             }
 
             get
             {
-                return _es_ct_earning_benefit_nodes;
+                return f____es_ct_earning_benefit_nodes;
             }
         }
 
@@ -845,12 +845,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_employee_class_levels = value;
+                f____es_ct_employee_class_levels = value;
             }
 
             get
             {
-                return _es_ct_employee_class_levels;
+                return f____es_ct_employee_class_levels;
             }
         }
 
@@ -861,12 +861,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_employee_class_nodes = value;
+                f____es_ct_employee_class_nodes = value;
             }
 
             get
             {
-                return _es_ct_employee_class_nodes;
+                return f____es_ct_employee_class_nodes;
             }
         }
 
@@ -878,12 +878,12 @@ namespace BranoVan
         {
             set
             {
-                _prc_get_tree_levels = value;
+                f____prc_get_tree_levels = value;
             }
 
             get
             {
-                return _prc_get_tree_levels;
+                return f____prc_get_tree_levels;
             }
         }
 
@@ -895,12 +895,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_mat_refresh_info = value;
+                f____es_ct_mat_refresh_info = value;
             }
 
             get
             {
-                return _es_ct_mat_refresh_info;
+                return f____es_ct_mat_refresh_info;
             }
         }
 
@@ -913,12 +913,12 @@ namespace BranoVan
             // source rows change.
             set
             {
-                _vw_piv_staffing_worksheet = value;
+                f____vw_piv_staffing_worksheet = value;
             }
 
             get
             {
-                return _vw_piv_staffing_worksheet;
+                return f____vw_piv_staffing_worksheet;
             }
         }
 
@@ -926,12 +926,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_worksheet_items_allocations = value;
+                f____vw_piv_worksheet_items_allocations = value;
             }
 
             get
             {
-                return _vw_piv_worksheet_items_allocations;
+                return f____vw_piv_worksheet_items_allocations;
             }
         }
 
@@ -939,12 +939,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_salary_master = value;
+                f____vw_prv_salary_master = value;
             }
 
             get
             {
-                return _vw_prv_salary_master;
+                return f____vw_prv_salary_master;
             }
         }
 
@@ -952,12 +952,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_staffing_worksheet = value;
+                f____vw_prv_staffing_worksheet = value;
             }
 
             get
             {
-                return _vw_prv_staffing_worksheet;
+                return f____vw_prv_staffing_worksheet;
             }
         }
 
@@ -965,12 +965,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_worksheet_items_allocations = value;
+                f____vw_prv_worksheet_items_allocations = value;
             }
 
             get
             {
-                return _vw_prv_worksheet_items_allocations;
+                return f____vw_prv_worksheet_items_allocations;
             }
         }
 
@@ -978,12 +978,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_salary_grid_types = value;
+                f____vw_piv_salary_grid_types = value;
             }
 
             get
             {
-                return _vw_piv_salary_grid_types;
+                return f____vw_piv_salary_grid_types;
             }
         }
 
@@ -995,12 +995,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_dash1000 = value;
+                f____vw_dash1000 = value;
             }
 
             get
             {
-                return _vw_dash1000;
+                return f____vw_dash1000;
             }
         }
 
@@ -1008,12 +1008,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_dash1001 = value;
+                f____vw_dash1001 = value;
             }
 
             get
             {
-                return _vw_dash1001;
+                return f____vw_dash1001;
             }
         }
 
@@ -1024,12 +1024,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_account_service_area = value;
+                f____es_ct_account_service_area = value;
             }
 
             get
             {
-                return _es_ct_account_service_area;
+                return f____es_ct_account_service_area;
             }
         }
 
@@ -1041,12 +1041,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_account_stack_groups = value;
+                f____es_ct_account_stack_groups = value;
             }
 
             get
             {
-                return _es_ct_account_stack_groups;
+                return f____es_ct_account_stack_groups;
             }
         }
 
@@ -1054,12 +1054,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_account_stack_prefixes = value;
+                f____es_ct_account_stack_prefixes = value;
             }
 
             get
             {
-                return _es_ct_account_stack_prefixes;
+                return f____es_ct_account_stack_prefixes;
             }
         }
 
@@ -1067,12 +1067,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_cost_component_codes = value;
+                f____es_ct_cost_component_codes = value;
             }
 
             get
             {
-                return _es_ct_cost_component_codes;
+                return f____es_ct_cost_component_codes;
             }
         }
 
@@ -1080,12 +1080,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_cost_source_type = value;
+                f____es_ct_cost_source_type = value;
             }
 
             get
             {
-                return _es_ct_cost_source_type;
+                return f____es_ct_cost_source_type;
             }
         }
 
@@ -1097,12 +1097,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_diagnosis_code = value;
+                f____es_ct_diagnosis_code = value;
             }
 
             get
             {
-                return _es_ct_diagnosis_code;
+                return f____es_ct_diagnosis_code;
             }
         }
 
@@ -1110,12 +1110,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_product = value;
+                f____es_ct_product = value;
             }
 
             get
             {
-                return _es_ct_product;
+                return f____es_ct_product;
             }
         }
 
@@ -1127,12 +1127,12 @@ namespace BranoVan
         {
             set
             {
-                _es_patient_episode_detail = value;
+                f____es_patient_episode_detail = value;
             }
 
             get
             {
-                return _es_patient_episode_detail;
+                return f____es_patient_episode_detail;
             }
         }
 
@@ -1143,12 +1143,12 @@ namespace BranoVan
         {
             set
             {
-                _es_product_utilization = value;
+                f____es_product_utilization = value;
             }
 
             get
             {
-                return _es_product_utilization;
+                return f____es_product_utilization;
             }
         }
 
@@ -1159,12 +1159,12 @@ namespace BranoVan
         {
             set
             {
-                _es_relative_value_units = value;
+                f____es_relative_value_units = value;
             }
 
             get
             {
-                return _es_relative_value_units;
+                return f____es_relative_value_units;
             }
         }
 
@@ -1172,12 +1172,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_relative_value_units = value;
+                f____vw_prv_relative_value_units = value;
             }
 
             get
             {
-                return _vw_prv_relative_value_units;
+                return f____vw_prv_relative_value_units;
             }
         }
 
@@ -1185,12 +1185,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_product_utilization = value;
+                f____vw_prv_product_utilization = value;
             }
 
             get
             {
-                return _vw_prv_product_utilization;
+                return f____vw_prv_product_utilization;
             }
         }
 
@@ -1198,12 +1198,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_patient_episode_detail = value;
+                f____vw_prv_patient_episode_detail = value;
             }
 
             get
             {
-                return _vw_prv_patient_episode_detail;
+                return f____vw_prv_patient_episode_detail;
             }
         }
 
@@ -1214,12 +1214,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_pac_process = value;
+                f____es_ct_pac_process = value;
             }
 
             get
             {
-                return _es_ct_pac_process;
+                return f____es_ct_pac_process;
             }
         }
 
@@ -1231,12 +1231,12 @@ namespace BranoVan
         {
             set
             {
-                _es_pac_actuals = value;
+                f____es_pac_actuals = value;
             }
 
             get
             {
-                return _es_pac_actuals;
+                return f____es_pac_actuals;
             }
         }
 
@@ -1244,12 +1244,12 @@ namespace BranoVan
         {
             set
             {
-                _es_pac_detail = value;
+                f____es_pac_detail = value;
             }
 
             get
             {
-                return _es_pac_detail;
+                return f____es_pac_detail;
             }
         }
 
@@ -1257,12 +1257,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_pac_actuals = value;
+                f____vw_piv_pac_actuals = value;
             }
 
             get
             {
-                return _vw_piv_pac_actuals;
+                return f____vw_piv_pac_actuals;
             }
         }
 
@@ -1270,12 +1270,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_pac_detail = value;
+                f____vw_piv_pac_detail = value;
             }
 
             get
             {
-                return _vw_piv_pac_detail;
+                return f____vw_piv_pac_detail;
             }
         }
 
@@ -1283,12 +1283,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_patient_episode_detail = value;
+                f____vw_piv_patient_episode_detail = value;
             }
 
             get
             {
-                return _vw_piv_patient_episode_detail;
+                return f____vw_piv_patient_episode_detail;
             }
         }
 
@@ -1296,12 +1296,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_pac_actuals = value;
+                f____vw_prv_pac_actuals = value;
             }
 
             get
             {
-                return _vw_prv_pac_actuals;
+                return f____vw_prv_pac_actuals;
             }
         }
 
@@ -1309,12 +1309,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_pac_detail = value;
+                f____vw_prv_pac_detail = value;
             }
 
             get
             {
-                return _vw_prv_pac_detail;
+                return f____vw_prv_pac_detail;
             }
         }
 
@@ -1325,12 +1325,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_reclass_target_accounts = value;
+                f____es_ct_reclass_target_accounts = value;
             }
 
             get
             {
-                return _es_ct_reclass_target_accounts;
+                return f____es_ct_reclass_target_accounts;
             }
         }
 
@@ -1342,12 +1342,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_reclass_source_accounts = value;
+                f____es_ct_reclass_source_accounts = value;
             }
 
             get
             {
-                return _es_ct_reclass_source_accounts;
+                return f____es_ct_reclass_source_accounts;
             }
         }
 
@@ -1355,12 +1355,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_product_utilization = value;
+                f____vw_piv_product_utilization = value;
             }
 
             get
             {
-                return _vw_piv_product_utilization;
+                return f____vw_piv_product_utilization;
             }
         }
 
@@ -1368,12 +1368,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_relative_value_units = value;
+                f____vw_piv_relative_value_units = value;
             }
 
             get
             {
-                return _vw_piv_relative_value_units;
+                return f____vw_piv_relative_value_units;
             }
         }
 
@@ -1384,12 +1384,12 @@ namespace BranoVan
         {
             set
             {
-                _es_patient_episode_cost = value;
+                f____es_patient_episode_cost = value;
             }
 
             get
             {
-                return _es_patient_episode_cost;
+                return f____es_patient_episode_cost;
             }
         }
 
@@ -1397,12 +1397,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_patient_episode_cost = value;
+                f____vw_piv_patient_episode_cost = value;
             }
 
             get
             {
-                return _vw_piv_patient_episode_cost;
+                return f____vw_piv_patient_episode_cost;
             }
         }
 
@@ -1410,12 +1410,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_patient_episode_cost = value;
+                f____vw_prv_patient_episode_cost = value;
             }
 
             get
             {
-                return _vw_prv_patient_episode_cost;
+                return f____vw_prv_patient_episode_cost;
             }
         }
 
@@ -1427,12 +1427,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_detail_transfer_summary = value;
+                f____vw_detail_transfer_summary = value;
             }
 
             get
             {
-                return _vw_detail_transfer_summary;
+                return f____vw_detail_transfer_summary;
             }
         }
 
@@ -1443,12 +1443,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_equation_type = value;
+                f____es_ct_equation_type = value;
             }
 
             get
             {
-                return _es_ct_equation_type;
+                return f____es_ct_equation_type;
             }
         }
 
@@ -1456,12 +1456,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_rule_category_class = value;
+                f____es_ct_rule_category_class = value;
             }
 
             get
             {
-                return _es_ct_rule_category_class;
+                return f____es_ct_rule_category_class;
             }
         }
 
@@ -1473,12 +1473,12 @@ namespace BranoVan
         {
             set
             {
-                _es_trial_balance_rules = value;
+                f____es_trial_balance_rules = value;
             }
 
             get
             {
-                return _es_trial_balance_rules;
+                return f____es_trial_balance_rules;
             }
         }
 
@@ -1489,12 +1489,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_patient_episode_cost_summary = value;
+                f____vw_piv_patient_episode_cost_summary = value;
             }
 
             get
             {
-                return _vw_piv_patient_episode_cost_summary;
+                return f____vw_piv_patient_episode_cost_summary;
             }
         }
 
@@ -1502,12 +1502,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_patient_episode_cost_summary = value;
+                f____vw_prv_patient_episode_cost_summary = value;
             }
 
             get
             {
-                return _vw_prv_patient_episode_cost_summary;
+                return f____vw_prv_patient_episode_cost_summary;
             }
         }
 
@@ -1519,12 +1519,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_tree_cc_is_valid = value;
+                f____vw_tree_cc_is_valid = value;
             }
 
             get
             {
-                return _vw_tree_cc_is_valid;
+                return f____vw_tree_cc_is_valid;
             }
         }
 
@@ -1532,12 +1532,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_tree_eb_is_valid = value;
+                f____vw_tree_eb_is_valid = value;
             }
 
             get
             {
-                return _vw_tree_eb_is_valid;
+                return f____vw_tree_eb_is_valid;
             }
         }
 
@@ -1545,12 +1545,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_tree_ect_is_valid = value;
+                f____vw_tree_ect_is_valid = value;
             }
 
             get
             {
-                return _vw_tree_ect_is_valid;
+                return f____vw_tree_ect_is_valid;
             }
         }
 
@@ -1558,12 +1558,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_tree_jc_is_valid = value;
+                f____vw_tree_jc_is_valid = value;
             }
 
             get
             {
-                return _vw_tree_jc_is_valid;
+                return f____vw_tree_jc_is_valid;
             }
         }
 
@@ -1571,12 +1571,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_tree_se_is_valid = value;
+                f____vw_tree_se_is_valid = value;
             }
 
             get
             {
-                return _vw_tree_se_is_valid;
+                return f____vw_tree_se_is_valid;
             }
         }
 
@@ -1587,12 +1587,12 @@ namespace BranoVan
         {
             set
             {
-                _es_process_batch_notify = value;
+                f____es_process_batch_notify = value;
             }
 
             get
             {
-                return _es_process_batch_notify;
+                return f____es_process_batch_notify;
             }
         }
 
@@ -1603,12 +1603,12 @@ namespace BranoVan
         {
             set
             {
-                _es_automated_emails = value;
+                f____es_automated_emails = value;
             }
 
             get
             {
-                return _es_automated_emails;
+                return f____es_automated_emails;
             }
         }
 
@@ -1620,12 +1620,12 @@ namespace BranoVan
         {
             set
             {
-                _prc_get_or_update_budget_prepare_details = value;
+                f____prc_get_or_update_budget_prepare_details = value;
             }
 
             get
             {
-                return _prc_get_or_update_budget_prepare_details;
+                return f____prc_get_or_update_budget_prepare_details;
             }
         }
 
@@ -1633,12 +1633,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_users_with_sal_email = value;
+                f____vw_users_with_sal_email = value;
             }
 
             get
             {
-                return _vw_users_with_sal_email;
+                return f____vw_users_with_sal_email;
             }
         }
 
@@ -1649,12 +1649,12 @@ namespace BranoVan
         {
             set
             {
-                _es_admission_discharge_services = value;
+                f____es_admission_discharge_services = value;
             }
 
             get
             {
-                return _es_admission_discharge_services;
+                return f____es_admission_discharge_services;
             }
         }
 
@@ -1662,12 +1662,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_admission_discharge_services = value;
+                f____vw_piv_admission_discharge_services = value;
             }
 
             get
             {
-                return _vw_piv_admission_discharge_services;
+                return f____vw_piv_admission_discharge_services;
             }
         }
 
@@ -1675,12 +1675,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_admission_discharge_services = value;
+                f____vw_prv_admission_discharge_services = value;
             }
 
             get
             {
-                return _vw_prv_admission_discharge_services;
+                return f____vw_prv_admission_discharge_services;
             }
         }
 
@@ -1691,12 +1691,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_inflation_version = value;
+                f____es_ct_inflation_version = value;
             }
 
             get
             {
-                return _es_ct_inflation_version;
+                return f____es_ct_inflation_version;
             }
         }
 
@@ -1704,12 +1704,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_salary_master_step_review = value;
+                f____vw_prv_salary_master_step_review = value;
             }
 
             get
             {
-                return _vw_prv_salary_master_step_review;
+                return f____vw_prv_salary_master_step_review;
             }
         }
 
@@ -1721,12 +1721,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_payroll_actual_budget_summary = value;
+                f____vw_piv_payroll_actual_budget_summary = value;
             }
 
             get
             {
-                return _vw_piv_payroll_actual_budget_summary;
+                return f____vw_piv_payroll_actual_budget_summary;
             }
         }
 
@@ -1737,12 +1737,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_payroll_actual_default_trees = value;
+                f____vw_piv_payroll_actual_default_trees = value;
             }
 
             get
             {
-                return _vw_piv_payroll_actual_default_trees;
+                return f____vw_piv_payroll_actual_default_trees;
             }
         }
 
@@ -1750,12 +1750,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_payroll_budget_default_trees = value;
+                f____vw_piv_payroll_budget_default_trees = value;
             }
 
             get
             {
-                return _vw_piv_payroll_budget_default_trees;
+                return f____vw_piv_payroll_budget_default_trees;
             }
         }
 
@@ -1766,12 +1766,12 @@ namespace BranoVan
         {
             set
             {
-                _es_dashboards = value;
+                f____es_dashboards = value;
             }
 
             get
             {
-                return _es_dashboards;
+                return f____es_dashboards;
             }
         }
 
@@ -1782,12 +1782,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_glab_summary_cc_se_trees = value;
+                f____vw_piv_glab_summary_cc_se_trees = value;
             }
 
             get
             {
-                return _vw_piv_glab_summary_cc_se_trees;
+                return f____vw_piv_glab_summary_cc_se_trees;
             }
         }
 
@@ -1795,12 +1795,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_glab_summary_cc_se_trees = value;
+                f____vw_rep_glab_summary_cc_se_trees = value;
             }
 
             get
             {
-                return _vw_rep_glab_summary_cc_se_trees;
+                return f____vw_rep_glab_summary_cc_se_trees;
             }
         }
 
@@ -1808,12 +1808,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_general_ledger_actual_budget_summary = value;
+                f____vw_rep_general_ledger_actual_budget_summary = value;
             }
 
             get
             {
-                return _vw_rep_general_ledger_actual_budget_summary;
+                return f____vw_rep_general_ledger_actual_budget_summary;
             }
         }
 
@@ -1825,12 +1825,12 @@ namespace BranoVan
         {
             set
             {
-                _es_scorecard_data_detail = value;
+                f____es_scorecard_data_detail = value;
             }
 
             get
             {
-                return _es_scorecard_data_detail;
+                return f____es_scorecard_data_detail;
             }
         }
 
@@ -1838,12 +1838,12 @@ namespace BranoVan
         {
             set
             {
-                _es_scorecard_detail = value;
+                f____es_scorecard_detail = value;
             }
 
             get
             {
-                return _es_scorecard_detail;
+                return f____es_scorecard_detail;
             }
         }
 
@@ -1851,12 +1851,12 @@ namespace BranoVan
         {
             set
             {
-                _es_scorecard_master = value;
+                f____es_scorecard_master = value;
             }
 
             get
             {
-                return _es_scorecard_master;
+                return f____es_scorecard_master;
             }
         }
 
@@ -1864,12 +1864,12 @@ namespace BranoVan
         {
             set
             {
-                _es_scorecard_params = value;
+                f____es_scorecard_params = value;
             }
 
             get
             {
-                return _es_scorecard_params;
+                return f____es_scorecard_params;
             }
         }
 
@@ -1877,12 +1877,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_piv_scorecard_data_detail = value;
+                f____vw_piv_scorecard_data_detail = value;
             }
 
             get
             {
-                return _vw_piv_scorecard_data_detail;
+                return f____vw_piv_scorecard_data_detail;
             }
         }
 
@@ -1890,12 +1890,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_prv_scorecard_data_detail = value;
+                f____vw_prv_scorecard_data_detail = value;
             }
 
             get
             {
-                return _vw_prv_scorecard_data_detail;
+                return f____vw_prv_scorecard_data_detail;
             }
         }
 
@@ -1903,12 +1903,12 @@ namespace BranoVan
         {
             set
             {
-                _vw_rep_scorecard_data_detail = value;
+                f____vw_rep_scorecard_data_detail = value;
             }
 
             get
             {
-                return _vw_rep_scorecard_data_detail;
+                return f____vw_rep_scorecard_data_detail;
             }
         }
 
@@ -1919,12 +1919,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_diagnosis_group = value;
+                f____es_ct_diagnosis_group = value;
             }
 
             get
             {
-                return _es_ct_diagnosis_group;
+                return f____es_ct_diagnosis_group;
             }
         }
 
@@ -1932,12 +1932,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_product_group = value;
+                f____es_ct_product_group = value;
             }
 
             get
             {
-                return _es_ct_product_group;
+                return f____es_ct_product_group;
             }
         }
 
@@ -1949,12 +1949,12 @@ namespace BranoVan
         {
             set
             {
-                _prc_get_report_filter_info = value;
+                f____prc_get_report_filter_info = value;
             }
 
             get
             {
-                return _prc_get_report_filter_info;
+                return f____prc_get_report_filter_info;
             }
         }
 
@@ -1962,12 +1962,12 @@ namespace BranoVan
         {
             set
             {
-                _es_ct_pac_rule_category_class = value;
+                f____es_ct_pac_rule_category_class = value;
             }
 
             get
             {
-                return _es_ct_pac_rule_category_class;
+                return f____es_ct_pac_rule_category_class;
             }
         }
 
@@ -1979,12 +1979,12 @@ namespace BranoVan
         {
             set
             {
-                _es_pac_rules = value;
+                f____es_pac_rules = value;
             }
 
             get
             {
-                return _es_pac_rules;
+                return f____es_pac_rules;
             }
         }
     }

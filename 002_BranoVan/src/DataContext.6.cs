@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Remoting;
 
 namespace BranoVan {
 	public partial class DataContext {

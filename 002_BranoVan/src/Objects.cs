@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Store;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract;
 

@@ -5,10 +5,7 @@ namespace BranoVan
 	using System.ComponentModel;
 	using BranoMex.DataAbstract;
 	using BranoMex.DataAbstract.Linq;
-	using BranoMex.DataAbstract.Remote;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Schema.Types;
-	using BranoMex.DataAbstract.Storage;
 
 	/// <summary>
 	/// Row class for vw_mass_email_message. It has the es_mass_email_message columns plus four

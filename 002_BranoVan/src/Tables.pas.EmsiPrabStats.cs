@@ -6,7 +6,6 @@ namespace BranoVan
     using BranoMex.DataAbstract;
     using BranoMex.DataAbstract.Linq;
     using BranoMex.DataAbstract.Schema;
-    using BranoMex.SDK.Server; 
     
     /// <summary>
     /// Row of the vw_rep_prab_summary_empe_cc_ec_eb_trees_gl view, with one property per column.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 using BranoMex.DataAbstract.Linq;
 
 namespace BranoVan {

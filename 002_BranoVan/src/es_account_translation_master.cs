@@ -7,7 +7,6 @@ namespace BranoVan
 	using BranoMex.DataAbstract;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Schema.Types;
 	
 	
 	[TableName("es_account_translation_master")]

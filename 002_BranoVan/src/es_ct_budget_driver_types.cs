@@ -7,7 +7,6 @@ namespace BranoVan
 	using System.Collections.Generic;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
-	using ROUtils = BranoMex.DataAbstract.Utils;
 	
 	
 	/// <summary>

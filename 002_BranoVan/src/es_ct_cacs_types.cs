@@ -6,7 +6,6 @@ namespace BranoVan {
   using BranoMex.DataAbstract.Linq;
   using BranoMex.DataAbstract.Schema;
   using System.Xml.Serialization;
-  using BranoMex.DataAbstract.Linq.RunningQueries;
   
   /// <summary>
   /// Record for one es_ct_cacs_types row. It uses the same BeginUpdate, EndUpdate and CancelUpdate

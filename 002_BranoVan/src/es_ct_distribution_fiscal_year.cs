@@ -2,6 +2,9 @@ using System;
 using System.Collections;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
+using @int = System.Int32;
+using @string = System.String;
+using @decimal = System.Decimal;
 
 namespace BranoVan
 {

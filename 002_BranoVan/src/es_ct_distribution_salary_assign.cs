@@ -4,7 +4,6 @@ using System.Dynamic;
 
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Storage;
 using BranoMex.DataAbstract.Schema;
 
 namespace BranoVan

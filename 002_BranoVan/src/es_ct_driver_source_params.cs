@@ -5,7 +5,6 @@ namespace BranoVan
     using System.Collections;
     using System.Collections.Generic;
     using BranoMex.DataAbstract;
-    using BranoMex.DataAbstract.Utils;
     using BranoMex.DataAbstract.Linq;
     using BranoMex.DataAbstract.Schema;
     

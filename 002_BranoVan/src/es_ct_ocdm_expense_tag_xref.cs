@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 using BranoMex.DataAbstract.Linq;
 
 namespace BranoVan {

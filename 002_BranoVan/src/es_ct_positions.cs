@@ -6,7 +6,6 @@ using System.ComponentModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Validation;
 
 namespace BranoVan {
   /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 
 namespace BranoVan
 {

@@ -3,9 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Storages;
-using BranoMex.DataAbstract.Storages.Printable;
-using BranoMex.DataAbstract.Storages.ReadWriteSets;
 
 namespace BranoVan
 {

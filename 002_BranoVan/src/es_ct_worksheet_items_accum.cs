@@ -6,7 +6,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Cloning;
 
 namespace BranoVan
 {

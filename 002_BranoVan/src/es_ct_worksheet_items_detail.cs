@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.DataTypes;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Storage;
 using BranoMex.DataAbstract.Linq;
 using System.ComponentModel;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Remoting;
 using BranoMex.DataAbstract.Schema;
 using BranoMex.DataAbstract.Linq;
 

@@ -4,7 +4,6 @@ namespace BranoVan {
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using BranoMex.DataAbstract.Linq;
-	using BranoMex.DataAbstract.Utils;
 	using BranoMex.DataAbstract.Schema;
 	
 	/// <summary>

@@ -4,7 +4,6 @@ namespace BranoVan {
   using BranoMex.DataAbstract;
   using BranoMex.DataAbstract.Linq;
   using BranoMex.DataAbstract.Schema;
-  using BranoMex.DataAbstract.Utils;
   
   
   /// <summary>

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
-using BranoMex.SDK.Server;
-using BranoMex.SDK.Server.Persistence;
 namespace BranoVan
 {
 	#region Table Class

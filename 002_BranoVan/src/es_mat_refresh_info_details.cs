@@ -4,8 +4,6 @@ namespace BranoVan
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using BranoMex.DataAbstract.Linq;
-    using BranoMex.DataAbstract.Linq.Services;
-    using BranoMex.DataAbstract.Data;
 
     
     /// <summary>

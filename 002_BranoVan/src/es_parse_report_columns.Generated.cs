@@ -5,7 +5,6 @@ namespace BranoVan
 	using BranoMex.DataAbstract;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Schema.Types;
 
 	/// <summary>
 	/// Row of es_parse_report_columns mapped by the Data Abstract attributes below. Between

@@ -8,7 +8,6 @@ namespace BranoVan
     using System.Linq.Expressions;
     using BranoMex.DataAbstract;
     using BranoMex.DataAbstract.Schema;
-    using BranoMex.DataAbstract.Utils;
     using BranoMex.DataAbstract.Linq;
 
     /// <summary>

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Security;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 
 
 namespace BranoVan

@@ -11,7 +11,6 @@ using System.Linq.Expressions;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 
 namespace BranoVan
 {

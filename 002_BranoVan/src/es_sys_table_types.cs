@@ -5,12 +5,8 @@ using System.Xml.Serialization;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Streaming;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Conversion;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
-using BranoMex.DataAbstract.Utils;
 
 namespace BranoVan
 {

@@ -6,7 +6,6 @@ namespace BranoVan
   using System.ComponentModel;
   using BranoMex.DataAbstract;
   using BranoMex.DataAbstract.Linq;
-  using BranoMex.DataAbstract.Linq.Schema;
   using BranoMex.DataAbstract.Schema;
 
   /// <summary>

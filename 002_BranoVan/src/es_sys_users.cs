@@ -8,9 +8,7 @@ namespace BranoVan
     using System.Xml.Serialization;
     using BranoMex.DataAbstract;
     using BranoMex.DataAbstract.Linq;
-    using BranoMex.DataAbstract.Rules;
     using BranoMex.DataAbstract.Schema;
-    using BranoMex.DataAbstract.Schema.Types;
 
     /// <summary>
     /// One row of es_sys_users. Each setter stores a new value only when it differs from the

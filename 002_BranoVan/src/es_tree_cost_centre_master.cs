@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Rem = BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Expressions;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
 

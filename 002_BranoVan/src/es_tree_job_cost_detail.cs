@@ -8,7 +8,6 @@ namespace BranoVan {
 	using BranoMex.DataAbstract;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Schema.Types;
 	using System.Xml;
 	using System.Xml.Serialization;
 	

@@ -9,7 +9,6 @@ namespace BranoVan
     using BranoMex.DataAbstract.Linq;
     using System.Collections.Generic;
     using BranoMex.DataAbstract.Schema;
-    using BranoMex.DataAbstract.Schema.Types;
     
     
     /// <summary>

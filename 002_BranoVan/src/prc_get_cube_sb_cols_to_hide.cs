@@ -5,7 +5,6 @@ namespace BranoVan
     using BranoMex.DataAbstract;
     using BranoMex.DataAbstract.Linq;
     using BranoMex.DataAbstract.Schema;
-    using BranoMex.DataAbstract.Schema.Types;
 
     [TableName("prc_get_cube_sb_cols_to_hide")]
     public class prc_get_cube_sb_cols_to_hide : ICloneable, INotifyPropertyChanged, INotifyPropertyChanging

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Storage;
 
 namespace BranoVan
 {

@@ -5,7 +5,6 @@ namespace BranoVan
     using BranoMex.DataAbstract;
     using BranoMex.DataAbstract.Linq;
     using BranoMex.DataAbstract.Schema;
-    using BranoMex.DataAbstract.Schema.Types;
 
     [TableName("prc_get_gl_summary")]
     public class prc_get_gl_summary : ICloneable, INotifyPropertyChanged, INotifyPropertyChanging

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Store;
 using BranoMex.DataAbstract.Schema;
 
 namespace BranoVan {

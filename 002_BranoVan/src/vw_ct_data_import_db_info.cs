@@ -5,7 +5,6 @@ using System.ComponentModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Storage;
 
 namespace BranoVan {
     /// <summary>

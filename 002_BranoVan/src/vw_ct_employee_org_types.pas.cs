@@ -5,7 +5,6 @@ namespace BranoVan
   using System.Collections.Generic;
 
   using BranoMex.DataAbstract;
-  using BranoMex.DataAbstract.Data;
   using BranoMex.DataAbstract.Schema;
   using BranoMex.DataAbstract.Linq;
 

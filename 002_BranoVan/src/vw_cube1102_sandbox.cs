@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Store;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
-using BranoMex.DataAbstract.Rtti;
 
 namespace BranoVan {
 	/// <summary>

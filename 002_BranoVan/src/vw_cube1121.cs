@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Linq.Helpers;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 
 namespace BranoVan
 {

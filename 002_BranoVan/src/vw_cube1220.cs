@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Introspection;
 
 namespace BranoVan
 {

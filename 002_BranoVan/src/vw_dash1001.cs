@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Services;
 
 namespace BranoVan
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Parsers;
 using BranoMex.DataAbstract.Schema;
 
 namespace BranoVan {

@@ -8,7 +8,6 @@ namespace BranoVan
   using BranoMex.DataAbstract;
   using BranoMex.DataAbstract.Linq;
   using BranoMex.DataAbstract.Schema;
-  using BranoMex.DataAbstract.Schema.Types;
 
 /// <summary>
 /// Record bound to vw_missing_worksheet_profiles. It is mapped like the tables, with the same

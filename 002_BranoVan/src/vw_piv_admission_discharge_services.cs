@@ -8,8 +8,6 @@ namespace BranoVan
 	using ComponentModel = System.ComponentModel;
 
 	using BranoMex.DataAbstract;
-	using BranoMex.DataAbstract.Storage;
-	using BranoMex.DataAbstract.Courier;
 	using BranoMex.DataAbstract.Schema;
 	using BranoMex.DataAbstract.Linq;
 

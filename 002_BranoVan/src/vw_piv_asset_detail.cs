@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Storage;
 using BranoMex.DataAbstract.Schema;
 
 #endregion

@@ -10,9 +10,6 @@ namespace BranoVan {
 	using BranoMex.DataAbstract;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Services;		
-	using BranoMex.DataAbstract.Security;
-	using BranoMex.DataAbstract.Schema.Types;
 	
 	
 

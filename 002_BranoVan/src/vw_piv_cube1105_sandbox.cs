@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using System.Data.SqlTypes;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Linq.InternalExpressionNotation;
 using BranoMex.DataAbstract.Schema;
 
 namespace BranoVan

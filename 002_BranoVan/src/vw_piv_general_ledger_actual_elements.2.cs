@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Data;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
 

@@ -2,7 +2,6 @@ using System;
 
 namespace BranoVan
 {
-	[BranoMex.DataAbstract.Linq.TableNameAttribute("vw_piv_general_ledger_actual_elements")]
 	public partial class vw_piv_general_ledger_actual_elements
 		:ICloneable, System.ComponentModel.INotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanging
 	{

@@ -5,7 +5,6 @@ namespace BranoVan
         using System.ComponentModel;
         using BranoMex.DataAbstract;
         using BranoMex.DataAbstract.Schema;
-        using BranoMex.DataAbstract.Schema.Types;
         using BranoMex.DataAbstract.Linq;
 
         /// <summary>

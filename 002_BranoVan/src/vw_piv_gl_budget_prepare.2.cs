@@ -18,8 +18,6 @@ namespace BranoVan
 		/// fields are hidden from the debugger so each value shows once, under its property name,
 		/// rather than twice.
 		/// </summary>
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_description2;
 
 		/// <summary>
 		/// FieldName ties the property to its column. Here the property name, the column name and
@@ -59,8 +57,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_combined_description2;
 
 		/// <summary>
 		/// Compared and stored independently of cclvl_description2. Nothing in this class keeps the
@@ -82,8 +78,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int? f____ccnod_lev3_cclvl_id;
 
 		/// <summary>
 		/// Nullable level id: null is a value of its own, distinct from 0, and a fresh instance
@@ -108,8 +102,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_cost_centre_sgroup3;
 
 		[FieldName("cclvl_cost_centre_sgroup3")]
 		[DataType(DataType.WideString)]
@@ -127,8 +119,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_description3;
 
 		[FieldName("cclvl_description3")]
 		[DataType(DataType.WideString)]
@@ -146,8 +136,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_combined_description3;
 
 		[FieldName("cclvl_combined_description3")]
 		[DataType(DataType.WideString)]
@@ -165,8 +153,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int? f____ccnod_lev4_cclvl_id;
 
 		[FieldName("ccnod_lev4_cclvl_id")]
 		[DataType(DataType.Integer)]
@@ -184,8 +170,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_cost_centre_sgroup4;
 
 		[FieldName("cclvl_cost_centre_sgroup4")]
 		[DataType(DataType.WideString)]
@@ -203,8 +187,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_description4;
 
 		[FieldName("cclvl_description4")]
 		[DataType(DataType.WideString)]
@@ -222,8 +204,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_combined_description4;
 
 		[FieldName("cclvl_combined_description4")]
 		[DataType(DataType.WideString)]
@@ -241,8 +221,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int? f____ccnod_lev5_cclvl_id;
 
 		[FieldName("ccnod_lev5_cclvl_id")]
 		[DataType(DataType.Integer)]
@@ -260,8 +238,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_cost_centre_sgroup5;
 
 		[FieldName("cclvl_cost_centre_sgroup5")]
 		[DataType(DataType.WideString)]
@@ -279,8 +255,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_description5;
 
 		[FieldName("cclvl_description5")]
 		[DataType(DataType.WideString)]
@@ -298,8 +272,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cclvl_combined_description5;
 
 		[FieldName("cclvl_combined_description5")]
 		[DataType(DataType.WideString)]
@@ -321,8 +293,6 @@ namespace BranoVan
 		/// Non-nullable, so a fresh instance starts at 0 rather than null and this field cannot
 		/// hold a missing id.
 		/// </summary>
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int f____glbm_cc_id;
 
 		[FieldName("glbm_cc_id")]
 		[DataType(DataType.Integer)]
@@ -343,8 +313,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cc_cost_centre;
 
 		[FieldName("cc_cost_centre")]
 		[DataType(DataType.WideString)]
@@ -362,8 +330,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cc_description;
 
 		[FieldName("cc_description")]
 		[DataType(DataType.WideString)]
@@ -381,8 +347,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cc_combined_description;
 
 		[FieldName("cc_combined_description")]
 		[DataType(DataType.WideString)]
@@ -400,8 +364,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cc_cost_centre_alias;
 
 		[FieldName("cc_cost_centre_alias")]
 		[DataType(DataType.WideString)]
@@ -419,8 +381,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cc_sector;
 
 		[FieldName("cc_sector")]
 		[DataType(DataType.WideString)]
@@ -438,8 +398,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cc_short_cost_centre;
 
 		[FieldName("cc_short_cost_centre")]
 		[DataType(DataType.WideString)]
@@ -461,8 +419,6 @@ namespace BranoVan
 		/// Held in a single byte, so the setter accepts any value from 0 to 255 and a fresh
 		/// instance holds 0.
 		/// </summary>
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private byte f____cc_fiscal_year_start_month;
 
 		/// <summary>
 		/// DataType.Byte and the byte property type describe the same width. Changing one without
@@ -486,8 +442,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cc_manager_responsible;
 
 		[FieldName("cc_manager_responsible")]
 		[DataType(DataType.WideString)]
@@ -509,8 +463,6 @@ namespace BranoVan
 		/// Non-nullable like glbm_cc_id, so the same rule holds: starts at 0, and assigning 0 first
 		/// raises nothing.
 		/// </summary>
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int f____cc_cct_id;
 
 		[FieldName("cc_cct_id")]
 		[DataType(DataType.Integer)]
@@ -528,8 +480,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cct_account_type;
 
 		[FieldName("cct_account_type")]
 		[DataType(DataType.WideString)]
@@ -547,8 +497,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cct_description;
 
 		[FieldName("cct_description")]
 		[DataType(DataType.WideString)]
@@ -566,8 +514,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____cct_combined_description;
 
 		[FieldName("cct_combined_description")]
 		[DataType(DataType.WideString)]
@@ -589,8 +535,6 @@ namespace BranoVan
 		/// Non-nullable like glbm_cc_id, so it also starts at 0, and a first assignment of 0 raises
 		/// no events.
 		/// </summary>
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int f____cc_ent_id;
 
 		[FieldName("cc_ent_id")]
 		[DataType(DataType.Integer)]
@@ -608,8 +552,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____ent_entity_type;
 
 		[FieldName("ent_entity_type")]
 		[DataType(DataType.WideString)]
@@ -627,8 +569,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____ent_description;
 
 		[FieldName("ent_description")]
 		[DataType(DataType.WideString)]
@@ -646,8 +586,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____ent_combined_description;
 
 		[FieldName("ent_combined_description")]
 		[DataType(DataType.WideString)]
@@ -669,8 +607,6 @@ namespace BranoVan
 		/// Secondary level ids are nullable like the cost-centre level ids. They follow the
 		/// null-below-every-number rule rather than the starting-at-0 rule of the plain int ids.
 		/// </summary>
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int? f____senod_lev1_selvl_id;
 
 		[FieldName("senod_lev1_selvl_id")]
 		[DataType(DataType.Integer)]
@@ -688,8 +624,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____selvl_secondary_sgroup1;
 
 		/// <summary>
 		/// Compared with the same culture-sensitive string rule as every other text field, so null,
@@ -711,8 +645,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____selvl_description1;
 
 		[FieldName("selvl_description1")]
 		[DataType(DataType.WideString)]
@@ -730,8 +662,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____selvl_combined_description1;
 
 		[FieldName("selvl_combined_description1")]
 		[DataType(DataType.WideString)]
@@ -749,8 +679,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int? f____senod_lev2_selvl_id;
 
 		/// <summary>
 		/// Compared separately from senod_lev1_selvl_id. Nothing here ties one level id to another,
@@ -772,8 +700,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____selvl_secondary_sgroup2;
 
 		[FieldName("selvl_secondary_sgroup2")]
 		[DataType(DataType.WideString)]
@@ -791,8 +717,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____selvl_description2;
 
 		[FieldName("selvl_description2")]
 		[DataType(DataType.WideString)]
@@ -810,8 +734,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____selvl_combined_description2;
 
 		[FieldName("selvl_combined_description2")]
 		[DataType(DataType.WideString)]
@@ -829,8 +751,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int? f____senod_lev3_selvl_id;
 
 		[FieldName("senod_lev3_selvl_id")]
 		[DataType(DataType.Integer)]
@@ -848,8 +768,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____selvl_secondary_sgroup3;
 
 		[FieldName("selvl_secondary_sgroup3")]
 		[DataType(DataType.WideString)]
@@ -867,8 +785,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____selvl_description3;
 
 		[FieldName("selvl_description3")]
 		[DataType(DataType.WideString)]
@@ -886,8 +802,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____selvl_combined_description3;
 
 		[FieldName("selvl_combined_description3")]
 		[DataType(DataType.WideString)]
@@ -905,8 +819,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private int? f____senod_lev4_selvl_id;
 
 		[FieldName("senod_lev4_selvl_id")]
 		[DataType(DataType.Integer)]
@@ -924,8 +836,6 @@ namespace BranoVan
 				}
 			}
 		}
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		private string f____selvl_secondary_sgroup4;
 
 		[FieldName("selvl_secondary_sgroup4")]
 		[DataType(DataType.WideString)]

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Storage;
-using BranoMex.DataAbstract.Utils;
 using System.ComponentModel;
 using System.Xml.Serialization;
 

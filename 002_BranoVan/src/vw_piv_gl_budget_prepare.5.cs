@@ -1,6 +1,5 @@
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Extensions;
 using BranoMex.DataAbstract.Schema;
 using System;
 using System.Linq.Expressions;

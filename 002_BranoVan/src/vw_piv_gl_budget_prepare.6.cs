@@ -17,19 +17,19 @@ namespace BranoVan
     [FieldName("astyp_description"), DataType(DataType.WideString), LogChanges]
     public string astyp_description
     {
-      get { return __astyp_description; }
+      get { return f____astyp_description; }
       set
       {
         // Comparer<string>.Default compares with the current culture, not ordinally. Two strings
         // that culture treats as equal count as no change and the old text is kept. Null equals
         // null, but null and an empty string differ, so switching between them notifies.
-        if (Comparer<string>.Default.Compare(__astyp_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____astyp_description, value) != 0)
         {
           // The changing call runs before the field is assigned, so anything it reaches can still
           // read the old value. The changed call runs after, when the getter returns the new one.
           // Swapping these steps would hand both sides the same value.
           OnPropertyChanging("astyp_description");
-          __astyp_description = value;
+          f____astyp_description = value;
           // The name passed here must match the property name exactly, because bound views look a
           // property up by this string. The column name comes separately from the FieldName
           // attribute, so renaming the property means changing both strings.
@@ -41,13 +41,13 @@ namespace BranoVan
     [FieldName("astyp_combined_description"), DataType(DataType.WideString), LogChanges]
     public string astyp_combined_description
     {
-      get { return __astyp_combined_description; }
+      get { return f____astyp_combined_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__astyp_combined_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____astyp_combined_description, value) != 0)
         {
           OnPropertyChanging("astyp_combined_description");
-          __astyp_combined_description = value;
+          f____astyp_combined_description = value;
           OnPropertyChanged("astyp_combined_description");
         }
       }
@@ -60,13 +60,13 @@ namespace BranoVan
     [FieldName("glbu_frmu_id"), DataType(DataType.Integer), LogChanges]
     public int? glbu_frmu_id
     {
-      get { return __glbu_frmu_id; }
+      get { return f____glbu_frmu_id; }
       set
       {
-        if (Comparer<int?>.Default.Compare(__glbu_frmu_id, value) != 0)
+        if (Comparer<int?>.Default.Compare(f____glbu_frmu_id, value) != 0)
         {
           OnPropertyChanging("glbu_frmu_id");
-          __glbu_frmu_id = value;
+          f____glbu_frmu_id = value;
           OnPropertyChanged("glbu_frmu_id");
         }
       }
@@ -75,13 +75,13 @@ namespace BranoVan
     [FieldName("frmu_formula_type"), DataType(DataType.WideString), LogChanges]
     public string frmu_formula_type
     {
-      get { return __frmu_formula_type; }
+      get { return f____frmu_formula_type; }
       set
       {
-        if (Comparer<string>.Default.Compare(__frmu_formula_type, value) != 0)
+        if (Comparer<string>.Default.Compare(f____frmu_formula_type, value) != 0)
         {
           OnPropertyChanging("frmu_formula_type");
-          __frmu_formula_type = value;
+          f____frmu_formula_type = value;
           OnPropertyChanged("frmu_formula_type");
         }
       }
@@ -90,13 +90,13 @@ namespace BranoVan
     [FieldName("frmu_description"), DataType(DataType.WideString), LogChanges]
     public string frmu_description
     {
-      get { return __frmu_description; }
+      get { return f____frmu_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__frmu_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____frmu_description, value) != 0)
         {
           OnPropertyChanging("frmu_description");
-          __frmu_description = value;
+          f____frmu_description = value;
           OnPropertyChanged("frmu_description");
         }
       }
@@ -105,13 +105,13 @@ namespace BranoVan
     [FieldName("frmu_combined_description"), DataType(DataType.WideString), LogChanges]
     public string frmu_combined_description
     {
-      get { return __frmu_combined_description; }
+      get { return f____frmu_combined_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__frmu_combined_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____frmu_combined_description, value) != 0)
         {
           OnPropertyChanging("frmu_combined_description");
-          __frmu_combined_description = value;
+          f____frmu_combined_description = value;
           OnPropertyChanged("frmu_combined_description");
         }
       }
@@ -126,13 +126,13 @@ namespace BranoVan
     [FieldName("glbu_rea_id"), DataType(DataType.Integer), LogChanges]
     public int? glbu_rea_id
     {
-      get { return __glbu_rea_id; }
+      get { return f____glbu_rea_id; }
       set
       {
-        if (Comparer<int?>.Default.Compare(__glbu_rea_id, value) != 0)
+        if (Comparer<int?>.Default.Compare(f____glbu_rea_id, value) != 0)
         {
           OnPropertyChanging("glbu_rea_id");
-          __glbu_rea_id = value;
+          f____glbu_rea_id = value;
           OnPropertyChanged("glbu_rea_id");
         }
       }
@@ -141,13 +141,13 @@ namespace BranoVan
     [FieldName("rea_reason_type"), DataType(DataType.WideString), LogChanges]
     public string rea_reason_type
     {
-      get { return __rea_reason_type; }
+      get { return f____rea_reason_type; }
       set
       {
-        if (Comparer<string>.Default.Compare(__rea_reason_type, value) != 0)
+        if (Comparer<string>.Default.Compare(f____rea_reason_type, value) != 0)
         {
           OnPropertyChanging("rea_reason_type");
-          __rea_reason_type = value;
+          f____rea_reason_type = value;
           OnPropertyChanged("rea_reason_type");
         }
       }
@@ -156,13 +156,13 @@ namespace BranoVan
     [FieldName("rea_description"), DataType(DataType.WideString), LogChanges]
     public string rea_description
     {
-      get { return __rea_description; }
+      get { return f____rea_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__rea_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____rea_description, value) != 0)
         {
           OnPropertyChanging("rea_description");
-          __rea_description = value;
+          f____rea_description = value;
           OnPropertyChanged("rea_description");
         }
       }
@@ -171,13 +171,13 @@ namespace BranoVan
     [FieldName("rea_combined_description"), DataType(DataType.WideString), LogChanges]
     public string rea_combined_description
     {
-      get { return __rea_combined_description; }
+      get { return f____rea_combined_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__rea_combined_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____rea_combined_description, value) != 0)
         {
           OnPropertyChanging("rea_combined_description");
-          __rea_combined_description = value;
+          f____rea_combined_description = value;
           OnPropertyChanged("rea_combined_description");
         }
       }
@@ -186,13 +186,13 @@ namespace BranoVan
     [FieldName("glbu_adjv_id"), DataType(DataType.Integer), LogChanges]
     public int? glbu_adjv_id
     {
-      get { return __glbu_adjv_id; }
+      get { return f____glbu_adjv_id; }
       set
       {
-        if (Comparer<int?>.Default.Compare(__glbu_adjv_id, value) != 0)
+        if (Comparer<int?>.Default.Compare(f____glbu_adjv_id, value) != 0)
         {
           OnPropertyChanging("glbu_adjv_id");
-          __glbu_adjv_id = value;
+          f____glbu_adjv_id = value;
           OnPropertyChanged("glbu_adjv_id");
         }
       }
@@ -201,13 +201,13 @@ namespace BranoVan
     [FieldName("adjv_description"), DataType(DataType.WideString), LogChanges]
     public string adjv_description
     {
-      get { return __adjv_description; }
+      get { return f____adjv_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__adjv_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____adjv_description, value) != 0)
         {
           OnPropertyChanging("adjv_description");
-          __adjv_description = value;
+          f____adjv_description = value;
           OnPropertyChanged("adjv_description");
         }
       }
@@ -216,13 +216,13 @@ namespace BranoVan
     [FieldName("glbu_ifma_id"), DataType(DataType.Integer), LogChanges]
     public int? glbu_ifma_id
     {
-      get { return __glbu_ifma_id; }
+      get { return f____glbu_ifma_id; }
       set
       {
-        if (Comparer<int?>.Default.Compare(__glbu_ifma_id, value) != 0)
+        if (Comparer<int?>.Default.Compare(f____glbu_ifma_id, value) != 0)
         {
           OnPropertyChanging("glbu_ifma_id");
-          __glbu_ifma_id = value;
+          f____glbu_ifma_id = value;
           OnPropertyChanged("glbu_ifma_id");
         }
       }
@@ -231,13 +231,13 @@ namespace BranoVan
     [FieldName("ifma_description"), DataType(DataType.WideString), LogChanges]
     public string ifma_description
     {
-      get { return __ifma_description; }
+      get { return f____ifma_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__ifma_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____ifma_description, value) != 0)
         {
           OnPropertyChanging("ifma_description");
-          __ifma_description = value;
+          f____ifma_description = value;
           OnPropertyChanged("ifma_description");
         }
       }
@@ -246,13 +246,13 @@ namespace BranoVan
     [FieldName("sama_empe_id"), DataType(DataType.Integer), LogChanges]
     public int? sama_empe_id
     {
-      get { return __sama_empe_id; }
+      get { return f____sama_empe_id; }
       set
       {
-        if (Comparer<int?>.Default.Compare(__sama_empe_id, value) != 0)
+        if (Comparer<int?>.Default.Compare(f____sama_empe_id, value) != 0)
         {
           OnPropertyChanging("sama_empe_id");
-          __sama_empe_id = value;
+          f____sama_empe_id = value;
           OnPropertyChanged("sama_empe_id");
         }
       }
@@ -266,13 +266,13 @@ namespace BranoVan
     [FieldName("empe_employee_number"), DataType(DataType.WideString), LogChanges]
     public string empe_employee_number
     {
-      get { return __empe_employee_number; }
+      get { return f____empe_employee_number; }
       set
       {
-        if (Comparer<string>.Default.Compare(__empe_employee_number, value) != 0)
+        if (Comparer<string>.Default.Compare(f____empe_employee_number, value) != 0)
         {
           OnPropertyChanging("empe_employee_number");
-          __empe_employee_number = value;
+          f____empe_employee_number = value;
           OnPropertyChanged("empe_employee_number");
         }
       }
@@ -281,13 +281,13 @@ namespace BranoVan
     [FieldName("empe_employee_name"), DataType(DataType.WideString), LogChanges]
     public string empe_employee_name
     {
-      get { return __empe_employee_name; }
+      get { return f____empe_employee_name; }
       set
       {
-        if (Comparer<string>.Default.Compare(__empe_employee_name, value) != 0)
+        if (Comparer<string>.Default.Compare(f____empe_employee_name, value) != 0)
         {
           OnPropertyChanging("empe_employee_name");
-          __empe_employee_name = value;
+          f____empe_employee_name = value;
           OnPropertyChanged("empe_employee_name");
         }
       }
@@ -296,13 +296,13 @@ namespace BranoVan
     [FieldName("empe_combined_description"), DataType(DataType.WideString), LogChanges]
     public string empe_combined_description
     {
-      get { return __empe_combined_description; }
+      get { return f____empe_combined_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__empe_combined_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____empe_combined_description, value) != 0)
         {
           OnPropertyChanging("empe_combined_description");
-          __empe_combined_description = value;
+          f____empe_combined_description = value;
           OnPropertyChanged("empe_combined_description");
         }
       }
@@ -311,13 +311,13 @@ namespace BranoVan
     [FieldName("sama_sgt_id"), DataType(DataType.Integer), LogChanges]
     public int? sama_sgt_id
     {
-      get { return __sama_sgt_id; }
+      get { return f____sama_sgt_id; }
       set
       {
-        if (Comparer<int?>.Default.Compare(__sama_sgt_id, value) != 0)
+        if (Comparer<int?>.Default.Compare(f____sama_sgt_id, value) != 0)
         {
           OnPropertyChanging("sama_sgt_id");
-          __sama_sgt_id = value;
+          f____sama_sgt_id = value;
           OnPropertyChanged("sama_sgt_id");
         }
       }
@@ -326,13 +326,13 @@ namespace BranoVan
     [FieldName("sgt_grid_code"), DataType(DataType.WideString), LogChanges]
     public string sgt_grid_code
     {
-      get { return __sgt_grid_code; }
+      get { return f____sgt_grid_code; }
       set
       {
-        if (Comparer<string>.Default.Compare(__sgt_grid_code, value) != 0)
+        if (Comparer<string>.Default.Compare(f____sgt_grid_code, value) != 0)
         {
           OnPropertyChanging("sgt_grid_code");
-          __sgt_grid_code = value;
+          f____sgt_grid_code = value;
           OnPropertyChanged("sgt_grid_code");
         }
       }
@@ -341,13 +341,13 @@ namespace BranoVan
     [FieldName("sgt_description"), DataType(DataType.WideString), LogChanges]
     public string sgt_description
     {
-      get { return __sgt_description; }
+      get { return f____sgt_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__sgt_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____sgt_description, value) != 0)
         {
           OnPropertyChanging("sgt_description");
-          __sgt_description = value;
+          f____sgt_description = value;
           OnPropertyChanged("sgt_description");
         }
       }
@@ -356,13 +356,13 @@ namespace BranoVan
     [FieldName("sgt_combined_description"), DataType(DataType.WideString), LogChanges]
     public string sgt_combined_description
     {
-      get { return __sgt_combined_description; }
+      get { return f____sgt_combined_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__sgt_combined_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____sgt_combined_description, value) != 0)
         {
           OnPropertyChanging("sgt_combined_description");
-          __sgt_combined_description = value;
+          f____sgt_combined_description = value;
           OnPropertyChanged("sgt_combined_description");
         }
       }
@@ -371,13 +371,13 @@ namespace BranoVan
     [FieldName("glbu_dsma_id"), DataType(DataType.Integer), LogChanges]
     public int? glbu_dsma_id
     {
-      get { return __glbu_dsma_id; }
+      get { return f____glbu_dsma_id; }
       set
       {
-        if (Comparer<int?>.Default.Compare(__glbu_dsma_id, value) != 0)
+        if (Comparer<int?>.Default.Compare(f____glbu_dsma_id, value) != 0)
         {
           OnPropertyChanging("glbu_dsma_id");
-          __glbu_dsma_id = value;
+          f____glbu_dsma_id = value;
           OnPropertyChanged("glbu_dsma_id");
         }
       }
@@ -386,13 +386,13 @@ namespace BranoVan
     [FieldName("dsma_distribution_code"), DataType(DataType.WideString), LogChanges]
     public string dsma_distribution_code
     {
-      get { return __dsma_distribution_code; }
+      get { return f____dsma_distribution_code; }
       set
       {
-        if (Comparer<string>.Default.Compare(__dsma_distribution_code, value) != 0)
+        if (Comparer<string>.Default.Compare(f____dsma_distribution_code, value) != 0)
         {
           OnPropertyChanging("dsma_distribution_code");
-          __dsma_distribution_code = value;
+          f____dsma_distribution_code = value;
           OnPropertyChanged("dsma_distribution_code");
         }
       }
@@ -401,13 +401,13 @@ namespace BranoVan
     [FieldName("dsma_description"), DataType(DataType.WideString), LogChanges]
     public string dsma_description
     {
-      get { return __dsma_description; }
+      get { return f____dsma_description; }
       set
       {
-        if (Comparer<string>.Default.Compare(__dsma_description, value) != 0)
+        if (Comparer<string>.Default.Compare(f____dsma_description, value) != 0)
         {
           OnPropertyChanging("dsma_description");
-          __dsma_description = value;
+          f____dsma_description = value;
           OnPropertyChanged("dsma_description");
         }
       }
@@ -420,13 +420,13 @@ namespace BranoVan
     [FieldName("sama_position_number"), DataType(DataType.WideString), LogChanges]
     public string sama_position_number
     {
-      get { return __sama_position_number; }
+      get { return f____sama_position_number; }
       set
       {
-        if (Comparer<string>.Default.Compare(__sama_position_number, value) != 0)
+        if (Comparer<string>.Default.Compare(f____sama_position_number, value) != 0)
         {
           OnPropertyChanging("sama_position_number");
-          __sama_position_number = value;
+          f____sama_position_number = value;
           OnPropertyChanged("sama_position_number");
         }
       }
@@ -435,13 +435,13 @@ namespace BranoVan
     [FieldName("sama_position_title"), DataType(DataType.WideString), LogChanges]
     public string sama_position_title
     {
-      get { return __sama_position_title; }
+      get { return f____sama_position_title; }
       set
       {
-        if (Comparer<string>.Default.Compare(__sama_position_title, value) != 0)
+        if (Comparer<string>.Default.Compare(f____sama_position_title, value) != 0)
         {
           OnPropertyChanging("sama_position_title");
-          __sama_position_title = value;
+          f____sama_position_title = value;
           OnPropertyChanged("sama_position_title");
         }
       }
@@ -454,16 +454,16 @@ namespace BranoVan
     [FieldName("glbu_amount"), DataType(DataType.Decimal), LogChanges]
     public decimal? glbu_amount
     {
-      get { return __glbu_amount; }
+      get { return f____glbu_amount; }
       set
       {
         // decimal comparison is numeric and ignores scale. If the field holds 1.0 and 1.00 is
         // assigned, Compare returns 0 and the field keeps 1.0, so a change of scale alone never
         // reaches the views.
-        if (Comparer<decimal?>.Default.Compare(__glbu_amount, value) != 0)
+        if (Comparer<decimal?>.Default.Compare(f____glbu_amount, value) != 0)
         {
           OnPropertyChanging("glbu_amount");
-          __glbu_amount = value;
+          f____glbu_amount = value;
           OnPropertyChanged("glbu_amount");
         }
       }
@@ -472,13 +472,13 @@ namespace BranoVan
     [FieldName("glbu_hours"), DataType(DataType.Decimal), LogChanges]
     public decimal? glbu_hours
     {
-      get { return __glbu_hours; }
+      get { return f____glbu_hours; }
       set
       {
-        if (Comparer<decimal?>.Default.Compare(__glbu_hours, value) != 0)
+        if (Comparer<decimal?>.Default.Compare(f____glbu_hours, value) != 0)
         {
           OnPropertyChanging("glbu_hours");
-          __glbu_hours = value;
+          f____glbu_hours = value;
           OnPropertyChanged("glbu_hours");
         }
       }
@@ -492,15 +492,15 @@ namespace BranoVan
     [FieldName("glbu_calc_base_amount"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_calc_base_amount
     {
-      get { return __glbu_calc_base_amount; }
+      get { return f____glbu_calc_base_amount; }
       set
       {
         // Comparing the same non-nullable decimal is numeric as well. Only a different amount
         // notifies; 5 and 5.000 count as equal.
-        if (Comparer<decimal>.Default.Compare(__glbu_calc_base_amount, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_calc_base_amount, value) != 0)
         {
           OnPropertyChanging("glbu_calc_base_amount");
-          __glbu_calc_base_amount = value;
+          f____glbu_calc_base_amount = value;
           OnPropertyChanged("glbu_calc_base_amount");
         }
       }
@@ -515,13 +515,13 @@ namespace BranoVan
     [FieldName("glbu_calc_amount_01"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_calc_amount_01
     {
-      get { return __glbu_calc_amount_01; }
+      get { return f____glbu_calc_amount_01; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_calc_amount_01, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_calc_amount_01, value) != 0)
         {
           OnPropertyChanging("glbu_calc_amount_01");
-          __glbu_calc_amount_01 = value;
+          f____glbu_calc_amount_01 = value;
           OnPropertyChanged("glbu_calc_amount_01");
         }
       }
@@ -530,13 +530,13 @@ namespace BranoVan
     [FieldName("glbu_calc_amount_02"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_calc_amount_02
     {
-      get { return __glbu_calc_amount_02; }
+      get { return f____glbu_calc_amount_02; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_calc_amount_02, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_calc_amount_02, value) != 0)
         {
           OnPropertyChanging("glbu_calc_amount_02");
-          __glbu_calc_amount_02 = value;
+          f____glbu_calc_amount_02 = value;
           OnPropertyChanged("glbu_calc_amount_02");
         }
       }
@@ -545,13 +545,13 @@ namespace BranoVan
     [FieldName("glbu_calc_amount_03"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_calc_amount_03
     {
-      get { return __glbu_calc_amount_03; }
+      get { return f____glbu_calc_amount_03; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_calc_amount_03, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_calc_amount_03, value) != 0)
         {
           OnPropertyChanging("glbu_calc_amount_03");
-          __glbu_calc_amount_03 = value;
+          f____glbu_calc_amount_03 = value;
           OnPropertyChanged("glbu_calc_amount_03");
         }
       }
@@ -560,13 +560,13 @@ namespace BranoVan
     [FieldName("glbu_calc_amount_04"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_calc_amount_04
     {
-      get { return __glbu_calc_amount_04; }
+      get { return f____glbu_calc_amount_04; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_calc_amount_04, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_calc_amount_04, value) != 0)
         {
           OnPropertyChanging("glbu_calc_amount_04");
-          __glbu_calc_amount_04 = value;
+          f____glbu_calc_amount_04 = value;
           OnPropertyChanged("glbu_calc_amount_04");
         }
       }
@@ -575,13 +575,13 @@ namespace BranoVan
     [FieldName("glbu_calc_amount_05"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_calc_amount_05
     {
-      get { return __glbu_calc_amount_05; }
+      get { return f____glbu_calc_amount_05; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_calc_amount_05, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_calc_amount_05, value) != 0)
         {
           OnPropertyChanging("glbu_calc_amount_05");
-          __glbu_calc_amount_05 = value;
+          f____glbu_calc_amount_05 = value;
           OnPropertyChanged("glbu_calc_amount_05");
         }
       }
@@ -590,13 +590,13 @@ namespace BranoVan
     [FieldName("glbu_calc_amount_06"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_calc_amount_06
     {
-      get { return __glbu_calc_amount_06; }
+      get { return f____glbu_calc_amount_06; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_calc_amount_06, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_calc_amount_06, value) != 0)
         {
           OnPropertyChanging("glbu_calc_amount_06");
-          __glbu_calc_amount_06 = value;
+          f____glbu_calc_amount_06 = value;
           OnPropertyChanged("glbu_calc_amount_06");
         }
       }
@@ -609,13 +609,13 @@ namespace BranoVan
     [FieldName("glbu_user_amount_01"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_user_amount_01
     {
-      get { return __glbu_user_amount_01; }
+      get { return f____glbu_user_amount_01; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_user_amount_01, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_user_amount_01, value) != 0)
         {
           OnPropertyChanging("glbu_user_amount_01");
-          __glbu_user_amount_01 = value;
+          f____glbu_user_amount_01 = value;
           OnPropertyChanged("glbu_user_amount_01");
         }
       }
@@ -624,13 +624,13 @@ namespace BranoVan
     [FieldName("glbu_user_amount_02"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_user_amount_02
     {
-      get { return __glbu_user_amount_02; }
+      get { return f____glbu_user_amount_02; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_user_amount_02, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_user_amount_02, value) != 0)
         {
           OnPropertyChanging("glbu_user_amount_02");
-          __glbu_user_amount_02 = value;
+          f____glbu_user_amount_02 = value;
           OnPropertyChanged("glbu_user_amount_02");
         }
       }
@@ -639,13 +639,13 @@ namespace BranoVan
     [FieldName("glbu_user_amount_03"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_user_amount_03
     {
-      get { return __glbu_user_amount_03; }
+      get { return f____glbu_user_amount_03; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_user_amount_03, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_user_amount_03, value) != 0)
         {
           OnPropertyChanging("glbu_user_amount_03");
-          __glbu_user_amount_03 = value;
+          f____glbu_user_amount_03 = value;
           OnPropertyChanged("glbu_user_amount_03");
         }
       }
@@ -654,13 +654,13 @@ namespace BranoVan
     [FieldName("glbu_user_amount_04"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_user_amount_04
     {
-      get { return __glbu_user_amount_04; }
+      get { return f____glbu_user_amount_04; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_user_amount_04, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_user_amount_04, value) != 0)
         {
           OnPropertyChanging("glbu_user_amount_04");
-          __glbu_user_amount_04 = value;
+          f____glbu_user_amount_04 = value;
           OnPropertyChanged("glbu_user_amount_04");
         }
       }
@@ -669,13 +669,13 @@ namespace BranoVan
     [FieldName("glbu_user_amount_05"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_user_amount_05
     {
-      get { return __glbu_user_amount_05; }
+      get { return f____glbu_user_amount_05; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_user_amount_05, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_user_amount_05, value) != 0)
         {
           OnPropertyChanging("glbu_user_amount_05");
-          __glbu_user_amount_05 = value;
+          f____glbu_user_amount_05 = value;
           OnPropertyChanged("glbu_user_amount_05");
         }
       }
@@ -684,13 +684,13 @@ namespace BranoVan
     [FieldName("glbu_user_amount_06"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_user_amount_06
     {
-      get { return __glbu_user_amount_06; }
+      get { return f____glbu_user_amount_06; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_user_amount_06, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_user_amount_06, value) != 0)
         {
           OnPropertyChanging("glbu_user_amount_06");
-          __glbu_user_amount_06 = value;
+          f____glbu_user_amount_06 = value;
           OnPropertyChanged("glbu_user_amount_06");
         }
       }
@@ -699,13 +699,13 @@ namespace BranoVan
     [FieldName("glbu_user_amount_07"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_user_amount_07
     {
-      get { return __glbu_user_amount_07; }
+      get { return f____glbu_user_amount_07; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_user_amount_07, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_user_amount_07, value) != 0)
         {
           OnPropertyChanging("glbu_user_amount_07");
-          __glbu_user_amount_07 = value;
+          f____glbu_user_amount_07 = value;
           OnPropertyChanged("glbu_user_amount_07");
         }
       }
@@ -714,13 +714,13 @@ namespace BranoVan
     [FieldName("glbu_user_amount_08"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_user_amount_08
     {
-      get { return __glbu_user_amount_08; }
+      get { return f____glbu_user_amount_08; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_user_amount_08, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_user_amount_08, value) != 0)
         {
           OnPropertyChanging("glbu_user_amount_08");
-          __glbu_user_amount_08 = value;
+          f____glbu_user_amount_08 = value;
           OnPropertyChanged("glbu_user_amount_08");
         }
       }
@@ -729,13 +729,13 @@ namespace BranoVan
     [FieldName("glbu_user_amount_09"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_user_amount_09
     {
-      get { return __glbu_user_amount_09; }
+      get { return f____glbu_user_amount_09; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_user_amount_09, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_user_amount_09, value) != 0)
         {
           OnPropertyChanging("glbu_user_amount_09");
-          __glbu_user_amount_09 = value;
+          f____glbu_user_amount_09 = value;
           OnPropertyChanged("glbu_user_amount_09");
         }
       }
@@ -744,13 +744,13 @@ namespace BranoVan
     [FieldName("glbu_user_amount_10"), DataType(DataType.Decimal), LogChanges]
     public decimal glbu_user_amount_10
     {
-      get { return __glbu_user_amount_10; }
+      get { return f____glbu_user_amount_10; }
       set
       {
-        if (Comparer<decimal>.Default.Compare(__glbu_user_amount_10, value) != 0)
+        if (Comparer<decimal>.Default.Compare(f____glbu_user_amount_10, value) != 0)
         {
           OnPropertyChanging("glbu_user_amount_10");
-          __glbu_user_amount_10 = value;
+          f____glbu_user_amount_10 = value;
           OnPropertyChanged("glbu_user_amount_10");
         }
       }

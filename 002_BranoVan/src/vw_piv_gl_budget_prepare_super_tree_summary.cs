@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
 
-using LinqPropertyHelper = BranoMex.DataAbstract.Linq.LinqRuntime;
 
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;

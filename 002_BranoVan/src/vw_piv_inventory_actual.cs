@@ -7,7 +7,6 @@ namespace BranoVan
   using BranoMex.DataAbstract;
   using BranoMex.DataAbstract.Linq;
   using BranoMex.DataAbstract.Schema;
-  using BranoMex.DataAbstract.Schema.Types;
 
   /// <summary>
   /// One row of the view named in the attribute, with one private field and one property per

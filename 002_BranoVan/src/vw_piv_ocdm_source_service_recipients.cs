@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Filters;
-using BranoMex.DataAbstract.Utils;
 using System.ComponentModel;
 
 namespace BranoVan {

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Store;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 namespace BranoVan {
 	/// <summary>
 	/// Record for one row of the view vw_piv_pac_actuals, mapped to its columns by the FieldName

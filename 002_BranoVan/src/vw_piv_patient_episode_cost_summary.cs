@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Filters;
 using BranoMex.DataAbstract.Linq;
 
 

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
-using BranoMex.SDK.Server;
 
 namespace BranoVan
 {

@@ -9,8 +9,6 @@ namespace BranoVan
 	using System.Data.Common;
 	using System.Runtime.CompilerServices;
 	using BranoMex.DataAbstract;
-	using BranoMex.DataAbstract.ExpressionEngine;
-	using BranoMex.DataAbstract.ExpressionEngine.Translators;
 	using BranoMex.DataAbstract.Schema;
 	using BranoMex.DataAbstract.Linq;
 	using BranoVan;

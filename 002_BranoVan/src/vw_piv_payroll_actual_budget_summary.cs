@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Storage;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 using BranoMex.DataAbstract.Linq;
 
 

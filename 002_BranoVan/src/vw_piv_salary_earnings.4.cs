@@ -9,7 +9,6 @@ namespace BranoVan
 	using BranoMex.DataAbstract.Linq;
 
 
-	[TableName("vw_piv_salary_earnings")]
 	public partial class vw_piv_salary_earnings : ICloneable, INotifyPropertyChanged, INotifyPropertyChanging
 	{	
 		#region Column Definitions

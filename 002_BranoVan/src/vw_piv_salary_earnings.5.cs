@@ -7,8 +7,6 @@ namespace BranoVan
 	using BranoMex.DataAbstract;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Storages;
-	using BranoMex.DataAbstract.Modeling;
 	
 	/// <summary>
 	/// The object representing the vw_piv_salary_earnings table in the database.

@@ -6,7 +6,6 @@ using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 namespace BranoVan
 {
-    [TableName("vw_piv_salary_earnings")]
     public partial class vw_piv_salary_earnings : ICloneable, INotifyPropertyChanged, INotifyPropertyChanging
     {
         /// <summary>

@@ -7,7 +7,6 @@ namespace BranoVan
   using System.Runtime.CompilerServices;
   using BranoMex.DataAbstract;
   using BranoMex.DataAbstract.Schema;
-  using BranoMex.DataAbstract.Schema.Types;
   using BranoMex.DataAbstract.Linq;
 
 

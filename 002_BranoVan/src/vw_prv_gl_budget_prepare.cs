@@ -6,7 +6,6 @@ namespace BranoVan
 	using System.Linq.Expressions;
 	
 	using BranoMex.DataAbstract;
-	using BranoMex.DataAbstract.Store;
 	using BranoMex.DataAbstract.Schema;
 	using BranoMex.DataAbstract.Linq;
 

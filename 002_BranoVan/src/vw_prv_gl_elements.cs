@@ -3,12 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Extensibility;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Storages;
-using BranoMex.DataAbstract.Storages.Sql;
-using BranoMex.DataAbstract.Storages.Xml;
 
 namespace BranoVan
 {

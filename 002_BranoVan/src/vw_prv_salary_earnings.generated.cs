@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Storage;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Utils;
 using System.ComponentModel;
 
 namespace BranoVan

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Data.Common;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Storage;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Filters;
 using BranoMex.DataAbstract.Linq;
 
 namespace BranoVan

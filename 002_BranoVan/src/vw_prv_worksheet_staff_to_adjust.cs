@@ -9,8 +9,6 @@ namespace BranoVan
 	using BranoMex.DataAbstract;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Schema.Types;
-	using BranoMex.DataAbstract.Storage;
 	
 	[TableName("vw_prv_worksheet_staff_to_adjust")]
 	public partial class vw_prv_worksheet_staff_to_adjust : ICloneable, INotifyPropertyChanged, INotifyPropertyChanging

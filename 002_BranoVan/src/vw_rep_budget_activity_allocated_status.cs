@@ -5,8 +5,6 @@ namespace BranoVan
     using System.Collections.Generic;
     using System.ComponentModel;
     using BranoMex.DataAbstract.Linq;
-    using BranoMex.DataAbstract.Linq.Services;
-    using BranoMex.DataAbstract.Data;
 
     
     /// <summary>

@@ -6,7 +6,6 @@ using System.Xml.Schema;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Storage;
 
 namespace BranoVan {
     /// <summary>

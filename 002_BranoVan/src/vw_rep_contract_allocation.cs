@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Utils;
-using BranoMex.SDK.Types;
 
 namespace BranoVan;
 

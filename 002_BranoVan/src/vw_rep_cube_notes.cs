@@ -4,26 +4,12 @@ using System.ComponentModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 namespace BranoVan {
-	using fEntityTypeAttribute = BranoMex.DataAbstract.Linq.EntityTypeAttribute;
 	using fTableNameAttribute = BranoMex.DataAbstract.Linq.TableNameAttribute;
 	using fFieldNameAttribute = BranoMex.DataAbstract.Linq.FieldNameAttribute;
 	using fPrimaryKeyAttribute = BranoMex.DataAbstract.Linq.PrimaryKeyAttribute;
-	using fAutoIncrementAttribute = BranoMex.DataAbstract.Linq.AutoIncrementAttribute;
 	using fLogChangesAttribute = BranoMex.DataAbstract.Linq.LogChangesAttribute;
-	using fLocalFieldAttribute = BranoMex.DataAbstract.Linq.LocalFieldAttribute;
-	using fReferencesAttribute = BranoMex.DataAbstract.Linq.ReferencesAttribute;
-	using fElementNameAttribute = BranoMex.DataAbstract.Linq.ElementNameAttribute;
-	using fAttributeNameAttribute = BranoMex.DataAbstract.Linq.AttributeNameAttribute;
-	using fDisableTypingAttribute = BranoMex.DataAbstract.Linq.DisableTypingAttribute;
-	using fEnumValueAttribute = BranoMex.DataAbstract.Linq.EnumValueAttribute;
 	using fDataTypeAttribute = BranoMex.DataAbstract.Linq.DataTypeAttribute;
-	using fDataScaleAttribute = BranoMex.DataAbstract.Linq.DataScaleAttribute;
-	using fDataPrecisionAttribute = BranoMex.DataAbstract.Linq.DataPrecisionAttribute;
-	using fCalculatedAttribute = BranoMex.DataAbstract.Linq.CalculatedAttribute;
-	using fExceptionMessageAttribute = BranoMex.DataAbstract.Linq.ExceptionMessageAttribute;
-	using fMemberSecurityInfoAttribute = BranoMex.DataAbstract.Linq.MemberSecurityInfoAttribute;
 
 	/// <summary>
 	/// Each instance holds one row of vw_rep_cube_notes. Every property maps to the column named in

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Linq.CustomExpressions;
 using BranoMex.DataAbstract.Schema;
 
 namespace BranoVan

@@ -3,7 +3,6 @@ namespace BranoVan
     using System.Collections.Generic;
 
     using System;
-    using BranoMex.DataAbstract.Linq.Expressions;
     using BranoMex.DataAbstract.Linq;
     using BranoMex.DataAbstract;
     using BranoMex.DataAbstract.Schema;

@@ -1,7 +1,5 @@
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.ComponentModel;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Storage;
 using BranoMex.DataAbstract.Schema;
 using System;
 using System.Collections.Generic;

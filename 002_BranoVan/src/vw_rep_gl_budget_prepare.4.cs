@@ -6,9 +6,7 @@ namespace BranoVan
 	using BranoMex.DataAbstract;
 	using BranoMex.DataAbstract.Linq;
 	using BranoMex.DataAbstract.Schema;
-	using BranoMex.DataAbstract.Schema.Types;
 
-	[TableName("vw_rep_gl_budget_prepare")]
 	public partial class vw_rep_gl_budget_prepare : ICloneable, INotifyPropertyChanged, INotifyPropertyChanging
 	{
 	#region Properties

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Annotations;
 using BranoMex.DataAbstract;
 
 namespace BranoVan

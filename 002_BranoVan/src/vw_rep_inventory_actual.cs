@@ -2,11 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using BranoMex.DataAbstract.Translation;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
-using BranoMex.DataAbstract.Store;
-using BranoMex.DataAbstract.Filtering;
 using BranoMex.DataAbstract.Linq;
 namespace BranoVan {
   /// <summary>

@@ -7,9 +7,6 @@ using System.Xml.Serialization;
 
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
-using BranoMex.DataAbstract.Services;
-using BranoMex.DataAbstract.Utils;
 
 namespace BranoVan
 {

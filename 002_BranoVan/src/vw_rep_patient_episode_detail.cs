@@ -7,15 +7,8 @@ using System.ComponentModel;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Data;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Storage;
-using BranoMex.DataAbstract.Storage.Specialized;
-using BranoMex.DataAbstract.Remoting;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Utils;
-using BranoMex.DataAbstract.Validation;
-using DataTableSchema = BranoMex.DataAbstract.Schema.DataTable;
 
 namespace BranoVan
 {

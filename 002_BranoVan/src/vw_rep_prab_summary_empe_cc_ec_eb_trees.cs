@@ -7,14 +7,8 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using BranoMex.DataAbstract;
-using BranoMex.DataAbstract.Services;
-using BranoMex.SDK;
-using BranoMex.SDK.Types;
-using BranoMex.SDK.Server;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Storage;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Services.Cache;
 namespace BranoVan{
 	/// <summary>
 	/// Maps this class to the view named in the attribute, one instance per row. Each property is

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Parser;
 using BranoMex.DataAbstract.Schema;
 
 namespace BranoVan {

@@ -6,10 +6,6 @@ using System.ServiceModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
-using BranoMex.DataAbstract.Storage;
-using ESM;
-using ESMServerTypes;
 
 namespace BranoVan
 { 

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Rdo;
-using BranoMex.SDK.Linq;
 using BranoMex.DataAbstract.Schema;
 
 namespace BranoVan

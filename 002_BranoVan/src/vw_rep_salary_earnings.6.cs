@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
-using BranoMex.DataAbstract.Schema.Types;
 using BranoMex.DataAbstract.Schema;
 
 namespace BranoVan {
-    [TableName("vw_rep_salary_earnings")]
     public partial class vw_rep_salary_earnings : ICloneable, INotifyPropertyChanged, INotifyPropertyChanging {
         
         /// <summary>

@@ -10,7 +10,6 @@ namespace BranoVan
     using BranoMex.DataAbstract;
     using BranoMex.DataAbstract.Linq;
     using BranoMex.DataAbstract.Schema;
-    using BranoMex.DataAbstract.Schema.Types;
     
     
     public partial class vw_rep_salary_earnings : ICloneable, INotifyPropertyChanged, INotifyPropertyChanging

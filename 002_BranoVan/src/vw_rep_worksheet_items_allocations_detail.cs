@@ -7,7 +7,6 @@ using System.ComponentModel;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.InternalRuntime;
 namespace BranoVan
 {
     #region Entities

@@ -7,7 +7,6 @@ using System.Data.Linq.Mapping;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Filters;
 
 namespace BranoVan
 {

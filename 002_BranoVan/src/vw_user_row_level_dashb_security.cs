@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.Web;
 using BranoMex.DataAbstract.Linq;
 using BranoMex.DataAbstract.Schema;
-using BranoMex.DataAbstract.Schema.Types;
 
 namespace BranoVan
 {

@@ -1,0 +1,19 @@
+using System;
+
+namespace BackEnd.Examples
+{
+  /// <summary>Runs one example a part, picked by the first argument.</summary>
+  public static class Program
+  {
+    public static int Main(string[] args)
+    {
+      switch (args.Length > 0 ? args[0] : "")
+      {
+        case "rows": return RowsExample.Run(args);
+        default:
+          Console.Error.WriteLine("usage: BackEnd.Examples rows");
+          return 2;
+      }
+    }
+  }
+}
