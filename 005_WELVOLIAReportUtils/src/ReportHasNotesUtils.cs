@@ -29,7 +29,8 @@ namespace WELVOLIA.ReportUtils
       mi = mi.MakeGenericMethod (tableType);
       // data must be an IEnumerable of tableType, and tableType must be a class with a public
       // parameterless constructor, or the generic call fails.
-      return mi.Invoke (null, new [] { data, hasNotesKeys, fyHasNotesKeys, fyPeriodHasNotesKeys });
+      mi.Invoke (null, new [] { data, hasNotesKeys, fyHasNotesKeys, fyPeriodHasNotesKeys });
+      return data;
     }
 
     public static List<string> GetTypeFieldNames<T> () where T : class, new ()

@@ -89,7 +89,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
 
     public override Type ResultType(params Type[] operands)
     {
-      return typeof(string);
+      return typeof(bool);
     }
     #endregion
   }
