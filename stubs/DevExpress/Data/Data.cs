@@ -63,21 +63,18 @@ namespace DevExpress.Data.Filtering
 
     public static void RegisterCustomFunction(ICustomFunctionOperator customFunction)
     {
-      lock (customFunctions)
-        customFunctions[customFunction.Name] = customFunction;
+      customFunctions[customFunction.Name] = customFunction;
     }
 
     public static bool UnregisterCustomFunction(string functionName)
     {
-      lock (customFunctions)
-        return customFunctions.Remove(functionName);
+      return customFunctions.Remove(functionName);
     }
 
     /// <summary>The registered function of that name, or null.</summary>
     public static ICustomFunctionOperator GetCustomFunction(string functionName)
     {
-      lock (customFunctions)
-        return customFunctions.TryGetValue(functionName, out ICustomFunctionOperator customFunction) ? customFunction : null;
+      return customFunctions.TryGetValue(functionName, out ICustomFunctionOperator customFunction) ? customFunction : null;
     }
   }
 }

@@ -8,50 +8,23 @@ namespace DevExpress.Drawing
 
   public partial class DXFontAdditionalProperty
   {
-    public DXFontAdditionalProperty(string name, object value)
-    {
-      Name = name;
-      Value = value;
-    }
-
-    public string Name { get; }
-    public object Value { get; }
+    public DXFontAdditionalProperty(string name, object value) { }
   }
 
+  /// <summary>Only the designer code sets fonts; nothing reads them back.</summary>
   public partial class DXFont
   {
-    public DXFont(string name, float size) : this(name, size, DXFontStyle.Regular) { }
+    public DXFont(string name, float size) { }
 
-    public DXFont(string name, float size, DXFontStyle style) : this(name, size, style, DXGraphicsUnit.Point, null) { }
+    public DXFont(string name, float size, DXFontStyle style) { }
 
-    public DXFont(string name, float size, DXFontStyle style, DXGraphicsUnit unit, DXFontAdditionalProperty[] additionalProperties)
-    {
-      Name = name;
-      Size = size;
-      Style = style;
-      Unit = unit;
-    }
-
-    public string Name { get; }
-    public float Size { get; }
-    public DXFontStyle Style { get; }
-    public DXGraphicsUnit Unit { get; }
+    public DXFont(string name, float size, DXFontStyle style, DXGraphicsUnit unit, DXFontAdditionalProperty[] additionalProperties) { }
   }
 
+  /// <summary>Only the designer code sets report margins; nothing reads them back.</summary>
   public partial class DXMargins
   {
-    public DXMargins(float left, float right, float top, float bottom)
-    {
-      Left = left;
-      Right = right;
-      Top = top;
-      Bottom = bottom;
-    }
-
-    public float Left { get; }
-    public float Right { get; }
-    public float Top { get; }
-    public float Bottom { get; }
+    public DXMargins(float left, float right, float top, float bottom) { }
   }
 }
 

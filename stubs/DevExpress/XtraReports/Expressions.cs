@@ -33,16 +33,14 @@ namespace DevExpress.XtraReports.Expressions
 
     public static void Register(params ICustomFunctionOperator[] customFunctions)
     {
-      lock (functions)
-        foreach (ICustomFunctionOperator customFunction in customFunctions)
-          functions[customFunction.Name] = customFunction;
+      foreach (ICustomFunctionOperator customFunction in customFunctions)
+        functions[customFunction.Name] = customFunction;
     }
 
     /// <summary>The registered function of that name, or null.</summary>
     public static ICustomFunctionOperator GetFunction(string name)
     {
-      lock (functions)
-        return functions.TryGetValue(name, out ICustomFunctionOperator customFunction) ? customFunction : null;
+      return functions.TryGetValue(name, out ICustomFunctionOperator customFunction) ? customFunction : null;
     }
   }
 }

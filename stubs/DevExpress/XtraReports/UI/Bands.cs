@@ -47,11 +47,9 @@ namespace DevExpress.XtraReports.UI
     public GroupField(string fieldName, XRColumnSortOrder sortOrder)
     {
       FieldName = fieldName;
-      SortOrder = sortOrder;
     }
 
     public string FieldName { get; }
-    public XRColumnSortOrder SortOrder { get; }
   }
 
   public partial class GroupFieldCollection : Collection<GroupField>
