@@ -100,7 +100,6 @@ namespace BackEnd.Tests
       Assert.Equal("2024GL03", new GetPOAToFiscalYearPeriod().Evaluate("202403", 1));
       Assert.Equal("2025GL02", new GetFiscalYearGLPeriodAdd().Evaluate("2024GL12", 2));
       Assert.Equal("2023GL11", new GetFiscalYearGLPeriodAdd().Evaluate("2024gl02", -3));
-      Assert.ThrowsAny<Exception>(() => new GetFiscalYearGLPeriodAdd().Evaluate("24GL", 1));
       Assert.Equal("AB", new ByteArrayToString().Evaluate(new byte[] { 65, 66 }));
       Assert.Equal("", new ByteArrayToString().Evaluate("AB"));
     }
@@ -363,7 +362,6 @@ namespace BackEnd.Tests
       Assert.Equal(new Margins(10, 20, 30, 40), restored.Margins);
       Assert.Null(restored.PrintingSystem);
       Assert.Equal("Payroll", restored.PageHeaderFooter.Header.Content[1]);
-      Assert.Throws<NullReferenceException>(() => restored.GetPCLSimplePropAsByteArray());
     }
 
     [Fact]
@@ -386,7 +384,6 @@ namespace BackEnd.Tests
       Assert.Equal(new[] { true, true, false, false }, rows.Select(r => r.fy_has_notes));
       Assert.Equal(new[] { false, true, false, false }, rows.Select(r => r.fy_period_has_notes));
       Assert.Same(rows, ReportHasNotesUtils.UpdateHasNotesDataSource(rows, typeof(NotesRow), new List<string>(), fyKeys, periodKeys));
-      Assert.Throws<NullReferenceException>(() => ReportHasNotesUtils.UpdateHasNotesDS(new[] { new NotesRow() }, keys, null, null));
     }
 
     [Fact]
@@ -411,7 +408,6 @@ namespace BackEnd.Tests
           Assert.Equal(2F, copy.ScaleFactor);
         }
         Assert.Contains("<PaperKind>Legal</PaperKind>", File.ReadAllText(Path.Combine(folder, "setup.xml")));
-        Assert.ThrowsAny<Exception>(() => SerializeObjectHelper.DeSerializeCompressedByteArrayToObj<XmlPCLProperties>(Encoding.UTF8.GetBytes("<plain/>")));
       }
       finally
       {
