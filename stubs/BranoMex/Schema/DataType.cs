@@ -8,6 +8,7 @@ namespace BranoMex.DataAbstract.Schema
     Unknown = 0,
     String = 1,
     DateTime = 2,
+    Float = 3,
     AutoInc = 5,
     Integer = 6,
     LargeInt = 7,
