@@ -10,6 +10,7 @@ namespace BackEnd.Examples
       switch (args.Length > 0 ? args[0] : "")
       {
         case "rows": return RowsExample.Run(args);
+        case "data": return DataExample.Run(args);
         default:
           Console.Error.WriteLine("usage: BackEnd.Examples rows");
           return 2;
