@@ -203,7 +203,11 @@ namespace BranoMex.DataAbstract
       sql.Append("SELECT ").Append(fields == null || fields.Length == 0 ? "*" : string.Join(", ", fields.Select(SqlWriter.Quote)));
       sql.Append(" FROM ");
       if (schemaTable is SchemaUnionDataTable union)
-        sql.Append("(" + string.Join(" UNION ALL ", union.SourceTables.Select(t => "SELECT * FROM " + SqlWriter.Quote(t))) + ") AS " + SqlWriter.Quote(union.Name));
+      {
+        // Each source gives the union table's own fields, or all its columns when it has none.
+        string columns = union.Fields.Count == 0 ? "*" : string.Join(", ", union.Fields.Select(f => SqlWriter.Quote(f.Name)));
+        sql.Append("(" + string.Join(" UNION ALL ", union.SourceTables.Select(t => "SELECT " + columns + " FROM " + SqlWriter.Quote(t))) + ") AS " + SqlWriter.Quote(union.Name));
+      }
       else if (schemaTable is SchemaJoinDataTable join)
         sql.Append("(" + join.Statement + ") AS " + SqlWriter.Quote(join.Name));
       else

@@ -112,25 +112,11 @@ namespace BranoMex.DataAbstract
             }
           schema.DataTables.Add(schemaTable);
 
-          var masterFields = new Dictionary<long, KeyValuePair<string, List<string>>>();
-          var detailFields = new Dictionary<long, List<string>>();
-          using (SqliteCommand command = CreateCommand(connection, "SELECT id, \"table\", \"from\", \"to\" FROM pragma_foreign_key_list(@table) ORDER BY id, seq", new[] { new KeyValuePair<string, object>("table", table.Key) }))
+          // One relationship a foreign key, named after the detail table, the master table and the key's id.
+          using (SqliteCommand command = CreateCommand(connection, "SELECT DISTINCT id, \"table\" FROM pragma_foreign_key_list(@table) ORDER BY id", new[] { new KeyValuePair<string, object>("table", table.Key) }))
           using (SqliteDataReader reader = command.ExecuteReader())
             while (reader.Read())
-            {
-              long id = reader.GetInt64(0);
-              if (!masterFields.ContainsKey(id))
-              {
-                masterFields[id] = new KeyValuePair<string, List<string>>(reader.GetString(1), new List<string>());
-                detailFields[id] = new List<string>();
-              }
-              masterFields[id].Value.Add(reader.IsDBNull(3) ? "" : reader.GetString(3));
-              detailFields[id].Add(reader.GetString(2));
-            }
-          foreach (var link in masterFields)
-            schema.Relationships.Add(new SchemaRelationship(
-              "FK_" + table.Key + "_" + link.Value.Key + "_" + link.Key.ToString(CultureInfo.InvariantCulture),
-              link.Value.Key, string.Join(";", link.Value.Value), table.Key, string.Join(";", detailFields[link.Key])));
+              schema.Relationships.Add(new SchemaRelationship("FK_" + table.Key + "_" + reader.GetString(1) + "_" + reader.GetInt64(0).ToString(CultureInfo.InvariantCulture)));
         }
       }
       return schema;

@@ -135,19 +135,7 @@ namespace BranoMex.DataAbstract.Schema
   /// <summary>A master/detail link, read from a foreign key of the detail table.</summary>
   public class SchemaRelationship : SchemaItem
   {
-    public SchemaRelationship(string name, string masterTable, string masterFields, string detailTable, string detailFields)
-    {
-      Name = name;
-      MasterDataTableName = masterTable;
-      MasterFields = masterFields;
-      DetailDataTableName = detailTable;
-      DetailFields = detailFields;
-    }
-
-    public string MasterDataTableName { get; }
-    public string MasterFields { get; }
-    public string DetailDataTableName { get; }
-    public string DetailFields { get; }
+    public SchemaRelationship(string name) { Name = name; }
   }
 
   public enum FailureBehaviorType
