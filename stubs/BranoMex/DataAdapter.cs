@@ -231,8 +231,6 @@ namespace BranoMex.DataAbstract
     private void FillTable(DataTable table, SchemaDataTable schemaTable, SqlWriter sql, DataParameter[] parameters,
       bool applySchema, bool dynamicSchema, int maxRecords)
     {
-      if (schemaTable == null && sql == null)
-        throw new ArgumentNullException(nameof(sql));
       if (sql == null)
       {
         sql = new SqlWriter();
