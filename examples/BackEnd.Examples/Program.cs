@@ -11,8 +11,9 @@ namespace BackEnd.Examples
       {
         case "rows": return RowsExample.Run(args);
         case "functions": return FunctionsExample.Run(args);
+        case "data": return DataExample.Run(args);
         default:
-          Console.Error.WriteLine("usage: BackEnd.Examples rows");
+          Console.Error.WriteLine("usage: BackEnd.Examples rows|data|scripts|functions|reports [arguments]");
           return 2;
       }
     }
