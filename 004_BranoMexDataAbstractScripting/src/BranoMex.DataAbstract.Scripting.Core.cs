@@ -132,7 +132,7 @@ namespace BranoMex.DataAbstract.Scripting
         protected override string StringifyComplexProperties()
         {
             StringBuilder builder = new StringBuilder();
-            builder.AppendFormat("\"current\":{0},", current.toJSON(this));
+            builder.AppendFormat("\"current\":{0},", current?.toJSON(this) ?? "null");
             builder.Append("\"items\":[");
 
             for (int i = 0; i < fOwner.ConnectionCount; i++)
@@ -716,7 +716,7 @@ namespace BranoMex.DataAbstract.Scripting
 
         /// <summary>
         /// The left side must be set. A string there is taken as a field name. On the right, null
-        /// becomes a NULL expression and any plain value becomes a constant. The operator is an
+        /// or undefined becomes a NULL expression and any plain value becomes a constant. The operator is an
         /// enum name matched ignoring case, such as "equal" or "And"; an unknown name makes
         /// Enum.Parse throw.
         /// </summary>
@@ -839,7 +839,7 @@ namespace BranoMex.DataAbstract.Scripting
         /// </summary>
         private static RoData.Expressions.WhereExpression castRight(object value)
         {
-            if (value == null)
+            if (value == null || value == ECMARuntime.Undefined.Instance)
                 return new RoData.Expressions.NullExpression();
             WhereExpressionWrapper wrapper = value as WhereExpressionWrapper;
             if (wrapper != null)

@@ -135,14 +135,13 @@ namespace BranoMex.Script.EcmaScript
       object[] values = new object[count];
       for (int i = 0; i < fixedCount; i++)
       {
-        JsValue arg = i < args.Length ? args[i] : JsValue.Undefined;
         int fit;
         if (i >= args.Length && parameters[i].HasDefaultValue)
           values[i] = parameters[i].DefaultValue;
-        else if (!TryConvert(global, arg, parameters[i].ParameterType, out values[i], out fit))
+        else if (!TryConvert(global, i < args.Length ? args[i] : JsValue.Undefined, parameters[i].ParameterType, out values[i], out fit))
           return null;
         else
-          score += fit;
+          score += i < args.Length ? fit : -1;
       }
       if (expand)
       {
