@@ -11,6 +11,7 @@ namespace BackEnd.Examples
       {
         case "rows": return RowsExample.Run(args);
         case "data": return DataExample.Run(args);
+        case "scripts": return ScriptsExample.Run(args);
         default:
           Console.Error.WriteLine("usage: BackEnd.Examples rows");
           return 2;
