@@ -39,12 +39,12 @@ namespace BranoMex.DataAbstract.Scripting
 
 		public override object Put(ExecutionContext context, string name, object value, int flags)
 		{
+			// Undefined is stored as null on every path.
+			if (value == Undefined.Instance)
+				value = null;
 			int i;
 			if (int.TryParse(name, out i)) // keyed by field index
 			{
-				// Only the index path turns undefined into null; the name paths store it as given.
-				if (value == Undefined.Instance)
-					value = null;
 				fChange.NewValues[i] = value;
 				return value;
 			}

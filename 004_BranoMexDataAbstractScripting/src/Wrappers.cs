@@ -723,9 +723,9 @@ namespace BranoMex.DataAbstract.Scripting
         TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
         if (fV4 != null)
         {
-          // Split never returns null, so the null check cannot fire. A DynamicSelect string with
-          // no separators, including the empty string, counts as one field.
-          string[] strArray = fV4.DynamicSelect.Split(';');
+          // A null DynamicSelect counts no field. A DynamicSelect string with no separators,
+          // including the empty string, counts as one field.
+          string[] strArray = fV4.DynamicSelect?.Split(';');
           return strArray == null ? 0 : strArray.Length;
         }
         string[] source = (this.fV4 as TableRequestInfoV5)?.DynamicSelectFieldNames;
@@ -863,7 +863,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       string[] strArray;
       if (this.fV4 is TableRequestInfoV7)
-        strArray = (this.fV4 as TableRequestInfoV7).DynamicSelect.Split(';');
+        strArray = (this.fV4 as TableRequestInfoV7).DynamicSelect?.Split(';');
       else
         strArray = (this.fV4 as TableRequestInfoV5)?.DynamicSelectFieldNames;
       string[] source = strArray;

@@ -233,18 +233,19 @@ namespace BackEnd.Tests
     }
 
     [Fact]
-    public void UndefinedIsNullInWhereExpressionsAndDeltaValuesAndAMissingCurrentConnectionIsNull()
+    public void UndefinedIsNullInWhereExpressionsAndChangesAndJsonHasNoCurrentConnectionOrDynamicSelect()
     {
       host.CurrentConnection = -1;
-      var provider = Provider(@"function rules(delta) {
+      var provider = Provider(@"function rules(delta, request) {
         var c = delta.item(0);
-        c.newValues.name = undefined;
+        c.finalRow.name = undefined;
         return [whereBuilder.createBinary('name', undefined, 'equal').right.kind, c.newValues.nothing === undefined, c.newValues.name === null,
-          JSON.stringify(connections)].join('|');
+          JSON.stringify(connections), JSON.stringify(request)].join('|');
       }");
 
-      Assert.Equal("Null|true|true|{\"currentIndex\":-1,\"count\":2,\"current\":null,\"items\":[{\"name\":\"Main\",\"type\":\"sqlite\"},{\"name\":\"Archive\",\"type\":\"sqlite\"}]}",
-        provider.RunFunction("rules", Updates()));
+      Assert.Equal("Null|true|true|{\"currentIndex\":-1,\"count\":2,\"current\":null,\"items\":[{\"name\":\"Main\",\"type\":\"sqlite\"},{\"name\":\"Archive\",\"type\":\"sqlite\"}]}|"
+        + "{\"sql\":null,\"dynSelectFieldCount\":0,\"where\":null,\"userFilter\":null,\"includeSchema\":false,\"maxRecords\":-1,\"parameterCount\":0,\"dynSelectFields\":[],\"parameters\":[]}",
+        provider.RunFunction("rules", Updates(), new TableRequestInfoV7()));
     }
 
     /// <summary>The host's side: a server context with two connections and its session.</summary>
