@@ -209,7 +209,7 @@ namespace BackEnd.Tests
     }
 
     [Fact]
-    public void LogScriptErrorAndDebuggerStopReachTheHost()
+    public void LogScriptErrorContextChangeAndDebuggerStopReachTheHost()
     {
       var provider = Provider("function run(x) {\n  var y = x * 2;\n  log('twice', y);\n  debugger;\n  return missing + y;\n}");
       IScriptDebuggerState stop = null;
@@ -220,9 +220,14 @@ namespace BackEnd.Tests
         reported = e.ScriptException;
         e.ScriptException = new ScriptException("replaced", reported);
       };
+      EcmaScriptContextChangedArgs changed = null;
+      provider.ContextChanged += (s, e) => changed = e;
+      provider.SetContext(host, host, host, adapter.Schema, adapter, new BaseCommand(adapter));
 
       var thrown = Assert.Throws<ScriptException>(() => provider.RunFunction("run", 3));
 
+      Assert.Same(host, changed.ServerContext);
+      Assert.False(changed.IsSubscript);
       Assert.Equal(new[] { "twice 6" }, log);
       Assert.Equal(new[] { 4, 2, 4, 11 }, new[] { stop.StartLine, stop.StartColumn, stop.EndLine, stop.EndColumn });
       Assert.Equal("run", stop.CallStack[0].FunctionName);
@@ -246,6 +251,25 @@ namespace BackEnd.Tests
       Assert.Equal("Null|true|true|{\"currentIndex\":-1,\"count\":2,\"current\":null,\"items\":[{\"name\":\"Main\",\"type\":\"sqlite\"},{\"name\":\"Archive\",\"type\":\"sqlite\"}]}|"
         + "{\"sql\":null,\"dynSelectFieldCount\":0,\"where\":null,\"userFilter\":null,\"includeSchema\":false,\"maxRecords\":-1,\"parameterCount\":0,\"dynSelectFields\":[],\"parameters\":[]}",
         provider.RunFunction("rules", Updates(), new TableRequestInfoV7()));
+    }
+
+    [Fact]
+    public void ANestedCallWorksOnItsOwnPendingDeltasAndTheOuterOnesComeBack()
+    {
+      EcmaScriptProvider provider = null;
+      provider = Provider(@"function outer(run) {
+        lda.insert('items', { id: 7, name: 'a', amount: 1 });
+        var inner = run('inner');
+        return inner + '|' + lda.deltas.item(0).count;
+      }
+      function inner() {
+        var before = lda.hasPendingChanges;
+        lda.insert('items', { id: 8, name: 'b', amount: 1 });
+        lda.insert('items', { id: 9, name: 'c', amount: 1 });
+        return before + ':' + lda.deltas.item(0).count;
+      }");
+
+      Assert.Equal("false:2|1", provider.RunFunction("outer", new Func<string, object>(name => provider.RunFunction(name))));
     }
 
     /// <summary>The host's side: a server context with two connections and its session.</summary>
