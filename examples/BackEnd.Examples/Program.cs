@@ -12,6 +12,7 @@ namespace BackEnd.Examples
         case "rows": return RowsExample.Run(args);
         case "functions": return FunctionsExample.Run(args);
         case "data": return DataExample.Run(args);
+        case "scripts": return ScriptsExample.Run(args);
         default:
           Console.Error.WriteLine("usage: BackEnd.Examples rows|data|scripts|functions|reports [arguments]");
           return 2;
