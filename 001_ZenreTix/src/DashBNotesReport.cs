@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrinting;
 
 namespace ZenreTix
 {
