@@ -1,0 +1,34 @@
+// Stand-in for the outside DevExpress reporting library (not its real code): fonts, margins and
+// paper kinds as plain values (nothing is drawn).
+namespace DevExpress.Drawing
+{
+  public enum DXFontStyle { Regular = 0, Bold = 1, Italic = 2, Underline = 4, Strikeout = 8 }
+
+  public enum DXGraphicsUnit { World, Display, Pixel, Point, Inch, Document, Millimeter }
+
+  public partial class DXFontAdditionalProperty
+  {
+    public DXFontAdditionalProperty(string name, object value) { }
+  }
+
+  /// <summary>Only the designer code sets fonts; nothing reads them back.</summary>
+  public partial class DXFont
+  {
+    public DXFont(string name, float size) { }
+
+    public DXFont(string name, float size, DXFontStyle style) { }
+
+    public DXFont(string name, float size, DXFontStyle style, DXGraphicsUnit unit, DXFontAdditionalProperty[] additionalProperties) { }
+  }
+
+  /// <summary>Only the designer code sets report margins; nothing reads them back.</summary>
+  public partial class DXMargins
+  {
+    public DXMargins(float left, float right, float top, float bottom) { }
+  }
+}
+
+namespace DevExpress.Drawing.Printing
+{
+  public enum DXPaperKind { Custom = 0, Letter = 1, Legal = 5, Executive = 7, A3 = 8, A4 = 9, A5 = 11 }
+}
