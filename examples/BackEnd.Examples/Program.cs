@@ -11,6 +11,7 @@ namespace BackEnd.Examples
       {
         case "rows": return RowsExample.Run(args);
         case "functions": return FunctionsExample.Run(args);
+        case "reports": return ReportsExample.Run(args);
         default:
           Console.Error.WriteLine("usage: BackEnd.Examples rows");
           return 2;
