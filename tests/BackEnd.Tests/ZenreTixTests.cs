@@ -69,6 +69,7 @@ namespace BackEnd.Tests
 
         Assert.Equal(new[] { "customer_name=Acme Health", "gl_period=3", "pay_period=7", "current_fiscal_year=2026", "previous_fiscal_year=2025" }, seen[0]);
         Assert.Equal(new object[] { 1, 2 }, seen.Skip(1).Select(row => row[0]));
+        Assert.Contains(notes.Name + "([dbno_notes])", report.AllControls<XRRichText>().Single().ExpressionBindings.Single().Expression);
         Assert.Equal(new object[] { "{\\rtf1 Budget}", "" }, seen.Skip(1).Select(row => notes.Evaluate(row[1])));
         Assert.Equal("plan.pdf", seen[2][2]);
         Assert.Equal(new[] { "ReportHeader", "PageHeader", "Detail" }, BandOrder(report));
@@ -80,9 +81,9 @@ namespace BackEnd.Tests
     {
       var rows = new List<vw_rep_payroll_actual_summary>
       {
-        new vw_rep_payroll_actual_summary { cc_cost_centre = "100", pra_pay_period = 1, pra_amount = 1000m, pra_hours = 75m },
-        new vw_rep_payroll_actual_summary { cc_cost_centre = "100", pra_pay_period = 2, pra_amount = -1234.5m, pra_hours = 10m },
-        new vw_rep_payroll_actual_summary { cc_cost_centre = "200", pra_pay_period = 1, pra_amount = 500m, pra_hours = 40m }
+        new vw_rep_payroll_actual_summary { cc_cost_centre = "100", pra_pay_period = 1, pra_amount = 1000m },
+        new vw_rep_payroll_actual_summary { cc_cost_centre = "100", pra_pay_period = 2, pra_amount = -1234.5m },
+        new vw_rep_payroll_actual_summary { cc_cost_centre = "200", pra_pay_period = 1, pra_amount = 500m }
       };
       using (var report = new PayrollActualSummaryReport())
       {
