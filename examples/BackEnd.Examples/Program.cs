@@ -13,6 +13,7 @@ namespace BackEnd.Examples
         case "functions": return FunctionsExample.Run(args);
         case "data": return DataExample.Run(args);
         case "scripts": return ScriptsExample.Run(args);
+        case "reports": return ReportsExample.Run(args);
         default:
           Console.Error.WriteLine("usage: BackEnd.Examples rows|data|scripts|functions|reports [arguments]");
           return 2;
