@@ -71,12 +71,16 @@ namespace BackEnd.Tests
     }
 
     [Fact]
-    public void CompareBytesTellsEqualContents()
+    public void ABlobColumnChangesOnlyWhenItsBytesDo()
     {
-      Assert.True(LinqDataAdapter.CompareBytes(null, null));
-      Assert.True(LinqDataAdapter.CompareBytes(new byte[] { 1, 2 }, new byte[] { 1, 2 }));
-      Assert.False(LinqDataAdapter.CompareBytes(new byte[] { 1 }, null));
-      Assert.False(LinqDataAdapter.CompareBytes(new byte[] { 1 }, new byte[] { 2 }));
+      var row = new es_report_master { rm_report_blob = new byte[] { 1, 2 } };
+      var changed = new List<string>();
+      row.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+      row.rm_report_blob = new byte[] { 1, 2 };
+      Assert.Empty(changed);
+      row.rm_report_blob = new byte[] { 1, 3 };
+      row.rm_report_blob = null;
+      Assert.Equal(new[] { "rm_report_blob", "rm_report_blob" }, changed);
     }
   }
 }

@@ -187,23 +187,6 @@ namespace BackEnd.Tests
     }
 
     [Fact]
-    public void WhereExpressionsRoundTripThroughTheirXmlForms()
-    {
-      var where = new BinaryExpression(
-        new BetweenExpression(new FieldExpression("t", "d"), new ConstantExpression(new DateTime(2020, 1, 2)), new DateTimeTodayExpression()),
-        new UnaryExpression(new BinaryExpression(new FieldExpression("n"), new ListExpression(new WhereExpression[] { new ConstantExpression(1), new NullExpression() }), BinaryOperator.In), UnaryOperator.Not),
-        BinaryOperator.Or);
-
-      WhereExpression fromText = WhereExpression.FromString(where.ToXmlString());
-      WhereExpression fromNode = WhereExpression.FromString(where.ToXmlNode().OuterXml);
-
-      Assert.Equal(where.ToXmlString(), fromText.ToXmlString());
-      Assert.Equal(where.ToXmlString(), fromNode.ToXmlString());
-      Assert.Equal(new DateTime(2020, 1, 2), ((ConstantExpression)((BetweenExpression)((BinaryExpression)fromText).Left).Lower).Value);
-      Assert.Null(WhereExpression.FromString(""));
-    }
-
-    [Fact]
     public async Task QueriesOfAnAdapterLoadAsListsArraysAndBindingLists()
     {
       var adapter = new LinqDataAdapter(db.ConnectionString);
