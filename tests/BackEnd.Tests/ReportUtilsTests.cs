@@ -336,7 +336,7 @@ namespace BackEnd.Tests
     [Fact]
     public void LinkPageSetupAndHeaderFooterAreSavedAndRestored()
     {
-      var composite = new CompositeLink(new PrintingSystemBase()) { Landscape = true, Margins = new Margins(10, 20, 30, 40), PaperKind = DXPaperKind.A4, CustomPaperSize = new Size(800, 600) };
+      var composite = new CompositeLink { Landscape = true, Margins = new Margins(10, 20, 30, 40), PaperKind = DXPaperKind.A4, CustomPaperSize = new Size(800, 600) };
       composite.CreateDocument();
       composite.PrintingSystem.Document.ScaleFactor = 0.75F;
       composite.PageHeaderFooter.Header.Content.AddRange(new[] { "left", "Payroll", "right" });

@@ -26,7 +26,7 @@ namespace DevExpress.Data.Linq
 
 namespace DevExpress.Data.Filtering
 {
-  public enum FunctionCategory { DateTime, Logical, Math, Text, All, Custom, String }
+  public enum FunctionCategory { All, Custom, String }
 
   public partial interface ICustomFunctionOperator
   {

@@ -2,9 +2,9 @@
 // paper kinds as plain values (nothing is drawn).
 namespace DevExpress.Drawing
 {
-  public enum DXFontStyle { Regular = 0, Bold = 1, Italic = 2, Underline = 4, Strikeout = 8 }
+  public enum DXFontStyle { Regular, Bold }
 
-  public enum DXGraphicsUnit { World, Display, Pixel, Point, Inch, Document, Millimeter }
+  public enum DXGraphicsUnit { Point }
 
   public partial class DXFontAdditionalProperty
   {

@@ -9,7 +9,7 @@ namespace DevExpress.Utils
       Y = y;
     }
 
-    public float X { get; set; }
-    public float Y { get; set; }
+    public float X { get; }
+    public float Y { get; }
   }
 }

@@ -6,7 +6,7 @@ using DevExpress.Data.Filtering;
 
 namespace DevExpress.XtraReports.Expressions
 {
-  public abstract partial class ReportCustomFunctionOperatorBase : ICustomFunctionOperatorBrowsable
+  public abstract partial class ReportCustomFunctionOperatorBase : ICustomFunctionOperator
   {
     /// <summary>The group the function is listed under in the expression editor.</summary>
     public abstract string FunctionCategory { get; }
@@ -18,11 +18,6 @@ namespace DevExpress.XtraReports.Expressions
     public abstract int MinOperandCount { get; }
     public abstract object Evaluate(params object[] operands);
     public abstract Type ResultType(params Type[] operands);
-
-    global::DevExpress.Data.Filtering.FunctionCategory ICustomFunctionOperatorBrowsable.Category
-    {
-      get { return global::DevExpress.Data.Filtering.FunctionCategory.Custom; }
-    }
   }
 
   /// <summary>Holds the functions report expressions can call, process-wide, by name (case ignored).</summary>

@@ -5,9 +5,9 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraReports.UI
 {
-  public enum XRColumnSortOrder { None, Ascending, Descending }
+  public enum XRColumnSortOrder { Ascending }
 
-  public enum GroupUnion { None, WholePage, WithFirstDetail }
+  public enum GroupUnion { WithFirstDetail }
 
   public partial class Band : XRControl
   {

@@ -10,7 +10,7 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {
-  public enum SummaryRunning { None, Group, Page, Report }
+  public enum SummaryRunning { None, Group, Report }
 
   public partial class XRLabel : XRControl
   {
