@@ -190,7 +190,8 @@ namespace BackEnd.Tests
       Assert.Equal(820.53m, CriteriaOperator.GetCustomFunction("GetPeriodYTDEarnedHours").Evaluate(14, 5, 3));
       Assert.Null(CriteriaOperator.GetCustomFunction("GetPeriodYTDEarnedHours").Evaluate(14));
       Assert.Equal("SafeDivide([a], 0, 1)", ((ICustomFunctionOperatorFormattable)safeDivide).Format(null, "[a]", "0", "1"));
-      Assert.Equal("GetPeriodEarnedHours(14, 5)", ((ICustomFunctionOperatorFormattable)CriteriaOperator.GetCustomFunction("GetPeriodEarnedHours")).Format(null, "14", "5"));
+      var names = new[] { "SafeDivide", "GetValueTranslation", "GetPayPeriodEarnedHours", "GetPayPeriodYTDEarnedHours", "GetPeriodEarnedHours", "GetPeriodYTDEarnedHours" };
+      Assert.All(names, name => Assert.Equal(name + "(14, 5)", ((ICustomFunctionOperatorFormattable)CriteriaOperator.GetCustomFunction(name)).Format(null, "14", "5")));
       Assert.True(((ICustomFunctionOperatorBrowsable)safeDivide).IsValidOperandType(0, 2, null));
       Assert.True(((ICustomFunctionOperatorBrowsable)CriteriaOperator.GetCustomFunction("GetPeriodYTDEarnedHours")).IsValidOperandType(1, 2, typeof(byte?)));
       Assert.True(((ICustomFunctionOperatorBrowsable)CriteriaOperator.GetCustomFunction("GetPeriodYTDEarnedHours")).IsValidOperandType(1, 2, null));
@@ -208,8 +209,7 @@ namespace BackEnd.Tests
       GetPayPeriodYTDEarnedHoursFunction.Unregister();
       GetPeriodEarnedHoursFunction.Unregister();
       GetPeriodYTDEarnedHoursFunction.Unregister();
-      Assert.Null(CriteriaOperator.GetCustomFunction("SafeDivide"));
-      Assert.Null(CriteriaOperator.GetCustomFunction("GetPeriodYTDEarnedHours"));
+      Assert.All(names, name => Assert.Null(CriteriaOperator.GetCustomFunction(name)));
     }
 
     [Fact]
@@ -344,6 +344,9 @@ namespace BackEnd.Tests
       printable.CreateDocument();
 
       byte[] setup = composite.GetPCLSimplePropAsByteArray();
+      composite.PrintingSystem.Document.ScaleFactor = 1F;
+      composite.RestorePCLFromByteArray(setup);
+      Assert.Equal(0.75F, composite.PrintingSystem.Document.ScaleFactor);
       printable.RestorePCLFromByteArray(setup);
       printable.RestoreHeaderFooterLayoutFromString(composite.GetHeaderFooterLayoutAsString());
 
