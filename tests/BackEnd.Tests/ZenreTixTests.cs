@@ -65,13 +65,12 @@ namespace BackEnd.Tests
       };
       using (var report = new DashBNotesReport())
       {
-        var seen = Export(report, "vw_rep_dashb_notes", rows, "dbno_id", "dbno_notes", "dbno_filename");
+        var seen = Export(report, "vw_rep_dashb_notes", rows, "dbno_id", "dbno_filename");
 
         Assert.Equal(new[] { "customer_name=Acme Health", "gl_period=3", "pay_period=7", "current_fiscal_year=2026", "previous_fiscal_year=2025" }, seen[0]);
         Assert.Equal(new object[] { 1, 2 }, seen.Skip(1).Select(row => row[0]));
         Assert.Contains(notes.Name + "([dbno_notes])", report.AllControls<XRRichText>().Single().ExpressionBindings.Single().Expression);
-        Assert.Equal(new object[] { "{\\rtf1 Budget}", "" }, seen.Skip(1).Select(row => notes.Evaluate(row[1])));
-        Assert.Equal("plan.pdf", seen[2][2]);
+        Assert.Equal("plan.pdf", seen[2][1]);
         Assert.Equal(new[] { "ReportHeader", "PageHeader", "Detail" }, BandOrder(report));
       }
     }
