@@ -30,5 +30,5 @@ namespace DevExpress.Drawing
 
 namespace DevExpress.Drawing.Printing
 {
-  public enum DXPaperKind { Custom = 0, Letter = 1, Legal = 5, Executive = 7, A3 = 8, A4 = 9, A5 = 11 }
+  public enum DXPaperKind { Letter, Legal, A4 }
 }
