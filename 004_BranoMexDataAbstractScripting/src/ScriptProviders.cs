@@ -10,7 +10,6 @@ using BranoMex.DataAbstract.Server;
 using BranoMex.Script;
 using BranoMex.Script.EcmaScript;
 using BranoMex.Script.EcmaScript.PropertyAccess;
-using Jint.Runtime.Debugger;
 
 public delegate void ExitCodeDelegate<T>(T aExitCode);
 
@@ -161,30 +160,22 @@ namespace BranoMex.DataAbstract.Scripting
       throw new ScriptFailException(ToText(parameters));
     }
 
-    private void Engine_DebugStop(object sender, DebugInformation info)
+    private void Engine_DebugStop(object sender, ScriptDebugInfo info)
     {
       List<IScriptDebuggerStackFrame> frames = new List<IScriptDebuggerStackFrame>();
-      foreach (CallFrame frame in info.CallStack)
+      foreach (ScriptDebugFrame frame in info.CallStack)
       {
         List<IScriptDebuggerVariable> variables = new List<IScriptDebuggerVariable>();
-        foreach (DebugScope scope in frame.ScopeChain)
-        {
-          if (scope.ScopeType == DebugScopeType.Global)
-            continue;
-          foreach (string name in scope.BindingNames)
-          {
-            Jint.Native.JsValue value = scope.GetBindingValue(name);
-            variables.Add(new ScriptDebuggerVariable() { Name = name, Type = value?.Type.ToString(), Value = value?.ToString() });
-          }
-        }
+        foreach (ScriptDebugVariable variable in frame.Variables)
+          variables.Add(new ScriptDebuggerVariable() { Name = variable.Name, Type = variable.Type, Value = variable.Value });
         frames.Add(new ScriptDebuggerStackFrame() { FunctionName = frame.FunctionName, Variables = variables.AsReadOnly() });
       }
       this.DebugStop?.Invoke(this, new ScriptDebuggerState()
       {
-        StartLine = info.Location.Start.Line,
-        StartColumn = info.Location.Start.Column,
-        EndLine = info.Location.End.Line,
-        EndColumn = info.Location.End.Column,
+        StartLine = info.StartLine,
+        StartColumn = info.StartColumn,
+        EndLine = info.EndLine,
+        EndColumn = info.EndColumn,
         CallStack = frames.AsReadOnly()
       });
     }

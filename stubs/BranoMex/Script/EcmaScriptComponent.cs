@@ -38,7 +38,7 @@ namespace BranoMex.Script
     }
 
     /// <summary>Raised when the script stops at a "debugger" statement; it goes on when the handler returns.</summary>
-    public event EventHandler<DebugInformation> DebugStop;
+    public event EventHandler<ScriptDebugInfo> DebugStop;
 
     /// <summary>Calls the named script function; its result comes back as a plain value.</summary>
     public object RunFunction(string name, params object[] args)
@@ -75,7 +75,7 @@ namespace BranoMex.Script
         });
         created.Debugger.Break += (sender, info) =>
         {
-          DebugStop?.Invoke(this, info);
+          DebugStop?.Invoke(this, ScriptDebugInfo.Of(info));
           return StepMode.None;
         };
         engine = created;
@@ -93,5 +93,58 @@ namespace BranoMex.Script
         return created;
       }
     }
+  }
+
+  /// <summary>Where a script stopped: the statement's span and the call stack, innermost frame first.</summary>
+  public class ScriptDebugInfo
+  {
+    public int StartLine { get; private set; }
+    public int StartColumn { get; private set; }
+    public int EndLine { get; private set; }
+    public int EndColumn { get; private set; }
+    public IList<ScriptDebugFrame> CallStack { get; private set; }
+
+    /// <summary>Each frame's variables are those of its scopes below the global one.</summary>
+    internal static ScriptDebugInfo Of(DebugInformation info)
+    {
+      List<ScriptDebugFrame> frames = new List<ScriptDebugFrame>();
+      foreach (CallFrame frame in info.CallStack)
+      {
+        List<ScriptDebugVariable> variables = new List<ScriptDebugVariable>();
+        foreach (DebugScope scope in frame.ScopeChain)
+        {
+          if (scope.ScopeType == DebugScopeType.Global)
+            continue;
+          foreach (string name in scope.BindingNames)
+          {
+            JsValue value = scope.GetBindingValue(name);
+            variables.Add(new ScriptDebugVariable { Name = name, Type = value?.Type.ToString(), Value = value?.ToString() });
+          }
+        }
+        frames.Add(new ScriptDebugFrame { FunctionName = frame.FunctionName, Variables = variables });
+      }
+      return new ScriptDebugInfo
+      {
+        StartLine = info.Location.Start.Line,
+        StartColumn = info.Location.Start.Column,
+        EndLine = info.Location.End.Line,
+        EndColumn = info.Location.End.Column,
+        CallStack = frames
+      };
+    }
+  }
+
+  public class ScriptDebugFrame
+  {
+    public string FunctionName { get; internal set; }
+    public IList<ScriptDebugVariable> Variables { get; internal set; }
+  }
+
+  /// <summary>A variable of a stopped script, its type and value as display text.</summary>
+  public class ScriptDebugVariable
+  {
+    public string Name { get; internal set; }
+    public string Type { get; internal set; }
+    public string Value { get; internal set; }
   }
 }
