@@ -8,7 +8,7 @@ using BranoMex.DataAbstract.Server;
 
 namespace BranoMex.DataAbstract
 {
-  /// <summary>The credentials a stand-in accepts, and whether a sign-in with them is open.</summary>
+  /// <summary>The credentials a stand-in accepts.</summary>
   internal class LoginCheck
   {
     private readonly string fUserName;
@@ -20,15 +20,9 @@ namespace BranoMex.DataAbstract
       fPassword = password;
     }
 
-    public bool LoggedIn { get; private set; }
-
     public bool Login() => Login(fUserName, fPassword);
 
-    public bool Login(string userName, string password)
-    {
-      LoggedIn = userName == fUserName && password == fPassword;
-      return LoggedIn;
-    }
+    public bool Login(string userName, string password) => userName == fUserName && password == fPassword;
 
     public bool Login(string loginString)
     {
@@ -38,8 +32,6 @@ namespace BranoMex.DataAbstract
       parts.TryGetValue("Password", out password);
       return Login(userName as string, password as string);
     }
-
-    public void Logout() => LoggedIn = false;
 
     /// <summary>Runs the work on the thread pool as the IAsyncResult of a Begin method.</summary>
     public static IAsyncResult Begin<T>(Func<T> work, AsyncCallback callback, object state)
@@ -70,7 +62,8 @@ namespace BranoMex.DataAbstract
 
     public bool Login(string username, string password) => fLogin.Login(username, password);
 
-    public void Logout() => fLogin.Logout();
+    /// <summary>Nothing is kept for a sign-in, so there is nothing to end.</summary>
+    public void Logout() { }
   }
 
   /// <summary>Runs the commands of an adapter's schema.</summary>
@@ -107,7 +100,7 @@ namespace BranoMex.DataAbstract.Server
     public bool EndLoginEx(IAsyncResult result) => LoginCheck.End<bool>(result);
 
     public IAsyncResult BeginLogout(AsyncCallback callback, object state) =>
-      LoginCheck.Begin(() => { fLogin.Logout(); return true; }, callback, state);
+      LoginCheck.Begin(() => true, callback, state);
 
     public void EndLogout(IAsyncResult result) => LoginCheck.End<bool>(result);
   }

@@ -25,8 +25,8 @@ namespace BranoMex.DataAbstract.Linq
 
     public bool EndLogin(IAsyncResult result) => LoginCheck.End<bool>(result);
 
-    public IAsyncResult BeginLogout(AsyncCallback callback, object state) =>
-      LoginCheck.Begin(() => { fLogin.Logout(); return true; }, callback, state);
+    /// <summary>Nothing is kept for a sign-in, so there is nothing to end.</summary>
+    public IAsyncResult BeginLogout(AsyncCallback callback, object state) => LoginCheck.Begin(() => true, callback, state);
 
     public void EndLogout(IAsyncResult result) => LoginCheck.End<bool>(result);
   }

@@ -64,7 +64,6 @@ namespace BranoMex.DataAbstract.Server
   [Serializable]
   public class ScriptException : Exception
   {
-    public ScriptException(string message) : base(message) { }
     public ScriptException(string message, Exception innerException) : base(message, innerException) { }
   }
 
