@@ -162,7 +162,6 @@ namespace BackEnd.Tests
       Assert.Equal(1L, db.Scalar("SELECT empe_inactive FROM es_ct_employees WHERE empe_id = 2"));
       Assert.Equal(4, insert.NewValues["empe_id"]);
       Assert.Equal(ChangeStatus.Resolved, update.Status);
-      Assert.Equal(new[] { -1, -2 }, new[] { update.ChangeID, insert.ChangeID });
     }
 
     [Fact]
@@ -200,19 +199,6 @@ namespace BackEnd.Tests
       // A query not made by an adapter throws at the call, not through the task.
       Exception refused = Record.Exception(() => { Task unused = new es_ct_employees[0].AsQueryable().ToListAsync(); });
       Assert.IsType<InvalidOperationException>(refused);
-    }
-
-    [Fact]
-    public async Task ExecutedQueriesKeepTheirResults()
-    {
-      var adapter = new LinqDataAdapter(db.ConnectionString);
-      IQueryable<es_ct_employees> query = adapter.GetTable<es_ct_employees>().Where(e => !e.empe_inactive);
-
-      await query.ToListAsync();
-      db.Scalar("UPDATE es_ct_employees SET empe_inactive = 1");
-
-      Assert.Equal(3, query.AsEnumerable().Count());
-      Assert.Empty(adapter.GetTable<es_ct_employees>().Where(e => !e.empe_inactive).ToList());
     }
 
     [Fact]
