@@ -351,11 +351,14 @@ namespace BranoMex.DataAbstract
 
     /// <summary>
     /// Writes each change by the primary key of its table and marks it resolved, or failed with the
-    /// error as its message. Without ignoreErrors the first failure stops the call and is thrown.
+    /// error as its message. Without ignoreErrors the first failure stops the call, undoes the
+    /// changes written before it, and is thrown, so the caller can send the deltas again.
     /// </summary>
     public void Update(Delta[] deltas, bool ignoreErrors)
     {
       using (SqliteConnection connection = SqliteStore.Open(ConnectionString))
+      using (SqliteTransaction transaction = connection.BeginTransaction())
+      {
         foreach (var delta in deltas)
           for (int i = 0; i < delta.Count; i++)
           {
@@ -374,6 +377,8 @@ namespace BranoMex.DataAbstract
                 throw;
             }
           }
+        transaction.Commit();
+      }
     }
 
     private void WriteChange(SqliteConnection connection, Delta delta, DeltaChange change)

@@ -169,20 +169,22 @@ namespace BackEnd.Tests
     {
       var adapter = db.Adapter();
       var delta = new Delta(adapter.Schema.FindDataset("es_ct_employees"), false);
-      DeltaChange missing = delta.Add(delta.CurrentChangeID);
-      missing.Type = ChangeType.Delete;
-      missing.OldValues["empe_id"] = 99;
       DeltaChange present = delta.Add(delta.CurrentChangeID);
       present.Type = ChangeType.Delete;
       present.OldValues["empe_id"] = 1;
+      DeltaChange missing = delta.Add(delta.CurrentChangeID);
+      missing.Type = ChangeType.Delete;
+      missing.OldValues["empe_id"] = 99;
 
+      // Without ignoreErrors the failure is thrown and the change written before it is undone.
+      await Assert.ThrowsAsync<DBConcurrencyException>(() => adapter.UpdateAsync(new[] { delta }, false));
+      Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM es_ct_employees WHERE empe_id = 1"));
       await adapter.UpdateAsync(new[] { delta }, true);
 
       Assert.Equal(ChangeStatus.Failed, missing.Status);
       Assert.Contains("es_ct_employees", missing.Message);
       Assert.Equal(ChangeStatus.Resolved, present.Status);
       Assert.Equal(0L, db.Scalar("SELECT COUNT(*) FROM es_ct_employees WHERE empe_id = 1"));
-      await Assert.ThrowsAsync<DBConcurrencyException>(() => adapter.UpdateAsync(new[] { delta }, false));
     }
 
     [Fact]
