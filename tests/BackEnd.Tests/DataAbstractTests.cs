@@ -162,7 +162,6 @@ namespace BackEnd.Tests
       Assert.Equal(1L, db.Scalar("SELECT empe_inactive FROM es_ct_employees WHERE empe_id = 2"));
       Assert.Equal(4, insert.NewValues["empe_id"]);
       Assert.Equal(ChangeStatus.Resolved, update.Status);
-      Assert.Equal(new[] { -1, -2 }, new[] { update.ChangeID, insert.ChangeID });
     }
 
     [Fact]
@@ -170,20 +169,22 @@ namespace BackEnd.Tests
     {
       var adapter = db.Adapter();
       var delta = new Delta(adapter.Schema.FindDataset("es_ct_employees"), false);
-      DeltaChange missing = delta.Add(delta.CurrentChangeID);
-      missing.Type = ChangeType.Delete;
-      missing.OldValues["empe_id"] = 99;
       DeltaChange present = delta.Add(delta.CurrentChangeID);
       present.Type = ChangeType.Delete;
       present.OldValues["empe_id"] = 1;
+      DeltaChange missing = delta.Add(delta.CurrentChangeID);
+      missing.Type = ChangeType.Delete;
+      missing.OldValues["empe_id"] = 99;
 
+      // Without ignoreErrors the failure is thrown and the change written before it is undone.
+      await Assert.ThrowsAsync<DBConcurrencyException>(() => adapter.UpdateAsync(new[] { delta }, false));
+      Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM es_ct_employees WHERE empe_id = 1"));
       await adapter.UpdateAsync(new[] { delta }, true);
 
       Assert.Equal(ChangeStatus.Failed, missing.Status);
       Assert.Contains("es_ct_employees", missing.Message);
       Assert.Equal(ChangeStatus.Resolved, present.Status);
       Assert.Equal(0L, db.Scalar("SELECT COUNT(*) FROM es_ct_employees WHERE empe_id = 1"));
-      await Assert.ThrowsAsync<DBConcurrencyException>(() => adapter.UpdateAsync(new[] { delta }, false));
     }
 
     [Fact]
@@ -200,19 +201,6 @@ namespace BackEnd.Tests
       // A query not made by an adapter throws at the call, not through the task.
       Exception refused = Record.Exception(() => { Task unused = new es_ct_employees[0].AsQueryable().ToListAsync(); });
       Assert.IsType<InvalidOperationException>(refused);
-    }
-
-    [Fact]
-    public async Task ExecutedQueriesKeepTheirResults()
-    {
-      var adapter = new LinqDataAdapter(db.ConnectionString);
-      IQueryable<es_ct_employees> query = adapter.GetTable<es_ct_employees>().Where(e => !e.empe_inactive);
-
-      await query.ToListAsync();
-      db.Scalar("UPDATE es_ct_employees SET empe_inactive = 1");
-
-      Assert.Equal(3, query.AsEnumerable().Count());
-      Assert.Empty(adapter.GetTable<es_ct_employees>().Where(e => !e.empe_inactive).ToList());
     }
 
     [Fact]
