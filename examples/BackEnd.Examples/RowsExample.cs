@@ -18,7 +18,7 @@ namespace BackEnd.Examples
       var pair = adapter.PendingUpdates.Single();
       Console.WriteLine("old: " + ((es_ct_employees)pair.Key).empe_employee_name);
       Console.WriteLine("new: " + ((es_ct_employees)pair.Value).empe_employee_name);
-      Console.WriteLine("table of " + args[0] + ": " + BranoVanXref.TablesXref["ES_CT_EMPLOYEES"].Name);
+      Console.WriteLine("row class of ES_CT_EMPLOYEES: " + BranoVanXref.TablesXref["ES_CT_EMPLOYEES"].Name);
       return 0;
     }
   }
