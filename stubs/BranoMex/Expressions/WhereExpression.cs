@@ -157,6 +157,15 @@ namespace BranoMex.DataAbstract.Expressions
       return this;
     }
 
+    /// <summary>Writes the expressions in parentheses, separated by commas.</summary>
+    public SqlWriter WriteList(IList<WhereExpression> expressions)
+    {
+      Append("(");
+      for (int i = 0; i < expressions.Count; i++)
+        (i > 0 ? Append(", ") : this).Write(expressions[i]);
+      return Append(")");
+    }
+
     public SqlWriter AddParameter(object value)
     {
       string name = "@w" + Parameters.Count.ToString(CultureInfo.InvariantCulture);
@@ -264,13 +273,7 @@ namespace BranoMex.DataAbstract.Expressions
 
     internal override XmlElement ToXml(XmlDocument document) => NewElement(document, fItems.ToArray());
 
-    internal override void WriteSql(SqlWriter writer)
-    {
-      writer.Append("(");
-      for (int i = 0; i < fItems.Count; i++)
-        (i > 0 ? writer.Append(", ") : writer).Write(fItems[i]);
-      writer.Append(")");
-    }
+    internal override void WriteSql(SqlWriter writer) => writer.WriteList(fItems);
   }
 
   /// <summary>A call of a named SQL function with the arguments.</summary>
@@ -299,13 +302,7 @@ namespace BranoMex.DataAbstract.Expressions
       return element;
     }
 
-    internal override void WriteSql(SqlWriter writer)
-    {
-      writer.Append(Name).Append("(");
-      for (int i = 0; i < fArguments.Count; i++)
-        (i > 0 ? writer.Append(", ") : writer).Write(fArguments[i]);
-      writer.Append(")");
-    }
+    internal override void WriteSql(SqlWriter writer) => writer.Append(Name).WriteList(fArguments);
   }
 
   /// <summary>A named parameter whose value the request's parameters give.</summary>

@@ -83,13 +83,7 @@ namespace BranoMex.DataAbstract.Linq
     }
 
     /// <summary>Loads the rows of the tables in the expression and runs it over them in memory.</summary>
-    public TResult Execute<TResult>(Expression expression)
-    {
-      Expression local = new TableLoader().Visit(expression);
-      if (typeof(IEnumerable).IsAssignableFrom(typeof(TResult)) && typeof(IQueryable).IsAssignableFrom(local.Type))
-        return (TResult)Expression.Lambda(local).Compile().DynamicInvoke();
-      return (TResult)Execute(local);
-    }
+    public TResult Execute<TResult>(Expression expression) => (TResult)Execute(expression);
 
     public object Execute(Expression expression)
     {

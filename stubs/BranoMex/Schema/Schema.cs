@@ -40,13 +40,7 @@ namespace BranoMex.DataAbstract.Schema
     /// <summary>Finds a plain, union or join table by name, ignoring case; null when there is none.</summary>
     public SchemaDataTable FindDataset(string name)
     {
-      SchemaDataTable table = DataTables.FindItem(name);
-      if (table != null) return table;
-      foreach (var union in UnionDataTables)
-        if (string.Equals(union.Name, name, StringComparison.OrdinalIgnoreCase)) return union;
-      foreach (var join in JoinDataTables)
-        if (string.Equals(join.Name, name, StringComparison.OrdinalIgnoreCase)) return join;
-      return null;
+      return DataTables.FindItem(name) ?? UnionDataTables.FindItem(name) ?? (SchemaDataTable)JoinDataTables.FindItem(name);
     }
   }
 
@@ -70,9 +64,9 @@ namespace BranoMex.DataAbstract.Schema
     public string Statement { get; }
   }
 
-  public class SchemaUnionDataTableCollection : Collection<SchemaUnionDataTable> { }
+  public class SchemaUnionDataTableCollection : SchemaItemCollection<SchemaUnionDataTable> { }
 
-  public class SchemaJoinDataTableCollection : Collection<SchemaJoinDataTable> { }
+  public class SchemaJoinDataTableCollection : SchemaItemCollection<SchemaJoinDataTable> { }
 
   public class SchemaFieldCollection : Collection<SchemaField>
   {
