@@ -9,12 +9,10 @@ namespace BranoMex.DataAbstract.Scripting
     /// </summary>
     public class SchemaCommandWrapper : ObjectWrapper, ISchemaWrapper
     {
-        private readonly GlobalObject fGlobal;
         private readonly SchemaCommand fCommand;
 
         public SchemaCommandWrapper(GlobalObject global, SchemaCommand command)
         {
-            fGlobal = global;
             fCommand = command;
         }
 

@@ -9,12 +9,10 @@ namespace BranoMex.DataAbstract.Scripting
     /// </summary>
     public class SchemaDataTableWrapper : ObjectWrapper, ISchemaWrapper
     {
-        private readonly GlobalObject fGlobal;
         private readonly SchemaDataTable fTable;
 
         public SchemaDataTableWrapper(GlobalObject global, SchemaDataTable table)
         {
-            fGlobal = global;
             fTable = table;
         }
 

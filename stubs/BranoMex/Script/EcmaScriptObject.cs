@@ -40,11 +40,10 @@ namespace BranoMex.Script.EcmaScript
   public class EcmaScriptObject
   {
     private readonly Dictionary<string, PropertyValue> values = new Dictionary<string, PropertyValue>();
-    private readonly GlobalObject global;
 
+    /// <summary>The stand-in keeps nothing of the global object.</summary>
     public EcmaScriptObject(GlobalObject global)
     {
-      this.global = global;
     }
 
     /// <summary>The object's own values, in the order they were added (none is ever removed).</summary>
