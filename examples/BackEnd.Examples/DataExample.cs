@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using BranoMex.DataAbstract.Linq;
 using BranoVan;
-using Microsoft.Data.Sqlite;
 
 namespace BackEnd.Examples
 {
@@ -18,23 +17,12 @@ namespace BackEnd.Examples
     public static int Run(string[] args)
     {
       string file = args.Length > 1 ? args[1] : Path.Combine(Path.GetTempPath(), "backend-data-example.db");
-      if (File.Exists(file))
-        File.Delete(file);
-      string connectionString = "Data Source=" + file + ";Pooling=False";
-      using (var connection = new SqliteConnection(connectionString))
-      {
-        connection.Open();
-        using (var command = connection.CreateCommand())
-        {
-          command.CommandText = @"CREATE TABLE es_ct_employees (
+      string connectionString = ExampleDatabase.Create(file, @"CREATE TABLE es_ct_employees (
               empe_id INTEGER PRIMARY KEY AUTOINCREMENT, empe_employee_number NVARCHAR(20), empe_employee_name NVARCHAR(100),
               empe_combined_description NVARCHAR(200), empe_birthdate DATETIME, empe_benefits_family BOOLEAN NOT NULL DEFAULT 0,
               empe_seniority_date DATETIME, empe_inactive BOOLEAN NOT NULL DEFAULT 0, empe_add_user NVARCHAR(20),
               empe_add_date DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP, empe_chg_user NVARCHAR(20), empe_chg_date DATETIME);
-            INSERT INTO es_ct_employees (empe_employee_number, empe_employee_name) VALUES ('E001', 'Ann Lee'), ('E002', 'Bob Stone');";
-          command.ExecuteNonQuery();
-        }
-      }
+            INSERT INTO es_ct_employees (empe_employee_number, empe_employee_name) VALUES ('E001', 'Ann Lee'), ('E002', 'Bob Stone');");
 
       var adapter = new LinqDataAdapter(connectionString);
       List<es_ct_employees> rows = adapter.GetTable<es_ct_employees>().ToListAsync().Result;

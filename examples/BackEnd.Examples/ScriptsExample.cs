@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using BranoMex.DataAbstract;
 using BranoMex.DataAbstract.Scripting;
-using Microsoft.Data.Sqlite;
 
 namespace BackEnd.Examples
 {
@@ -29,20 +28,9 @@ namespace BackEnd.Examples
     public static int Run(string[] args)
     {
       string file = Path.Combine(Path.GetTempPath(), "backend-scripts-example.db");
-      if (File.Exists(file))
-        File.Delete(file);
-      string connectionString = "Data Source=" + file + ";Pooling=False";
-      using (var connection = new SqliteConnection(connectionString))
-      {
-        connection.Open();
-        using (var command = connection.CreateCommand())
-        {
-          command.CommandText = @"CREATE TABLE es_ct_employees (empe_id INTEGER PRIMARY KEY, empe_employee_number NVARCHAR(20),
+      string connectionString = ExampleDatabase.Create(file, @"CREATE TABLE es_ct_employees (empe_id INTEGER PRIMARY KEY, empe_employee_number NVARCHAR(20),
               empe_employee_name NVARCHAR(100), empe_chg_user NVARCHAR(20));
-            INSERT INTO es_ct_employees VALUES (1, 'E001', 'Ann Lee', NULL), (2, 'E002', 'Bob Stone', NULL);";
-          command.ExecuteNonQuery();
-        }
-      }
+            INSERT INTO es_ct_employees VALUES (1, 'E001', 'Ann Lee', NULL), (2, 'E002', 'Bob Stone', NULL);");
 
       var adapter = new DataAdapter(connectionString);
       var host = new Host();
