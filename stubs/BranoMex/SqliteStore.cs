@@ -44,6 +44,7 @@ namespace BranoMex.DataAbstract
     {
       if (value == null) return DBNull.Value;
       if (value is System.Xml.XmlNode node) return node.OuterXml;
+      if (value is decimal number) return (double)number;
       return value;
     }
 

@@ -91,6 +91,8 @@ namespace BackEnd.Tests
       await db.Adapter().FillAsync(table, where, true);
 
       Assert.Equal("Bob Stone", table.Rows.Cast<DataRow>().Single()["empe_employee_name"]);
+      var typo = new BinaryExpression(new FieldExpression("empe_employee_numbr"), new ConstantExpression("E2"), BinaryOperator.Equal);
+      await Assert.ThrowsAsync<SqliteException>(() => db.Adapter().FillAsync(new DataTable("es_ct_employees"), typo, true));
     }
 
     [Fact]
@@ -119,7 +121,7 @@ namespace BackEnd.Tests
       var table = new DataTable();
 
       await db.Adapter().FillWithDASqlAsync(table, "SELECT empe_employee_name AS name FROM es_ct_employees WHERE empe_id > @id ORDER BY empe_id",
-        new[] { new DataParameter("id", 1) });
+        new[] { new DataParameter("id", 1m) });
 
       Assert.Equal(new[] { "Bob Stone", "Cy Park" }, table.Rows.Cast<DataRow>().Select(r => (string)r["name"]));
     }

@@ -173,7 +173,7 @@ namespace BranoMex.DataAbstract.Expressions
       return Append(name);
     }
 
-    public static string Quote(string identifier) => "\"" + identifier.Replace("\"", "\"\"") + "\"";
+    public static string Quote(string identifier) => "[" + identifier.Replace("]", "]]") + "]";
   }
 
   public class BinaryExpression : WhereExpression

@@ -1,6 +1,7 @@
 // Stand-in for the outside data-access library BranoMex (not its real code): the column data types.
 // The numbers 6, 8, 11, 14, 17 and 22 are the ones the row classes cast to; the others are free.
-// String, Int32, Int16 and the dat* names are other spellings the row classes use for the same types.
+// String, Int32, Int16 and the dat* names are other spellings the row classes use; they have numbers
+// of their own, so that each type has one name (nothing reads the row classes' [DataType]).
 namespace BranoMex.DataAbstract.Schema
 {
   public enum DataType
@@ -21,14 +22,14 @@ namespace BranoMex.DataAbstract.Schema
     SmallInt = 17,
     Guid = 20,
     Decimal = 22,
-    Int32 = Integer,
-    Int16 = SmallInt,
-    datWideString = WideString,
-    datInteger = Integer,
-    datDecimal = Decimal,
-    datByte = Byte,
-    datDateTime = DateTime,
-    datSmallInt = SmallInt,
-    datBoolean = Boolean,
+    Int32,
+    Int16,
+    datWideString,
+    datInteger,
+    datDecimal,
+    datByte,
+    datDateTime,
+    datSmallInt,
+    datBoolean,
   }
 }
