@@ -285,6 +285,7 @@ namespace BranoMex.DataAbstract.Scripting
         {
             get
             {
+                Grow();
                 if (fItems[index] == null)
                     fItems[index] = new DeltaWrapperRow(this, fDelta[index]);
                 return fItems[index];
@@ -373,6 +374,7 @@ namespace BranoMex.DataAbstract.Scripting
         /// </summary>
         public DeltaWrapperRow addChange()
         {
+            Grow();
             RoData.DeltaChange change = fDelta.Add(fDelta.CurrentChangeID);
             DeltaWrapperRow wrapper = new DeltaWrapperRow(this, change);
             fItems.Add(wrapper);
@@ -406,9 +408,30 @@ namespace BranoMex.DataAbstract.Scripting
             return this[fIndex];
         }
 
+        /// <summary>
+        /// Drops the wrappers of the changes the delta removes, so that wrapper i still wraps change i.
+        /// </summary>
         public void removeUnnecessaryChanges()
         {
+            Grow();
+            List<RoData.DeltaChange> before = new List<RoData.DeltaChange>();
+            for (int i = 0; i < fDelta.Count; i++)
+                before.Add(fDelta[i]);
             fDelta.RemoveUnnecessaryChanges();
+            for (int i = before.Count - 1, kept = fDelta.Count - 1; i >= 0; i--)
+                if (kept >= 0 && fDelta[kept] == before[i])
+                    kept--;
+                else
+                    fItems.RemoveAt(i);
+        }
+
+        /// <summary>
+        /// Gives the changes that lda.insert, update and remove append to the delta their empty slots.
+        /// </summary>
+        private void Grow()
+        {
+            while (fItems.Count < fDelta.Count)
+                fItems.Add(null);
         }
 
         /// <summary>

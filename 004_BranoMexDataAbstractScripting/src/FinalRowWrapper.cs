@@ -21,11 +21,9 @@ namespace BranoMex.DataAbstract.Scripting
 		public override object Get(ExecutionContext context, int flags, string name)
 		{
 			int fieldIndex;
-			// A numeric name is taken as a field index, never as a column name.
-			if (int.TryParse(name, out fieldIndex)) // keyed by field index
-				return fChange.NewValues[fieldIndex]
-				?? fRow[fieldIndex]
-				;
+			// A numeric name is taken as the stored row's column index, and read by that column's name.
+			if (int.TryParse(name, out fieldIndex)) // keyed by column index
+				name = fRow.Table.Columns[fieldIndex].ColumnName;
 
 			// Fields outside the delta's value array skip the change and read the row directly.
 			fieldIndex = fChange.Delta.GetFieldIndexInValueArray(name);
@@ -43,11 +41,8 @@ namespace BranoMex.DataAbstract.Scripting
 			if (value == Undefined.Instance)
 				value = null;
 			int i;
-			if (int.TryParse(name, out i)) // keyed by field index
-			{
-				fChange.NewValues[i] = value;
-				return value;
-			}
+			if (int.TryParse(name, out i)) // keyed by column index
+				name = fRow.Table.Columns[i].ColumnName;
 
 			i = fChange.Delta.GetFieldIndexInValueArray(name);
 			if (i >= 0)

@@ -92,10 +92,13 @@ namespace BackEnd.Tests
     {
       var provider = Provider(@"function beforeUpdate(delta) {
         var c = delta.item(0);
-        log(delta.name, delta.count, c.isUpdate, c.oldValues.name, c.newValues.name, c.originalRow.item('name'), c.finalRow.name, c.finalRow.amount);
+        log(delta.name, delta.count, c.isUpdate, c.oldValues.name, c.newValues.name, c.originalRow.item('name'), c.finalRow.name, c.finalRow.amount, JSON.stringify(c.newValues));
         var added = delta.addChange();
         log(delta.count, added.changeID);
         added.discard();
+        c.newValues.name = 'pen';
+        delta.removeUnnecessaryChanges();
+        log(delta.count, delta.item(0).changeID);
         for (var r = delta.nextRow(); r !== undefined; r = delta.nextRow())
           if (r.newValues.amount < 0) fail('negative amount in change', r.changeID);
       }");
@@ -103,9 +106,9 @@ namespace BackEnd.Tests
 
       var error = Assert.Throws<ScriptException>(() => provider.RunFunction("beforeUpdate", delta));
 
-      Assert.Equal(new[] { "items 2 True pen pencil pen pencil 2.5", "3 -3" }, log);
+      Assert.Equal(new[] { "items 2 True pen pencil pen pencil 2.5 [1,\"pencil\",null]", "3 -3", "1 -2" }, log);
       Assert.Equal("negative amount in change -2", error.Message);
-      Assert.Equal(2, delta.Count);
+      Assert.Equal(1, delta.Count);
     }
 
     [Fact]
@@ -150,13 +153,15 @@ namespace BackEnd.Tests
         lda.remove('items', { id: 2 });
         lda.applyChanges();
         lda.insert('items', { id: 5, name: 'gone', amount: 1 });
-        var pending = lda.deltas.count + ':' + lda.deltas.item(0).count;
+        var kept = lda.deltas.item(0);
+        lda.insert('items', { id: 6, name: 'gone', amount: 1 });
+        var pending = lda.deltas.count + ':' + kept.count + ':' + kept.item(1).newValues.id;
         lda.discardChanges();
         var r = lda.execute('Raise', { id: 3, by: 6 });
         return [pending, lda.hasPendingChanges, r.result, r.total].join('|');
       }");
 
-      Assert.Equal("1:1|false|1|13.5", provider.RunFunction("change"));
+      Assert.Equal("1:2:6|false|1|13.5", provider.RunFunction("change"));
       Assert.Equal("1:pencil:2.5 3:pad:10 4:cup:1", Rows());
     }
 
@@ -201,10 +206,10 @@ namespace BackEnd.Tests
       string[] json = ((string)provider.RunFunction("json", Updates())).Split('\n');
 
       Assert.Equal("{\"count\":2,\"name\":\"items\",\"fieldCount\":3,\"currentChangeID\":-3,\"isReduced\":false,"
-        + "\"fields\":[{\"name\":\"id\",\"index\":0,\"type\":\"Int32\"},{\"name\":\"name\",\"index\":1,\"type\":\"WideString\"},{\"name\":\"amount\",\"index\":2,\"type\":\"Float\"}],"
+        + "\"fields\":[{\"name\":\"id\",\"index\":0,\"type\":\"Integer\"},{\"name\":\"name\",\"index\":1,\"type\":\"WideString\"},{\"name\":\"amount\",\"index\":2,\"type\":\"Float\"}],"
         + "\"changes\":[{\"isInsert\":false,\"isUpdate\":true,\"isDelete\":false,\"failed\":false,\"error\":null,\"changeID\":-1,\"count\":3,\"oldValues\":[1,\"pen\",null],\"newValues\":[1,\"pencil\",null]},"
         + "{\"isInsert\":false,\"isUpdate\":true,\"isDelete\":false,\"failed\":false,\"error\":null,\"changeID\":-2,\"count\":3,\"oldValues\":[2,null,null],\"newValues\":[2,null,-1]}]}", json[0]);
-      Assert.Equal("{\"count\":1,\"fieldCount\":2,\"fields\":[{\"name\":\"id\",\"index\":0,\"type\":\"Int32\"},{\"name\":\"name\",\"index\":1,\"type\":\"WideString\"}],"
+      Assert.Equal("{\"count\":1,\"fieldCount\":2,\"fields\":[{\"name\":\"id\",\"index\":0,\"type\":\"Integer\"},{\"name\":\"name\",\"index\":1,\"type\":\"WideString\"}],"
         + "\"rows\":[{\"count\":2,\"items\":[1,\"pen\"]}]}", json[1]);
     }
 
@@ -241,16 +246,21 @@ namespace BackEnd.Tests
     public void UndefinedIsNullInWhereExpressionsAndChangesAndJsonHasNoCurrentConnectionOrDynamicSelect()
     {
       host.CurrentConnection = -1;
-      var provider = Provider(@"function rules(delta, request) {
+      var provider = Provider(@"function rules(delta, request, reduced) {
         var c = delta.item(0);
         c.finalRow.name = undefined;
-        return [whereBuilder.createBinary('name', undefined, 'equal').right.kind, c.newValues.nothing === undefined, c.newValues.name === null,
+        return [reduced.item(0).finalRow[2], whereBuilder.createBinary('name', undefined, 'equal').right.kind, c.newValues.nothing === undefined, c.newValues.name === null,
           JSON.stringify(connections), JSON.stringify(request)].join('|');
       }");
 
-      Assert.Equal("Null|true|true|{\"currentIndex\":-1,\"count\":2,\"current\":null,\"items\":[{\"name\":\"Main\",\"type\":\"sqlite\"},{\"name\":\"Archive\",\"type\":\"sqlite\"}]}|"
+      var reduced = new Delta(adapter.Schema.FindDataset("items"), false);
+      DeltaChange change = reduced.Add(reduced.CurrentChangeID);
+      change.Type = ChangeType.Update;
+      change.OldValues["id"] = change.NewValues["id"] = 1;
+
+      Assert.Equal("2.5|Null|true|true|{\"currentIndex\":-1,\"count\":2,\"current\":null,\"items\":[{\"name\":\"Main\",\"type\":\"sqlite\"},{\"name\":\"Archive\",\"type\":\"sqlite\"}]}|"
         + "{\"sql\":null,\"dynSelectFieldCount\":0,\"where\":null,\"userFilter\":null,\"includeSchema\":false,\"maxRecords\":-1,\"parameterCount\":0,\"dynSelectFields\":[],\"parameters\":[]}",
-        provider.RunFunction("rules", Updates(), new TableRequestInfoV7()));
+        provider.RunFunction("rules", Updates(), new TableRequestInfoV7(), reduced));
     }
 
     [Fact]
