@@ -16,22 +16,25 @@ namespace WELVOLIA.ReportUtils
         }
 
         /// <summary>
-        /// True for the integral and floating-point types and decimal, or a nullable of them; the
-        /// type must not be null.
+        /// True for the integral and floating-point types and decimal, or a nullable of them; false
+        /// for null.
         /// </summary>
         public static bool IsNumeric(this Type type)
         {
+            if (type == null)
+                return false;
             Type valueType = Nullable.GetUnderlyingType(type) ?? type;
             TypeCode code = Type.GetTypeCode(valueType);
             return !valueType.IsEnum && code >= TypeCode.SByte && code <= TypeCode.Decimal;
         }
 
         /// <summary>
-        /// True for the integral types (byte included), or a nullable of them; the type must not be
-        /// null.
+        /// True for the integral types (byte included), or a nullable of them; false for null.
         /// </summary>
         public static bool IsInteger(this Type type)
         {
+            if (type == null)
+                return false;
             Type valueType = Nullable.GetUnderlyingType(type) ?? type;
             TypeCode code = Type.GetTypeCode(valueType);
             return !valueType.IsEnum && code >= TypeCode.SByte && code <= TypeCode.UInt64;

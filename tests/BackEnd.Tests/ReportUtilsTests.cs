@@ -96,6 +96,7 @@ namespace BackEnd.Tests
       Assert.Null(new SafeDivide().Evaluate(200, 0));
       Assert.Null(new SafeDivide().Evaluate("x", 2));
       Assert.Equal("201603", new GetPOAAdd().Evaluate("201512", 3));
+      Assert.False(new GetPOAAdd().IsValidOperandType(1, 2, null));
       Assert.Equal("2023GL12", new GetPOAToFiscalYearPeriod().Evaluate("202403", 4));
       Assert.Equal("2024GL03", new GetPOAToFiscalYearPeriod().Evaluate("202403", 1));
       Assert.Equal("2025GL02", new GetFiscalYearGLPeriodAdd().Evaluate("2024GL12", 2));

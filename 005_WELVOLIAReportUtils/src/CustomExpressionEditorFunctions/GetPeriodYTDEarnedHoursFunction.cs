@@ -125,8 +125,9 @@ namespace WELVOLIA.ReportUtils.CustomExpressionEditorFunctions {
         /// If a type is a valid for the operand
         /// </summary>
         public bool IsValidOperandType(int operandIndex, int operandCount, Type type) {
-            // Unlike the sibling functions this accepts a null type.
-            return type is null || type.IsNumeric();
+            // Unlike the sibling functions this accepts a null type, and it tests IsNumeric before
+            // the null check, so null is passed to IsNumeric first.
+            return type.IsNumeric() || type is null;
         }
 
         public int MaxOperandCount {

@@ -139,7 +139,7 @@ namespace WELVOLIA.ReportUtils.CustomExpressionEditorFunctions {
         /// If a type is a valid for the operand
         /// </summary>
         public bool IsValidOperandType(int operandIndex, int operandCount, Type type) {
-            return type is null || type.IsNumeric();
+            return type.IsNumeric() || type is null;
         }
 
         public int MaxOperandCount {
