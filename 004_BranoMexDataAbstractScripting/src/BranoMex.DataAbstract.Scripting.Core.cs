@@ -333,8 +333,7 @@ namespace BranoMex.DataAbstract.Scripting
             fIndex = -1;
             fDelta = delta;
             fItems = new List<DeltaWrapperRow>();
-            for (int i = 0; i < fDelta.Count; i++)
-                fItems.Add(null);
+            Grow();
         }
 
         internal DataAdapter LDA

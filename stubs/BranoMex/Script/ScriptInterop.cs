@@ -20,7 +20,8 @@ namespace BranoMex.Script.EcmaScript
   /// A CLR object is reached by its members' own names: properties and methods as declared; an
   /// indexer under its IndexerName ("item"), and a [SpecialName] get_x method under x, as a
   /// function: x(key) reads, x(key, value) writes. An EcmaScriptObject is reached through its Get
-  /// and Put, and where Get gives undefined, through its own members. A method named toJSON that returns text gives that JSON to JSON.stringify.
+  /// and Put, and where Get gives undefined, through its own members. A method named toJSON that
+  /// returns text gives that JSON to JSON.stringify.
   /// </summary>
   internal static class ScriptInterop
   {
