@@ -51,11 +51,11 @@ namespace BranoMex.DataAbstract.Scripting
 				return value;
 			}
 
-			// Columns of the table that the delta does not carry are still written into the change
-			// by name.
+			// Columns of the table that the delta does not carry are written to the row
+			// directly.
 			if (fRow.Table.Columns.Contains(name))
 			{
-				fChange.NewValues[name] = value;
+				fRow[name] = value;
 				return value;
 			}
 

@@ -249,7 +249,8 @@ namespace BackEnd.Tests
       var provider = Provider(@"function rules(delta, request, reduced) {
         var c = delta.item(0);
         c.finalRow.name = undefined;
-        return [reduced.item(0).finalRow[2], whereBuilder.createBinary('name', undefined, 'equal').right.kind, c.newValues.nothing === undefined, c.newValues.name === null,
+        reduced.item(0).finalRow.name = 'x';
+        return [reduced.item(0).finalRow[2] + reduced.item(0).finalRow.name, whereBuilder.createBinary('name', undefined, 'equal').right.kind, c.newValues.nothing === undefined, c.newValues.name === null,
           JSON.stringify(connections), JSON.stringify(request)].join('|');
       }");
 
@@ -258,7 +259,7 @@ namespace BackEnd.Tests
       change.Type = ChangeType.Update;
       change.OldValues["id"] = change.NewValues["id"] = 1;
 
-      Assert.Equal("2.5|Null|true|true|{\"currentIndex\":-1,\"count\":2,\"current\":null,\"items\":[{\"name\":\"Main\",\"type\":\"sqlite\"},{\"name\":\"Archive\",\"type\":\"sqlite\"}]}|"
+      Assert.Equal("2.5x|Null|true|true|{\"currentIndex\":-1,\"count\":2,\"current\":null,\"items\":[{\"name\":\"Main\",\"type\":\"sqlite\"},{\"name\":\"Archive\",\"type\":\"sqlite\"}]}|"
         + "{\"sql\":null,\"dynSelectFieldCount\":0,\"where\":null,\"userFilter\":null,\"includeSchema\":false,\"maxRecords\":-1,\"parameterCount\":0,\"dynSelectFields\":[],\"parameters\":[]}",
         provider.RunFunction("rules", Updates(), new TableRequestInfoV7(), reduced));
     }
