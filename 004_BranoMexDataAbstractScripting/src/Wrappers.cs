@@ -618,9 +618,8 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        // Only checks for a session object; unlike CheckIsSessionAvailable it ignores the
-        // Available flag, so true does not guarantee that the other members will succeed.
-        return this.fSession != null;
+        // Checks both the session object and its Available flag, matching CheckIsSessionAvailable.
+        return this.fSession != null && this.fSession.Available;
       }
     }
 
