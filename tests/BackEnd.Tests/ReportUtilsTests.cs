@@ -84,6 +84,7 @@ namespace BackEnd.Tests
       Assert.Equal("February", new GLPeriodToMonthCalendar().Evaluate(2));
       Assert.Equal(3, new GLPeriodToQuarter().Evaluate(9));
       Assert.Equal(0, new GLPeriodToQuarter().Evaluate("9.0"));
+      Assert.Equal(0, new GLPeriodToQuarter().Evaluate(new object[] { null }));
       Assert.Equal("QTR 3", new GLPeriodToQuarterText().Evaluate(9));
       Assert.Equal("Q3", new GLPeriodToQuarterText().Evaluate(9, "Q"));
       var date = new DateTime(2022, 2, 7);

@@ -59,7 +59,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
       if (operands.Length == 1)
       {
         // Decimal text such as "9.0" fails to parse and leaves period 0, so the result is 0.
-        Int32.TryParse(operands[0].ToString(), out glPeriod);
+        Int32.TryParse(Convert.ToString(operands[0]), out glPeriod);
       }
       
       return ReportFuncUtils.GLPeriodToQuarter(glPeriod);
