@@ -138,8 +138,11 @@ namespace WELVOLIA.ReportUtils
         // we have to not error if there are null values .. 
         if (row != null)
         {
-          // Throws if a row's notes key value is null.
-          var fn = fnField.GetValue (row, null).ToString ();
+          // Rows whose notes key value is null are skipped.
+          var fnValue = fnField.GetValue (row, null);
+          if (fnValue == null)
+            continue;
+          var fn = fnValue.ToString ();
           // some old third party data has -1 instead of 1 .. so check the other value just in case.
           string allOnesFn = fn.Replace ("-1", "1");
           

@@ -378,6 +378,7 @@ namespace BackEnd.Tests
         new NotesRow { notes_key = "-1-5", fy_id = 16, gl_period = 4 },
         new NotesRow { notes_key = "1-6", fy_id = null, gl_period = 3 },
         new NotesRow { notes_key = "1-7", fy_id = 16, gl_period = 3 },
+        new NotesRow { notes_key = null, fy_id = 16, gl_period = 3 },
       };
       var keys = new List<string> { "1-5", "1-6" };
       var fyKeys = new List<Tuple<string, int>> { Tuple.Create("1-5", 16) };
@@ -385,9 +386,9 @@ namespace BackEnd.Tests
 
       Assert.Same(rows, ReportHasNotesUtils.UpdateHasNotesDataSource(rows, typeof(NotesRow), keys, fyKeys, periodKeys));
 
-      Assert.Equal(new[] { true, true, true, false }, rows.Select(r => r.has_notes));
-      Assert.Equal(new[] { true, true, false, false }, rows.Select(r => r.fy_has_notes));
-      Assert.Equal(new[] { false, true, false, false }, rows.Select(r => r.fy_period_has_notes));
+      Assert.Equal(new[] { true, true, true, false, false }, rows.Select(r => r.has_notes));
+      Assert.Equal(new[] { true, true, false, false, false }, rows.Select(r => r.fy_has_notes));
+      Assert.Equal(new[] { false, true, false, false, false }, rows.Select(r => r.fy_period_has_notes));
       Assert.Same(rows, ReportHasNotesUtils.UpdateHasNotesDataSource(rows, typeof(NotesRow), new List<string>(), fyKeys, periodKeys));
     }
 
