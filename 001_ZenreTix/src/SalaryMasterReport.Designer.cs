@@ -621,7 +621,7 @@ namespace ZenreTix
             // 
             // xrTable4
             // 
-            xrTable4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(234)))), ((int)(((byte)(233)))));
+            xrTable4.BackColor = System.Drawing.Color.FromArgb(247, 234, 233);
             xrTable4.Borders = DevExpress.XtraPrinting.BorderSide.All;
             xrTable4.KeepTogether = true;
             xrTable4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
