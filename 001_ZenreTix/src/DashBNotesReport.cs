@@ -99,7 +99,6 @@ namespace ZenreTix
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DashBNotesReport));
             Detail = new DetailBand();
             xrRichText1 = new XRRichText();
             xrTable2 = new XRTable();
@@ -167,7 +166,7 @@ namespace ZenreTix
             xrRichText1.Font = new DevExpress.Drawing.DXFont("Tahoma", 9.75F);
             xrRichText1.LocationFloat = new DevExpress.Utils.PointFloat(3.178914E-05F, 69.79166F);
             xrRichText1.Name = "xrRichText1";
-            xrRichText1.SerializableRtfString = resources.GetString("xrRichText1.SerializableRtfString");
+            xrRichText1.SerializableRtfString = new System.ComponentModel.ComponentResourceManager(typeof(DashBNotesReport)).GetString("xrRichText1.SerializableRtfString");
             xrRichText1.SizeF = new System.Drawing.SizeF(649.9997F, 24.25F);
             xrRichText1.StylePriority.UseBorderColor = false;
             xrRichText1.StylePriority.UseBorders = false;

@@ -30,9 +30,6 @@ namespace ZenreTix
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
-            DevExpress.XtraReports.UI.XRSummary xrSummary2 = new DevExpress.XtraReports.UI.XRSummary();
-            DevExpress.XtraReports.UI.XRSummary xrSummary3 = new DevExpress.XtraReports.UI.XRSummary();
             Detail = new DevExpress.XtraReports.UI.DetailBand();
             xrTable6 = new DevExpress.XtraReports.UI.XRTable();
             xrTableRow6 = new DevExpress.XtraReports.UI.XRTableRow();
@@ -497,8 +494,7 @@ namespace ZenreTix
             xrTableCell41.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumCount([empe_employee_number])") });
             xrTableCell41.Name = "xrTableCell41";
             xrTableCell41.StylePriority.UseTextAlignment = false;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
-            xrTableCell41.Summary = xrSummary1;
+            xrTableCell41.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Group };
             xrTableCell41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             xrTableCell41.TextFormatString = "{0:#,0}";
             xrTableCell41.Weight = 2.434258128015279D;
@@ -560,8 +556,7 @@ namespace ZenreTix
             xrTableCell7.Name = "xrTableCell7";
             xrTableCell7.StylePriority.UseFont = false;
             xrTableCell7.StylePriority.UseTextAlignment = false;
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
-            xrTableCell7.Summary = xrSummary2;
+            xrTableCell7.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Group };
             xrTableCell7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             xrTableCell7.TextFormatString = "{0:#,0}";
             xrTableCell7.Weight = 0.880709383750151D;
@@ -606,8 +601,7 @@ namespace ZenreTix
             xrTableCell52.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumCount([empe_employee_number])") });
             xrTableCell52.Name = "xrTableCell52";
             xrTableCell52.StylePriority.UseTextAlignment = false;
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
-            xrTableCell52.Summary = xrSummary3;
+            xrTableCell52.Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };
             xrTableCell52.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             xrTableCell52.TextFormatString = "{0:#,0}";
             xrTableCell52.Weight = 0.3727629112830529D;
