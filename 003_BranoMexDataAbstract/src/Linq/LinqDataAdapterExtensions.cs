@@ -64,9 +64,9 @@ namespace BranoMex.DataAbstract.Linq
                     adapter.EndExecute(ar);
                     // Enumeration happens in the completion callback, so ToList runs on whatever
                     // thread finishes the call.
-                    return (query as IEnumerable<T>).ToList();
+                    return query.ToList();
                 }),
-                new IQueryable[] { query as IQueryable },
+                new IQueryable[] { query },
                 null);
         }
 
@@ -83,9 +83,9 @@ namespace BranoMex.DataAbstract.Linq
                     adapter.EndExecute(ar);
                     // Same order as LoadListAsync: finish the remote call, then build the bindable
                     // list.
-                    return (query as IEnumerable<T>).ToDABindingList();
+                    return query.ToDABindingList();
                 }),
-                new IQueryable[] { query as IQueryable },
+                new IQueryable[] { query },
                 null);
         }
 

@@ -26,9 +26,9 @@ namespace BranoMex.DataAbstract.Linq
                 {
                     // Completes the remote run before enumeration reads the results.
                     adapter.EndExecute(ar);
-                    return (query as IEnumerable<T>).ToList();
+                    return query.ToList();
                 }),
-                new IQueryable[] { query as IQueryable },
+                new IQueryable[] { query },
                 null);
         }
 
@@ -48,9 +48,9 @@ namespace BranoMex.DataAbstract.Linq
                 {
                     adapter.EndExecute(ar);
                     // An empty result yields a zero-length array.
-                    return (query as IEnumerable<T>).ToArray();
+                    return query.ToArray();
                 }),
-                new IQueryable[] { query as IQueryable },
+                new IQueryable[] { query },
                 null);
         }
 
@@ -70,9 +70,9 @@ namespace BranoMex.DataAbstract.Linq
                 new Func<IAsyncResult, DABindingList<T>>(ar =>
                 {
                     adapter.EndExecute(ar);
-                    return (query as IEnumerable<T>).ToDABindingList();
+                    return query.ToDABindingList();
                 }),
-                new IQueryable[] { query as IQueryable },
+                new IQueryable[] { query },
                 null);
         }
     }
