@@ -140,19 +140,18 @@ namespace BranoMex.DataAbstract.Scripting
     /// </summary>
     protected override string StringifyComplexProperties()
     {
-      SchemaWrapper schemaWrapper = this;
       StringBuilder stringBuilder = new StringBuilder();
       stringBuilder.Append("\"dataTables\":");
-      stringBuilder.Append(schemaWrapper.dataTables.toJSON(this));
+      stringBuilder.Append(this.dataTables.toJSON(this));
       stringBuilder.Append(',');
       stringBuilder.Append("\"commands\":");
-      stringBuilder.Append(schemaWrapper.commands.toJSON(this));
+      stringBuilder.Append(this.commands.toJSON(this));
       stringBuilder.Append(',');
       stringBuilder.Append("\"relationships\":");
-      stringBuilder.Append(schemaWrapper.relationships.toJSON(this));
+      stringBuilder.Append(this.relationships.toJSON(this));
       stringBuilder.Append(',');
       stringBuilder.Append("\"updateRules\":");
-      stringBuilder.Append(schemaWrapper.updateRules.toJSON(this));
+      stringBuilder.Append(this.updateRules.toJSON(this));
       return stringBuilder.ToString();
     }
 
@@ -177,8 +176,7 @@ namespace BranoMex.DataAbstract.Scripting
         {
           while (enumerator.MoveNext())
           {
-            SchemaUnionDataTable current = enumerator.Current;
-            list.Add((SchemaDataTable) current);
+            list.Add((SchemaDataTable) enumerator.Current);
           }
         }
       }
@@ -189,8 +187,7 @@ namespace BranoMex.DataAbstract.Scripting
         {
           while (enumerator.MoveNext())
           {
-            SchemaJoinDataTable current = enumerator.Current;
-            list.Add((SchemaDataTable) current);
+            list.Add((SchemaDataTable) enumerator.Current);
           }
         }
       }
@@ -330,14 +327,13 @@ namespace BranoMex.DataAbstract.Scripting
 
     protected override string StringifyComplexProperties()
     {
-      SelectResult result = this;
       StringBuilder stringBuilder = new StringBuilder();
       stringBuilder.Append("\"fields\":[");
       for (int i = 0; i < this.fData.Columns.Count; i++)
       {
         if (i > 0)
           stringBuilder.Append(',');
-        stringBuilder.Append(result.getField(i).toJSON(this));
+        stringBuilder.Append(this.getField(i).toJSON(this));
       }
       stringBuilder.Append(']');
       stringBuilder.Append(",\"rows\":[");
@@ -345,7 +341,7 @@ namespace BranoMex.DataAbstract.Scripting
       {
         if (i > 0)
           stringBuilder.Append(',');
-        stringBuilder.Append(result[i].toJSON(this));
+        stringBuilder.Append(this[i].toJSON(this));
       }
       stringBuilder.Append(']');
       return stringBuilder.ToString();
@@ -381,13 +377,12 @@ namespace BranoMex.DataAbstract.Scripting
 
     public SelectResultRow nextRow()
     {
-      SelectResult selectResult = this;
       // At the end the cursor stays on the last row, so later calls keep returning null until
       // reset; an empty result returns null at once.
-      if (this.fIndex + 1 >= selectResult.count)
+      if (this.fIndex + 1 >= this.count)
         return (SelectResultRow) null;
       ++this.fIndex;
-      return selectResult[this.fIndex];
+      return this[this.fIndex];
     }
 
     public SelectFieldInfo getField(int index)
@@ -397,11 +392,10 @@ namespace BranoMex.DataAbstract.Scripting
 
     public SelectFieldInfo getField(string name)
     {
-      SelectResult help = this;
       int result;
       // A name made only of digits is treated as an ordinal, so "2" means the third column. A
       // column whose real name is numeric can therefore not be looked up by that name.
-      return int.TryParse(name, out result) ? help.getField(result) : new SelectFieldInfo(this.fData.Columns[name]);
+      return int.TryParse(name, out result) ? this.getField(result) : new SelectFieldInfo(this.fData.Columns[name]);
     }
   }
 
@@ -435,8 +429,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        SelectResultRow selectResultRow = this;
-        return selectResultRow[this.fRow.Table.Columns.IndexOf(name)];
+        return this[this.fRow.Table.Columns.IndexOf(name)];
       }
     }
 
@@ -496,16 +489,14 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        SessionWrapper sessionWrapper = this;
-        sessionWrapper.CheckIsSessionAvailable();
+        this.CheckIsSessionAvailable();
         // Roles are exposed as one comma-separated string, and a null role array reads as the
         // empty string.
         return string.Join(new string(',', 1), this.fSession.Roles ?? new string[0]);
       }
       set
       {
-        SessionWrapper sessionWrapper = this;
-        sessionWrapper.CheckIsSessionAvailable();
+        this.CheckIsSessionAvailable();
         // Splitting on commas keeps any spaces and empty entries: "a, b" gives "a" and " b". A
         // null value throws.
         this.fSession.Roles = value.Split(',');
@@ -516,8 +507,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        SessionWrapper sessionWrapper = this;
-        sessionWrapper.CheckIsSessionAvailable();
+        this.CheckIsSessionAvailable();
         return this.fSession.ID;
       }
     }
@@ -526,8 +516,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        SessionWrapper sessionWrapper = this;
-        sessionWrapper.CheckIsSessionAvailable();
+        this.CheckIsSessionAvailable();
         return this.fSession.New;
       }
     }
@@ -536,8 +525,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        SessionWrapper sessionWrapper = this;
-        sessionWrapper.CheckIsSessionAvailable();
+        this.CheckIsSessionAvailable();
         return this.fSession.Expired;
       }
     }
@@ -546,8 +534,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        SessionWrapper sessionWrapper = this;
-        sessionWrapper.CheckIsSessionAvailable();
+        this.CheckIsSessionAvailable();
         return this.fSession.Timeout;
       }
     }
@@ -557,14 +544,12 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        SessionWrapper sessionWrapper = this;
-        sessionWrapper.CheckIsSessionAvailable();
+        this.CheckIsSessionAvailable();
         return this.fSession[key];
       }
       set
       {
-        SessionWrapper sessionWrapper = this;
-        sessionWrapper.CheckIsSessionAvailable();
+        this.CheckIsSessionAvailable();
         this.fSession[key] = value;
       }
     }
@@ -578,8 +563,7 @@ namespace BranoMex.DataAbstract.Scripting
 
     protected override string StringifyComplexProperties()
     {
-      SessionWrapper sessionWrapper = this;
-      sessionWrapper.CheckIsSessionAvailable();
+      this.CheckIsSessionAvailable();
       StringBuilder stringBuilder = new StringBuilder();
       stringBuilder.Append("\"items\":{");
       bool flag = false;
@@ -625,22 +609,19 @@ namespace BranoMex.DataAbstract.Scripting
 
     public void addRole(string role)
     {
-      SessionWrapper sessionWrapper = this;
-      sessionWrapper.CheckIsSessionAvailable();
+      this.CheckIsSessionAvailable();
       this.fSession.AddRole(role);
     }
 
     public void removeRole(string role)
     {
-      SessionWrapper sessionWrapper = this;
-      sessionWrapper.CheckIsSessionAvailable();
+      this.CheckIsSessionAvailable();
       this.fSession.RemoveRole(role);
     }
 
     public bool hasRole(string role)
     {
-      SessionWrapper sessionWrapper = this;
-      sessionWrapper.CheckIsSessionAvailable();
+      this.CheckIsSessionAvailable();
       return this.fSession.HasRole(role);
     }
   }
@@ -671,17 +652,15 @@ namespace BranoMex.DataAbstract.Scripting
         TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
         if (fV4 != null)
         {
-          WhereExpressionWrapper whereExpressionWrapper = value;
           // Assigning null clears the clause in both the string and the XML form.
-          fV4.WhereClause = whereExpressionWrapper != null ? whereExpressionWrapper.asString : (string) null;
+          fV4.WhereClause = value != null ? value.asString : (string) null;
         }
         else
         {
           TableRequestInfoV5 tableRequestInfoV5 = this.fV4 as TableRequestInfoV5;
           if (tableRequestInfoV5 == null)
             return;
-          WhereExpressionWrapper whereExpressionWrapper = value;
-          tableRequestInfoV5.WhereClause = whereExpressionWrapper != null ? whereExpressionWrapper.ToXmlNode() : (XmlNode) null;
+          tableRequestInfoV5.WhereClause = value != null ? value.ToXmlNode() : (XmlNode) null;
         }
       }
     }
@@ -693,10 +672,7 @@ namespace BranoMex.DataAbstract.Scripting
         TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
         if (fV4 != null)
         {
-          TableRequestInfoV7 tableRequestInfoV7 = fV4;
-          if (tableRequestInfoV7 == null)
-            return;
-          tableRequestInfoV7.DASQL = value;
+          fV4.DASQL = value;
         }
         else
         {
@@ -763,27 +739,26 @@ namespace BranoMex.DataAbstract.Scripting
 
     protected override string StringifyComplexProperties()
     {
-      TableRequestWrapper tableRequestWrapper = this;
       StringBuilder stringBuilder = new StringBuilder();
       stringBuilder.Append("\"dynSelectFields\":[");
-      int fieldCount = tableRequestWrapper.dynSelectFieldCount;
+      int fieldCount = this.dynSelectFieldCount;
       for (int i = 0; i < fieldCount; i++)
       {
         if (i > 0)
           stringBuilder.Append(',');
-        stringBuilder.Append(JSON.ToString((object) tableRequestWrapper.dynSelectField(i)));
+        stringBuilder.Append(JSON.ToString((object) this.dynSelectField(i)));
       }
       stringBuilder.Append("],");
       stringBuilder.Append("\"parameters\":[");
-      int parameterCount = tableRequestWrapper.parameterCount;
+      int parameterCount = this.parameterCount;
       for (int i = 0; i < parameterCount; i++)
       {
         if (i > 0)
           stringBuilder.Append(',');
         stringBuilder.Append("{\"name\":");
-        stringBuilder.Append(JSON.ToString((object) tableRequestWrapper.parameterName(i)));
+        stringBuilder.Append(JSON.ToString((object) this.parameterName(i)));
         stringBuilder.Append(",\"value\":");
-        string str = JSON.ToString(tableRequestWrapper.parameterValue(i));
+        string str = JSON.ToString(this.parameterValue(i));
         // A parameter value that serializes to an empty string is written as {} to keep the JSON
         // valid.
         if (string.IsNullOrEmpty(str))
@@ -865,10 +840,9 @@ namespace BranoMex.DataAbstract.Scripting
         strArray = (this.fV4 as TableRequestInfoV7).DynamicSelect?.Split(';');
       else
         strArray = (this.fV4 as TableRequestInfoV5)?.DynamicSelectFieldNames;
-      string[] source = strArray;
       // Returns null only when there are no fields; an index past the end of a non-empty list
       // throws.
-      if ((source != null ? source.Length : 0) > 0)
+      if ((strArray != null ? strArray.Length : 0) > 0)
         return strArray[index];
       return (string) null;
     }
