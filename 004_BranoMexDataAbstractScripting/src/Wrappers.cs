@@ -1,11 +1,9 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Text;
-using System.Xml;
 using BranoMex.DataAbstract.Expressions;
 using BranoMex.DataAbstract.Schema;
 using BranoMex.DataAbstract.Server;
@@ -159,39 +157,39 @@ namespace BranoMex.DataAbstract.Scripting
     {
       this.fGlobal = global;
       this.fSchema = schema;
-      this.fUpdateRules = new SchemaListWrapper(this.fGlobal, (IList) this.fSchema.UpdateRules);
-      this.fRelationships = new SchemaListWrapper(this.fGlobal, (IList) this.fSchema.Relationships);
-      this.fCommands = new SchemaListWrapper(this.fGlobal, (IList) this.fSchema.Commands);
+      this.fUpdateRules = new SchemaListWrapper(this.fGlobal, this.fSchema.UpdateRules);
+      this.fRelationships = new SchemaListWrapper(this.fGlobal, this.fSchema.Relationships);
+      this.fCommands = new SchemaListWrapper(this.fGlobal, this.fSchema.Commands);
       // Plain, union and join tables are merged into one list so that scripts and findDataTable
       // see a single table set. The list is a snapshot taken here, so tables added to the schema
       // later do not appear in dataTables.
       List<SchemaDataTable> list = new List<SchemaDataTable>();
-      list.AddRange((IEnumerable<SchemaDataTable>) this.fSchema.DataTables);
+      list.AddRange(this.fSchema.DataTables);
       SchemaUnionDataTableCollection unionDataTables = this.fSchema.UnionDataTables;
       // A schema may have no union or join collection at all; a null collection is skipped rather
       // than enumerated.
       if (unionDataTables != null)
       {
-        using (IEnumerator<SchemaUnionDataTable> enumerator = ((Collection<SchemaUnionDataTable>) unionDataTables).GetEnumerator())
+        using (IEnumerator<SchemaUnionDataTable> enumerator = unionDataTables.GetEnumerator())
         {
           while (enumerator.MoveNext())
           {
-            list.Add((SchemaDataTable) enumerator.Current);
+            list.Add(enumerator.Current);
           }
         }
       }
       SchemaJoinDataTableCollection joinDataTables = this.fSchema.JoinDataTables;
       if (joinDataTables != null)
       {
-        using (IEnumerator<SchemaJoinDataTable> enumerator = ((Collection<SchemaJoinDataTable>) joinDataTables).GetEnumerator())
+        using (IEnumerator<SchemaJoinDataTable> enumerator = joinDataTables.GetEnumerator())
         {
           while (enumerator.MoveNext())
           {
-            list.Add((SchemaDataTable) enumerator.Current);
+            list.Add(enumerator.Current);
           }
         }
       }
-      this.fDataTables = new SchemaListWrapper(this.fGlobal, (IList) list);
+      this.fDataTables = new SchemaListWrapper(this.fGlobal, list);
     }
 
     public SchemaListWrapper dataTables
@@ -380,7 +378,7 @@ namespace BranoMex.DataAbstract.Scripting
       // At the end the cursor stays on the last row, so later calls keep returning null until
       // reset; an empty result returns null at once.
       if (this.fIndex + 1 >= this.count)
-        return (SelectResultRow) null;
+        return null;
       ++this.fIndex;
       return this[this.fIndex];
     }
@@ -415,11 +413,11 @@ namespace BranoMex.DataAbstract.Scripting
         // An out-of-range index gives undefined rather than an exception. This also covers an
         // unknown column name, because IndexOf returns -1.
         if (index < 0 || index >= this.fCount)
-          return (object) Undefined.Instance;
+          return Undefined.Instance;
         object obj = this.fRow[index];
         // DBNull is mapped to undefined so that scripts never see the .NET null marker.
         if (obj == null || obj == DBNull.Value)
-          return (object) Undefined.Instance;
+          return Undefined.Instance;
         return obj;
       }
     }
@@ -443,7 +441,7 @@ namespace BranoMex.DataAbstract.Scripting
         // For JSON, DBNull becomes null instead of undefined. A value that serializes to an empty
         // string is written as {} so the array stays valid JSON.
         if (value == DBNull.Value)
-          value = (object) null;
+          value = null;
         string str = JSON.ToString(value);
         if (i > 0)
           stringBuilder.Append(',');
@@ -584,7 +582,7 @@ namespace BranoMex.DataAbstract.Scripting
                 stringBuilder.Append(',');
               else
                 flag = true;
-              stringBuilder.AppendFormat("{0}:{1}", (object) JSON.ToString((object) current), (object) str);
+              stringBuilder.AppendFormat("{0}:{1}", JSON.ToString(current), str);
             }
           }
         }
@@ -653,14 +651,14 @@ namespace BranoMex.DataAbstract.Scripting
         if (fV4 != null)
         {
           // Assigning null clears the clause in both the string and the XML form.
-          fV4.WhereClause = value != null ? value.asString : (string) null;
+          fV4.WhereClause = value != null ? value.asString : null;
         }
         else
         {
           TableRequestInfoV5 tableRequestInfoV5 = this.fV4 as TableRequestInfoV5;
           if (tableRequestInfoV5 == null)
             return;
-          tableRequestInfoV5.WhereClause = value != null ? value.ToXmlNode() : (XmlNode) null;
+          tableRequestInfoV5.WhereClause = value != null ? value.ToXmlNode() : null;
         }
       }
     }
@@ -730,7 +728,7 @@ namespace BranoMex.DataAbstract.Scripting
           if (tableRequestInfoV5 == null)
             return;
           if (value == null)
-            tableRequestInfoV5.WhereClause = (XmlNode) null;
+            tableRequestInfoV5.WhereClause = null;
           else
             tableRequestInfoV5.WhereClause = WhereExpression.FromString(value).ToXmlNode();
         }
@@ -746,7 +744,7 @@ namespace BranoMex.DataAbstract.Scripting
       {
         if (i > 0)
           stringBuilder.Append(',');
-        stringBuilder.Append(JSON.ToString((object) this.dynSelectField(i)));
+        stringBuilder.Append(JSON.ToString(this.dynSelectField(i)));
       }
       stringBuilder.Append("],");
       stringBuilder.Append("\"parameters\":[");
@@ -756,7 +754,7 @@ namespace BranoMex.DataAbstract.Scripting
         if (i > 0)
           stringBuilder.Append(',');
         stringBuilder.Append("{\"name\":");
-        stringBuilder.Append(JSON.ToString((object) this.parameterName(i)));
+        stringBuilder.Append(JSON.ToString(this.parameterName(i)));
         stringBuilder.Append(",\"value\":");
         string str = JSON.ToString(this.parameterValue(i));
         // A parameter value that serializes to an empty string is written as {} to keep the JSON
@@ -844,7 +842,7 @@ namespace BranoMex.DataAbstract.Scripting
       // throws.
       if ((strArray != null ? strArray.Length : 0) > 0)
         return strArray[index];
-      return (string) null;
+      return null;
     }
   }
 }
