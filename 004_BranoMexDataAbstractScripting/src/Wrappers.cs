@@ -269,18 +269,18 @@ namespace BranoMex.DataAbstract.Scripting
   /// </summary>
   public class SelectFieldInfo : ObjectWrapper
   {
-    private readonly DataColumn fData;
+    private readonly DataColumn fColumn;
 
     public SelectFieldInfo(DataColumn column)
     {
-      this.fData = column;
+      this.fColumn = column;
     }
 
     public string name
     {
       get
       {
-        return this.fData.ColumnName;
+        return this.fColumn.ColumnName;
       }
     }
 
@@ -288,7 +288,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        return this.fData.Ordinal;
+        return this.fColumn.Ordinal;
       }
     }
 
@@ -298,7 +298,7 @@ namespace BranoMex.DataAbstract.Scripting
       {
         // AutoIncrement is passed along because an auto-increment column maps to a different data
         // type than a plain column of the same CLR type.
-        return FieldUtils.TypeToDataType(this.fData.DataType, this.fData.AutoIncrement).ToString();
+        return FieldUtils.TypeToDataType(this.fColumn.DataType, this.fColumn.AutoIncrement).ToString();
       }
     }
   }
@@ -309,7 +309,7 @@ namespace BranoMex.DataAbstract.Scripting
   /// </summary>
   public class SelectResult : ObjectWrapper
   {
-    private readonly DataTable fData;
+    private readonly DataTable fTable;
     private int fIndex;
 
     [IndexerName("item")]
@@ -319,7 +319,7 @@ namespace BranoMex.DataAbstract.Scripting
       {
         // A new row wrapper is created on every access, so two reads of the same index give
         // distinct objects. An index outside the rows throws from the DataTable.
-        return new SelectResultRow(this.fData.Rows[index]);
+        return new SelectResultRow(this.fTable.Rows[index]);
       }
     }
 
@@ -327,7 +327,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       StringBuilder stringBuilder = new StringBuilder();
       stringBuilder.Append("\"fields\":[");
-      for (int i = 0; i < this.fData.Columns.Count; i++)
+      for (int i = 0; i < this.fTable.Columns.Count; i++)
       {
         if (i > 0)
           stringBuilder.Append(',');
@@ -335,7 +335,7 @@ namespace BranoMex.DataAbstract.Scripting
       }
       stringBuilder.Append(']');
       stringBuilder.Append(",\"rows\":[");
-      for (int i = 0; i < this.fData.Rows.Count; i++)
+      for (int i = 0; i < this.fTable.Rows.Count; i++)
       {
         if (i > 0)
           stringBuilder.Append(',');
@@ -347,7 +347,7 @@ namespace BranoMex.DataAbstract.Scripting
 
     public SelectResult(DataTable table)
     {
-      this.fData = table;
+      this.fTable = table;
       // A cursor of -1 means no row has been returned yet, so the first nextRow returns row 0.
       this.fIndex = -1;
     }
@@ -356,7 +356,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        return this.fData.Rows.Count;
+        return this.fTable.Rows.Count;
       }
     }
 
@@ -364,7 +364,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        return this.fData.Columns.Count;
+        return this.fTable.Columns.Count;
       }
     }
 
@@ -385,15 +385,15 @@ namespace BranoMex.DataAbstract.Scripting
 
     public SelectFieldInfo getField(int index)
     {
-      return new SelectFieldInfo(this.fData.Columns[index]);
+      return new SelectFieldInfo(this.fTable.Columns[index]);
     }
 
     public SelectFieldInfo getField(string name)
     {
-      int result;
+      int index;
       // A name made only of digits is treated as an ordinal, so "2" means the third column. A
       // column whose real name is numeric can therefore not be looked up by that name.
-      return int.TryParse(name, out result) ? this.getField(result) : new SelectFieldInfo(this.fData.Columns[name]);
+      return int.TryParse(name, out index) ? this.getField(index) : new SelectFieldInfo(this.fTable.Columns[name]);
     }
   }
 
@@ -564,7 +564,7 @@ namespace BranoMex.DataAbstract.Scripting
       this.CheckIsSessionAvailable();
       StringBuilder stringBuilder = new StringBuilder();
       stringBuilder.Append("\"items\":{");
-      bool flag = false;
+      bool comma = false;
       ReadOnlyCollection<string> names = this.fSession.Names;
       if (names != null)
       {
@@ -574,14 +574,14 @@ namespace BranoMex.DataAbstract.Scripting
           {
             string current = enumerator.Current;
             string str = JSON.ToString(this.fSession[current]);
-            // Values that do not serialize are left out. The flag places commas only between items
-            // that were actually written.
+            // Values that do not serialize are left out. The comma flag places commas only between
+            // items that were actually written.
             if (!string.IsNullOrEmpty(str))
             {
-              if (flag)
+              if (comma)
                 stringBuilder.Append(',');
               else
-                flag = true;
+                comma = true;
               stringBuilder.AppendFormat("{0}:{1}", JSON.ToString(current), str);
             }
           }
@@ -632,7 +632,7 @@ namespace BranoMex.DataAbstract.Scripting
   public class TableRequestWrapper : ObjectWrapper
   {
     private readonly GlobalObject fGlobal;
-    private readonly TableRequestInfo fV4;
+    private readonly TableRequestInfo fRequest;
 
     public WhereExpressionWrapper whereBuilder
     {
@@ -640,25 +640,25 @@ namespace BranoMex.DataAbstract.Scripting
       {
         // V7 carries the where clause as a string, while V5 carries it as XML and reads through
         // OuterXml.
-        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
-        if (fV4 != null)
-          return WhereBuilderWrapper.CreateWrapper(this.fGlobal, WhereExpression.FromString(fV4.WhereClause));
-        return WhereBuilderWrapper.CreateWrapper(this.fGlobal, WhereExpression.FromString(((this.fV4 as TableRequestInfoV5)?.WhereClause)?.OuterXml));
+        TableRequestInfoV7 v7 = this.fRequest as TableRequestInfoV7;
+        if (v7 != null)
+          return WhereBuilderWrapper.CreateWrapper(this.fGlobal, WhereExpression.FromString(v7.WhereClause));
+        return WhereBuilderWrapper.CreateWrapper(this.fGlobal, WhereExpression.FromString(((this.fRequest as TableRequestInfoV5)?.WhereClause)?.OuterXml));
       }
       set
       {
-        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
-        if (fV4 != null)
+        TableRequestInfoV7 v7 = this.fRequest as TableRequestInfoV7;
+        if (v7 != null)
         {
           // Assigning null clears the clause in both the string and the XML form.
-          fV4.WhereClause = value != null ? value.asString : null;
+          v7.WhereClause = value != null ? value.asString : null;
         }
         else
         {
-          TableRequestInfoV5 tableRequestInfoV5 = this.fV4 as TableRequestInfoV5;
-          if (tableRequestInfoV5 == null)
+          TableRequestInfoV5 v5 = this.fRequest as TableRequestInfoV5;
+          if (v5 == null)
             return;
-          tableRequestInfoV5.WhereClause = value != null ? value.ToXmlNode() : null;
+          v5.WhereClause = value != null ? value.ToXmlNode() : null;
         }
       }
     }
@@ -667,25 +667,25 @@ namespace BranoMex.DataAbstract.Scripting
     {
       set
       {
-        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
-        if (fV4 != null)
+        TableRequestInfoV7 v7 = this.fRequest as TableRequestInfoV7;
+        if (v7 != null)
         {
-          fV4.DASQL = value;
+          v7.DASQL = value;
         }
         else
         {
-          TableRequestInfoV6 tableRequestInfoV6 = this.fV4 as TableRequestInfoV6;
-          if (tableRequestInfoV6 == null)
+          TableRequestInfoV6 v6 = this.fRequest as TableRequestInfoV6;
+          if (v6 == null)
             return;
-          tableRequestInfoV6.Sql = value;
+          v6.Sql = value;
         }
       }
       get
       {
-        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
-        if (fV4 != null)
-          return fV4.DASQL;
-        return (this.fV4 as TableRequestInfoV6)?.Sql;
+        TableRequestInfoV7 v7 = this.fRequest as TableRequestInfoV7;
+        if (v7 != null)
+          return v7.DASQL;
+        return (this.fRequest as TableRequestInfoV6)?.Sql;
       }
     }
 
@@ -693,16 +693,16 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
-        if (fV4 != null)
+        TableRequestInfoV7 v7 = this.fRequest as TableRequestInfoV7;
+        if (v7 != null)
         {
           // A null DynamicSelect counts no field. A DynamicSelect string with no separators,
           // including the empty string, counts as one field.
-          string[] strArray = fV4.DynamicSelect?.Split(';');
+          string[] strArray = v7.DynamicSelect?.Split(';');
           return strArray == null ? 0 : strArray.Length;
         }
-        string[] source = (this.fV4 as TableRequestInfoV5)?.DynamicSelectFieldNames;
-        return source == null ? 0 : source.Length;
+        string[] fieldNames = (this.fRequest as TableRequestInfoV5)?.DynamicSelectFieldNames;
+        return fieldNames == null ? 0 : fieldNames.Length;
       }
     }
 
@@ -710,27 +710,27 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
-        if (fV4 != null)
-          return fV4.WhereClause;
-        return (this.fV4 as TableRequestInfoV5)?.WhereClause?.OuterXml;
+        TableRequestInfoV7 v7 = this.fRequest as TableRequestInfoV7;
+        if (v7 != null)
+          return v7.WhereClause;
+        return (this.fRequest as TableRequestInfoV5)?.WhereClause?.OuterXml;
       }
       set
       {
-        TableRequestInfoV7 fV4 = this.fV4 as TableRequestInfoV7;
-        if (fV4 != null)
+        TableRequestInfoV7 v7 = this.fRequest as TableRequestInfoV7;
+        if (v7 != null)
         {
-          fV4.WhereClause = value;
+          v7.WhereClause = value;
         }
         else
         {
-          TableRequestInfoV5 tableRequestInfoV5 = this.fV4 as TableRequestInfoV5;
-          if (tableRequestInfoV5 == null)
+          TableRequestInfoV5 v5 = this.fRequest as TableRequestInfoV5;
+          if (v5 == null)
             return;
           if (value == null)
-            tableRequestInfoV5.WhereClause = null;
+            v5.WhereClause = null;
           else
-            tableRequestInfoV5.WhereClause = WhereExpression.FromString(value).ToXmlNode();
+            v5.WhereClause = WhereExpression.FromString(value).ToXmlNode();
         }
       }
     }
@@ -771,18 +771,18 @@ namespace BranoMex.DataAbstract.Scripting
     public TableRequestWrapper(GlobalObject global, TableRequestInfo request)
     {
       this.fGlobal = global;
-      this.fV4 = request;
+      this.fRequest = request;
     }
 
     public string userFilter
     {
       get
       {
-        return this.fV4.UserFilter;
+        return this.fRequest.UserFilter;
       }
       set
       {
-        this.fV4.UserFilter = value;
+        this.fRequest.UserFilter = value;
       }
     }
 
@@ -790,11 +790,11 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        return this.fV4.IncludeSchema;
+        return this.fRequest.IncludeSchema;
       }
       set
       {
-        this.fV4.IncludeSchema = value;
+        this.fRequest.IncludeSchema = value;
       }
     }
 
@@ -802,11 +802,11 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        return this.fV4.MaxRecords;
+        return this.fRequest.MaxRecords;
       }
       set
       {
-        this.fV4.MaxRecords = value;
+        this.fRequest.MaxRecords = value;
       }
     }
 
@@ -814,7 +814,7 @@ namespace BranoMex.DataAbstract.Scripting
     {
       get
       {
-        DataParameter[] parameters = this.fV4.Parameters;
+        DataParameter[] parameters = this.fRequest.Parameters;
         // A request with no parameter array reports 0 parameters; parameterName and parameterValue
         // index the array without any check.
         return parameters == null ? 0 : parameters.Length;
@@ -823,21 +823,21 @@ namespace BranoMex.DataAbstract.Scripting
 
     public string parameterName(int index)
     {
-      return this.fV4.Parameters[index].Name;
+      return this.fRequest.Parameters[index].Name;
     }
 
     public object parameterValue(int index)
     {
-      return this.fV4.Parameters[index].Value;
+      return this.fRequest.Parameters[index].Value;
     }
 
     public string dynSelectField(int index)
     {
       string[] strArray;
-      if (this.fV4 is TableRequestInfoV7)
-        strArray = (this.fV4 as TableRequestInfoV7).DynamicSelect?.Split(';');
+      if (this.fRequest is TableRequestInfoV7)
+        strArray = (this.fRequest as TableRequestInfoV7).DynamicSelect?.Split(';');
       else
-        strArray = (this.fV4 as TableRequestInfoV5)?.DynamicSelectFieldNames;
+        strArray = (this.fRequest as TableRequestInfoV5)?.DynamicSelectFieldNames;
       // Returns null only when there are no fields; an index past the end of a non-empty list
       // throws.
       if ((strArray != null ? strArray.Length : 0) > 0)
