@@ -27,7 +27,7 @@ namespace BranoMex.DataAbstract.Scripting {
 			// Enum.Parse ignores case here; an unknown name throws ArgumentException and null
 			// throws ArgumentNullException.
 			set {
-				(this._whereExpression as BranoMex.DataAbstract.Expressions.ParameterExpression).Type = (BranoMex.DataAbstract.Schema.DataType)Enum.Parse(typeof(BranoMex.DataAbstract.Schema.DataType), value, (bool)(true));
+				(this._whereExpression as BranoMex.DataAbstract.Expressions.ParameterExpression).Type = (BranoMex.DataAbstract.Schema.DataType)Enum.Parse(typeof(BranoMex.DataAbstract.Schema.DataType), value, true);
 			}
 		}
 

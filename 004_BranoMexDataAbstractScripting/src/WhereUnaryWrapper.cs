@@ -22,7 +22,7 @@ namespace BranoMex.DataAbstract.Scripting {
 			}
 			// Parsed into UnaryOperator ignoring case; unknown names throw ArgumentException.
 			set {
-				(this._whereExpression as BranoMex.DataAbstract.Expressions.UnaryExpression).Operator = (BranoMex.DataAbstract.Expressions.UnaryOperator)Enum.Parse(typeof(BranoMex.DataAbstract.Expressions.UnaryOperator), value, (bool)(true));
+				(this._whereExpression as BranoMex.DataAbstract.Expressions.UnaryExpression).Operator = (BranoMex.DataAbstract.Expressions.UnaryOperator)Enum.Parse(typeof(BranoMex.DataAbstract.Expressions.UnaryOperator), value, true);
 			}
 		}
 		public WhereUnaryWrapper(GlobalObject global, Expressions.WhereExpression expression) : base(global, expression) { }
