@@ -502,15 +502,15 @@ namespace BranoMex.DataAbstract.Scripting
         /// text is resolved through the delta's value-array field index.
         /// </summary>
         [IndexerName("item")]
-        public object this[string no]
+        public object this[string key]
         {
             get
             {
                 if (fChange.Type == RoData.ChangeType.Delete)
                     throw new ScriptException("NewValues collection is not accessible for Delete DeltaChanges");
                 int index;
-                if (!Int32.TryParse(no, out index))
-                    index = fChange.Delta.GetFieldIndexInValueArray(no);
+                if (!Int32.TryParse(key, out index))
+                    index = fChange.Delta.GetFieldIndexInValueArray(key);
                 return this[index];
             }
             set
@@ -518,8 +518,8 @@ namespace BranoMex.DataAbstract.Scripting
                 if (fChange.Type == RoData.ChangeType.Delete)
                     throw new ScriptException("NewValues collection is not accessible for Delete DeltaChanges");
                 int index;
-                if (!Int32.TryParse(no, out index))
-                    index = fChange.Delta.GetFieldIndexInValueArray(no);
+                if (!Int32.TryParse(key, out index))
+                    index = fChange.Delta.GetFieldIndexInValueArray(key);
                 this[index] = value;
             }
         }

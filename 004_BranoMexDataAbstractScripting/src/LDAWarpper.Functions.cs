@@ -15,8 +15,8 @@ namespace BranoMex.DataAbstract.Scripting
 	{
 		public void insert(string tableName, EcmaScriptObject fieldValues)
 		{
-			var i = GetNewDeltaChangeForTable(tableName, ChangeType.Insert);
-			ExtractDeltaValues(i.Delta, fieldValues, i.NewValues);
+			var change = GetNewDeltaChangeForTable(tableName, ChangeType.Insert);
+			ExtractDeltaValues(change.Delta, fieldValues, change.NewValues);
 		}
 
 		/// <summary>
@@ -25,16 +25,16 @@ namespace BranoMex.DataAbstract.Scripting
 		/// </summary>
 		public void update(string tableName, EcmaScriptObject keyValues, EcmaScriptObject fieldValues)
 		{
-			var i = GetNewDeltaChangeForTable(tableName, ChangeType.Update);
-			ExtractDeltaValues(i.Delta, keyValues, i.OldValues);
-			ExtractDeltaValues(i.Delta, keyValues, i.NewValues);
-			ExtractDeltaValues(i.Delta, fieldValues, i.NewValues);
+			var change = GetNewDeltaChangeForTable(tableName, ChangeType.Update);
+			ExtractDeltaValues(change.Delta, keyValues, change.OldValues);
+			ExtractDeltaValues(change.Delta, keyValues, change.NewValues);
+			ExtractDeltaValues(change.Delta, fieldValues, change.NewValues);
 		}
 
 		public void remove(string tableName, EcmaScriptObject keyValues)
 		{
-			var i = GetNewDeltaChangeForTable(tableName, ChangeType.Delete);
-			ExtractDeltaValues(i.Delta, keyValues, i.OldValues);
+			var change = GetNewDeltaChangeForTable(tableName, ChangeType.Delete);
+			ExtractDeltaValues(change.Delta, keyValues, change.OldValues);
 		}
 
 		public void discardChanges()

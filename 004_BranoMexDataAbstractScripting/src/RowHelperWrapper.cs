@@ -13,9 +13,9 @@ namespace BranoMex.DataAbstract.Scripting
 		private readonly IRowHelper fRow;
 		private readonly bool fIsOld;
 
-		public RowHelperRowWrapper(IRowHelper change, bool oldValues) : base(null)
+		public RowHelperRowWrapper(IRowHelper row, bool oldValues) : base(null)
 		{
-			fRow = change;
+			fRow = row;
 			fIsOld = oldValues;
 		}
 
@@ -97,28 +97,28 @@ namespace BranoMex.DataAbstract.Scripting
 		}
 
 		[IndexerName("item")]
-		public object this[string no]
+		public object this[string key]
 		{
 			get
 			{
 				int i;
-				if (int.TryParse(no, out i))
+				if (int.TryParse(key, out i))
 				{
 					return fRow.get_CurrentValues(i);
 				}
-				return fRow.get_CurrentValues(no);
+				return fRow.get_CurrentValues(key);
 			}
 
 			set
 			{
 				int i;
-				if (int.TryParse(no, out i))
+				if (int.TryParse(key, out i))
 				{
 					fRow.set_CurrentValues(i, value);
 				}
 				else
 				{
-					fRow.set_CurrentValues(no, value);
+					fRow.set_CurrentValues(key, value);
 				}
 			}
 		}
@@ -131,14 +131,14 @@ namespace BranoMex.DataAbstract.Scripting
 		/// SpecialName exposes this as an indexed property "changed" to scripts.
 		/// </summary>
 		[SpecialName]
-		public bool get_changed(string no)
+		public bool get_changed(string key)
 		{
 			int i;
-			if (int.TryParse(no, out i))
+			if (int.TryParse(key, out i))
 			{
 				return fRow.get_Changed(i);
 			}
-			return fRow.get_Changed(no);
+			return fRow.get_Changed(key);
 		}
 
 		[SpecialName]
