@@ -91,7 +91,7 @@ namespace BranoMex.DataAbstract.Scripting
 			if (where == null)
 				tableRequest.WhereClause = null;
 			else
-				tableRequest.WhereClause = where?.ToXmlNode();
+				tableRequest.WhereClause = where.ToXmlNode();
 			tableRequest.Parameters = ExtractDataParameters(parameters);
 			var resultTable = new DataTable(table);
 			if (!isStaticSchema)
