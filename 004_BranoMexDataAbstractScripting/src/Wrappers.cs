@@ -490,7 +490,7 @@ namespace BranoMex.DataAbstract.Scripting
         this.CheckIsSessionAvailable();
         // Roles are exposed as one comma-separated string, and a null role array reads as the
         // empty string.
-        return string.Join(new string(',', 1), this.fSession.Roles ?? new string[0]);
+        return string.Join(",", this.fSession.Roles ?? new string[0]);
       }
       set
       {
