@@ -44,16 +44,16 @@ namespace WELVOLIA.ReportUtils.CustomExpressionEditorFunctions
 
       try
       {
-        int fiscalYear = Convert.ToInt32 (operands[0]);
+        int fyID = Convert.ToInt32 (operands[0]);
         // Periods above 255 or below 0 overflow the byte conversion and return null through the
         // catch.
-        byte ppPeriod = Convert.ToByte (operands[1]);
+        byte payPeriod = Convert.ToByte (operands[1]);
         // A missing or null entity means entity 1.
         int entID = (operands.Length == 2 || operands[2] == null) ? 1 : Convert.ToInt32 (operands[2]);
 
-        var k = new Tuple<int, byte, int> (fiscalYear, ppPeriod, entID);
+        var key = new Tuple<int, byte, int> (fyID, payPeriod, entID);
         decimal val;
-        if (AllValuesDict.TryGetValue (k, out val))
+        if (AllValuesDict.TryGetValue (key, out val))
         {
           return val;
         }

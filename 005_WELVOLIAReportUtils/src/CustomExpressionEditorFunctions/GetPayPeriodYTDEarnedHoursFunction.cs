@@ -51,12 +51,12 @@ namespace WELVOLIA.ReportUtils.CustomExpressionEditorFunctions {
                 int fy_id = Convert.ToInt32(operands[0]);
                 // Convert.ToByte throws for values outside 0 to 255, and that exception is caught
                 // below and turned into null.
-                byte py_number = Convert.ToByte(operands[1]);
+                byte pay_period = Convert.ToByte(operands[1]);
                 // A missing or null third operand falls back to entity 1, so (14, 5) and (14, 5,
                 // 1) build the same key.
                 int ent_id = operands.Length == 2 || operands[2] == null ? 1 : Convert.ToInt32(operands[2]);
 
-                var key = new Tuple<int, byte, int>(fy_id, py_number, ent_id);
+                var key = new Tuple<int, byte, int>(fy_id, pay_period, ent_id);
 
                 if (AllValuesDict.TryGetValue(key, out var amount))
                     return amount;

@@ -45,14 +45,14 @@ namespace WELVOLIA.ReportUtils.CustomExpressionEditorFunctions {
                 int fy_id = Convert.ToInt32(operands[0]);
                 // The period is read as a byte, so values above 255 or below 0 throw and are
                 // caught as null.
-                byte gl_gaming_day = Convert.ToByte(operands[1]);
+                byte gl_period = Convert.ToByte(operands[1]);
                 // Entity defaults to 1 when it is omitted or null, giving the same key as passing
                 // 1 explicitly.
                 int ent_id = operands.Length == 2 || operands[2] == null ? 1 : Convert.ToInt32(operands[2]);
 
                 // Tuple keys compare by value, so a freshly built key finds entries added with
                 // equal components.
-                var key = new Tuple<int, byte, int>(fy_id, gl_gaming_day, ent_id);
+                var key = new Tuple<int, byte, int>(fy_id, gl_period, ent_id);
 
                 if (AllValuesDict.TryGetValue(key, out var amount))
                     return amount;

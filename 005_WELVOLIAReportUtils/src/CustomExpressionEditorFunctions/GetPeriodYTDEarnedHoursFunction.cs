@@ -49,11 +49,11 @@ namespace WELVOLIA.ReportUtils.CustomExpressionEditorFunctions {
                 var fy_id = Convert.ToInt32(operands[0]);
                 // Period conversion to byte limits it to 0 to 255; anything else ends in the catch
                 // and returns null.
-                var gl_gaming_day = Convert.ToByte(operands[1]);
+                var gl_period = Convert.ToByte(operands[1]);
                 // A null or omitted entity maps to 1.
                 var ent_id = operands.Length == 2 || operands[2] == null ? 1 : Convert.ToInt32(operands[2]);
 
-                var key = new Tuple<int, byte, int>(fy_id, gl_gaming_day, ent_id);
+                var key = new Tuple<int, byte, int>(fy_id, gl_period, ent_id);
                 // Only an exact match of all three parts returns a value; there is no summing of
                 // single periods here.
                 if (AllValuesDict.TryGetValue(key, out var amount))

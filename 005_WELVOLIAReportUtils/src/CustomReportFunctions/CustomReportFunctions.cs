@@ -342,11 +342,11 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
 
             try
             {
-                var fy_id = Convert.ToInt32(operands[0]);
+                var fiscal_year = Convert.ToInt32(operands[0]);
                 var gl_period = Convert.ToByte(operands[1]);
                 var ent_id = operands.Length < 3 || operands[2] == null ? 1 : Convert.ToInt32(operands[2]);
                 var diff_gl_period = operands.Length < 4 || operands[3] == null ? 0 : Convert.ToInt32(operands[3]);
-                return ReportFuncUtils.CalcGLPeriodFYStartDate(fy_id, gl_period, ent_id, diff_gl_period);
+                return ReportFuncUtils.CalcGLPeriodFYStartDate(fiscal_year, gl_period, ent_id, diff_gl_period);
             }
             catch (Exception)
             {

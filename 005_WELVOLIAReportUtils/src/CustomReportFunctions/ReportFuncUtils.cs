@@ -125,11 +125,11 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
     public static DateTime? CalcGLPeriodStartDate (int fyID, byte glPeriod, int entID, int diffGLPeriod)
     {
       // returns an actual datetime
-      var k = new Tuple<int,byte,int> (fyID, glPeriod, entID);
+      var key = new Tuple<int,byte,int> (fyID, glPeriod, entID);
       DateTime outdate;
       // Tuple keys compare by value, so fiscal year, period and entity must all match. A miss
       // gives null.
-      if (GetGLPeriodStartDate.AllValuesDict.TryGetValue (k, out outdate))
+      if (GetGLPeriodStartDate.AllValuesDict.TryGetValue (key, out outdate))
       {
         // if we are diff'ing with the base date, then we need to do a date diff, otherwise skip
         if (diffGLPeriod == 0)
@@ -149,10 +149,10 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
     public static DateTime? CalcGLPeriodFYStartDate (int fiscalYear, byte glPeriod, int entID, int diffGLPeriod)
     {
       // returns an actual datetime
-      var k = new Tuple<int,byte,int> (fiscalYear, glPeriod, entID);
+      var key = new Tuple<int,byte,int> (fiscalYear, glPeriod, entID);
       DateTime outdate;
       // Same lookup, keyed by fiscal year rather than fyID, against a separate dictionary.
-      if (GetGLPeriodFYStartDate.AllValuesDict.TryGetValue (k, out outdate))
+      if (GetGLPeriodFYStartDate.AllValuesDict.TryGetValue (key, out outdate))
       {
         // if we are diff'ing with the base date, then we need to do a date diff, otherwise skip
         if (diffGLPeriod == 0)

@@ -351,12 +351,11 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
             try
             {
                 int fy_id = Convert.ToInt32(operands[0]);
-                // Despite the variable name, this operand is the GL period; it is still limited to
-                // the byte range of 0 to 255.
-                byte pay_period = Convert.ToByte(operands[1]);
+                // This operand is the GL period; it is limited to the byte range of 0 to 255.
+                byte gl_period = Convert.ToByte(operands[1]);
                 // The entity defaults to 1 when the third operand is omitted or null.
                 int ent_id = (operands.Length == 2 || operands[2] == null) ? 1 : Convert.ToInt32(operands[2]);
-                Tuple<int, byte, int> theKey = new Tuple<int, byte, int>(fy_id, pay_period, ent_id);
+                Tuple<int, byte, int> theKey = new Tuple<int, byte, int>(fy_id, gl_period, ent_id);
 
                 decimal result = 0;
                 if (AllValuesDict.TryGetValue(theKey, out result))
@@ -443,11 +442,11 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
                 int fy_id = Convert.ToInt32(operands[0]);
                 // This operand is the GL period, not a pay period; it is converted to a byte to
                 // match the table key.
-                byte pay_period = Convert.ToByte(operands[1]);
+                byte gl_period = Convert.ToByte(operands[1]);
                 // The entity defaults to 1 when the third operand is omitted or null.
                 int ent_id = (operands.Length == 2 || operands[2] == null) ? 1 : Convert.ToInt32(operands[2]);
 
-                Tuple<int, byte, int> theKey = new Tuple<int, byte, int>(fy_id, pay_period, ent_id);
+                Tuple<int, byte, int> theKey = new Tuple<int, byte, int>(fy_id, gl_period, ent_id);
 
                 decimal result = 0;
                 // A key with no entry returns null rather than 0.
