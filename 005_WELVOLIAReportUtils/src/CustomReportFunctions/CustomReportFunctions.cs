@@ -80,7 +80,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
     /// counter.
     /// </summary>
     int previousCurrentRowIndex = -1;
-    string previousGroupHeader = string.Empty;
+    string previousGroupValue = string.Empty;
     int rowIndex = 0;
 
     public override string FunctionCategory { get { return "WELVOLIA"; } }
@@ -134,10 +134,10 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
         if (GrpHeader.GroupFields.Count == 0) return rReport.CurrentRowIndex;
         // Only the first group field decides where a group starts. Changes in further group fields
         // do not reset the count.
-        string currentHeader = GrpHeader.GroupFields[0].FieldName;
+        string groupFieldName = GrpHeader.GroupFields[0].FieldName;
         // A null group value is treated as an empty string, so consecutive null groups count as
         // one group.
-        string GroupHeader = (rReport.GetCurrentColumnValue(currentHeader) ?? "").ToString();
+        string groupValue = (rReport.GetCurrentColumnValue(groupFieldName) ?? "").ToString();
         // The expression can be evaluated more than once for the same row. Returning the cached
         // value keeps those repeat calls from advancing the count.
         if (previousCurrentRowIndex == rReport.CurrentRowIndex)
@@ -148,7 +148,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
         {
           // The count restarts only when the group value differs from the previous row's value.
           // For example, values A, A, B, A give 0, 1, 0, 0.
-          if (previousGroupHeader != GroupHeader)
+          if (previousGroupValue != groupValue)
           {
             rowIndex = 0;
           }
@@ -160,7 +160,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
 
         }
         // Both fields must be updated after the count so the next call compares against this row.
-        previousGroupHeader = GroupHeader;
+        previousGroupValue = groupValue;
         previousCurrentRowIndex = rReport.CurrentRowIndex;
         return rowIndex;
       }
