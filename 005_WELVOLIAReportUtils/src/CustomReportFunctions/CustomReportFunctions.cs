@@ -423,13 +423,13 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
         {
             // Upper-casing first means "gl" and "Gl" are removed too. Once "GL" is removed, the
             // first four characters must be the year and the next two the period.
-            var strFyGlPriod = operands[0].ToString().ToUpper().Replace("GL", "");
+            var strFyGlPeriod = operands[0].ToString().ToUpper().Replace("GL", "");
             var intNumPeriodsAdd = Convert.ToInt32(operands[1]);
 
             // An input shorter than six characters once "GL" is removed makes Substring throw.
             // Nothing here catches that, so the exception reaches the caller.
-            var intFY = Convert.ToInt32(strFyGlPriod.Substring(0, 4));
-            var intGL = Convert.ToInt32(strFyGlPriod.Substring(4, 2));
+            var intFY = Convert.ToInt32(strFyGlPeriod.Substring(0, 4));
+            var intGL = Convert.ToInt32(strFyGlPeriod.Substring(4, 2));
 
             // The period is used as a month number, so it must be 1 to 12. Any other value makes
             // the DateTime constructor throw.
@@ -439,8 +439,8 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
             var dtNew = dtStart.AddMonths(intNumPeriodsAdd);
 
             string strYear = dtNew.Year.ToString();
-            // The period is zero-padded so the result keeps the fixed six-digit layout that line
-            // 385 parses.
+            // The period is zero-padded so the result keeps the fixed six-digit layout that the
+            // Substring calls above parse.
             string strGL = $"{dtNew.Month:00}";
 
             return strYear+"GL"+strGL;
