@@ -98,7 +98,7 @@ namespace WELVOLIA.ReportUtils
                 String parentName = subReport.Parent == null ? "" : subReport.Parent.Name;
                 // The group level is taken only when the subreport sits directly in a group
                 // header; every other parent gives 0.
-                int groupLevel = subReport.Parent == null || (!(subReport.Parent is DevExpress.XtraReports.UI.GroupHeaderBand)) ? 0 : ((GroupHeaderBand)(subReport.Parent as DevExpress.XtraReports.UI.GroupHeaderBand)).Level;
+                int groupLevel = subReport.Parent == null || (!(subReport.Parent is DevExpress.XtraReports.UI.GroupHeaderBand)) ? 0 : (subReport.Parent as DevExpress.XtraReports.UI.GroupHeaderBand).Level;
                 yield return new ReportInfo(subReport.ReportSource, subReport.ReportSourceUrl, subReport.Name, subReport.LocationF, parentName, groupLevel);
 
                 // Recursion goes depth first, so each subreport is followed right away by the
@@ -140,7 +140,7 @@ namespace WELVOLIA.ReportUtils
             List<XRControl> xrCol = report.AllControls<XRControl>().Where(comp => comp is DevExpress.Data.IDataContainerBase).Select(comp => comp).ToList();
             xrCol.Add(report);
 
-            return xrCol.Cast<XRControl>().Where(ctrl => ((DevExpress.Data.IDataContainerBase)ctrl).DataSource != null && ((DevExpress.Data.IDataContainerBase)ctrl).DataSource is ObjectDataSource).Select(ctrl => ((DevExpress.Data.IDataContainerBase)ctrl).DataSource as ObjectDataSource).FirstOrDefault();
+            return xrCol.Where(ctrl => ((DevExpress.Data.IDataContainerBase)ctrl).DataSource != null && ((DevExpress.Data.IDataContainerBase)ctrl).DataSource is ObjectDataSource).Select(ctrl => ((DevExpress.Data.IDataContainerBase)ctrl).DataSource as ObjectDataSource).FirstOrDefault();
         }
 
         public static void AssignDSClient(this XtraReport report, String viewName, Object ds)
@@ -151,7 +151,7 @@ namespace WELVOLIA.ReportUtils
             // Only the first control with a data source decides the path: an existing
             // ObjectDataSource there is refilled in place, while any other kind makes every listed
             // control share one new ObjectDataSource.
-            List<XRControl> ctrs = xrCol.Cast<XRControl>().Where(ctrl => ((DevExpress.Data.IDataContainerBase)ctrl).DataSource != null && !(((DevExpress.Data.IDataContainerBase)ctrl).DataSource is XRPivotGrid)).ToList();
+            List<XRControl> ctrs = xrCol.Where(ctrl => ((DevExpress.Data.IDataContainerBase)ctrl).DataSource != null && !(((DevExpress.Data.IDataContainerBase)ctrl).DataSource is XRPivotGrid)).ToList();
 
             if (ctrs.Count() >= 1)
             {
@@ -166,7 +166,7 @@ namespace WELVOLIA.ReportUtils
                     ObjectDataSource odSource = new ObjectDataSource();
                     odSource.Name = viewName;
                     odSource.DataSource = ds;
-                    foreach (DevExpress.Data.IDataContainerBase ctrl in ctrs.Cast<DevExpress.Data.IDataContainerBase>())
+                    foreach (DevExpress.Data.IDataContainerBase ctrl in ctrs)
                     {
                         ctrl.DataSource = odSource;
                     }
@@ -268,8 +268,8 @@ namespace WELVOLIA.ReportUtils
             if (band is PageHeaderBand) return -99;
             if (band is DetailBand) return 0;
             if (band is DetailReportBand) return 0;
-            if (band is GroupFooterBand) return ((GroupBand)(GroupFooterBand)band).Level + 5;
-            if (band is GroupHeaderBand) return ((GroupBand)(GroupHeaderBand)band).Level * -1 - 5;
+            if (band is GroupFooterBand) return ((GroupBand)band).Level + 5;
+            if (band is GroupHeaderBand) return ((GroupBand)band).Level * -1 - 5;
             if (band is ReportFooterBand) return 99;
             if (band is PageFooterBand) return 100;
             // Any other band type gets -1000 and so is sorted ahead of all headers.

@@ -98,7 +98,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
       }
 
       // Integer division groups periods in threes: 9 gives (8 / 3) + 1 = 3.
-      return Convert.ToInt32(((glPeriod - 1) / 3)) + 1;
+      return ((glPeriod - 1) / 3) + 1;
     }
 
     public static string GLPeriodToQuarterText(int glPeriod, string periodText = "QTR")
