@@ -107,11 +107,11 @@ namespace WELVOLIA.ReportUtils
 
       // now let's see if the type has fields that could contain notes.
       var tableType = typeof (T);
-      var hasFn = tableType.GetProperty ("has_notes");
-      var fyHasFn = tableType.GetProperty ("fy_has_notes");
-      var fyPeriodHasFn = tableType.GetProperty ("fy_period_has_notes");
+      var hasNotesField = tableType.GetProperty ("has_notes");
+      var fyHasNotesField = tableType.GetProperty ("fy_has_notes");
+      var fyPeriodHasNotesField = tableType.GetProperty ("fy_period_has_notes");
       // The type has none of the flag properties, so there is nothing to set.
-      if (hasFn == null && fyHasFn == null && fyPeriodHasFn == null)
+      if (hasNotesField == null && fyHasNotesField == null && fyPeriodHasNotesField == null)
       {
         // we're not interested
         return;
@@ -120,9 +120,9 @@ namespace WELVOLIA.ReportUtils
       // so it's got field names that could show the has_notes status, whether or not a row has any notes.
       // so, now .. we need to check those fields in this case the notes_key field.
 
-      var fnField = notesKeyFieldName == null ? null : tableType.GetProperty (notesKeyFieldName);
+      var notesKeyField = notesKeyFieldName == null ? null : tableType.GetProperty (notesKeyFieldName);
       // Without a notes_key property rows cannot be matched at all.
-      if (fnField == null)
+      if (notesKeyField == null)
       {
         // the table doesn't have the requisite fields for notes, etc.
         return;
@@ -139,45 +139,45 @@ namespace WELVOLIA.ReportUtils
         if (row != null)
         {
           // Rows whose notes key value is null are skipped.
-          var fnValue = fnField.GetValue (row, null);
-          if (fnValue == null)
+          var notesKeyValue = notesKeyField.GetValue (row, null);
+          if (notesKeyValue == null)
             continue;
-          var fn = fnValue.ToString ();
+          var notesKey = notesKeyValue.ToString ();
           // some old third party data has -1 instead of 1 .. so check the other value just in case.
-          string allOnesFn = fn.Replace ("-1", "1");
+          string allOnesNotesKey = notesKey.Replace ("-1", "1");
           
           // Flags are only ever set to true, never cleared, so rows must start false for the
           // result to be exact.
-          if (hasNotesKeys.Contains (fn) || hasNotesKeys.Contains (allOnesFn))
+          if (hasNotesKeys.Contains (notesKey) || hasNotesKeys.Contains (allOnesNotesKey))
           {
             // this is one of the rows w/notes
             // assiging the new value to the row.
-            if (hasFn != null)
-              hasFn.SetValue (row, true);
+            if (hasNotesField != null)
+              hasNotesField.SetValue (row, true);
             
             // Stays -1 when the fiscal year check is skipped, which also skips the period check
             // below.
             int fy_id = -1;
-            if (fyHasFn != null && fyHasNotesKeys != null && fyField != null)
+            if (fyHasNotesField != null && fyHasNotesKeys != null && fyField != null)
             {
               // A null fiscal year becomes -1; only positive years are matched.
               fy_id = Convert.ToInt32 (fyField.GetValue (row, null) ?? -1);
-              if (fy_id > 0 && fyHasNotesKeys.Contains (new Tuple<string, int> (fn, fy_id)))
-                fyHasFn.SetValue (row, true);
-              else if (fy_id > 0 && fyHasNotesKeys.Contains (new Tuple<string, int> (allOnesFn, fy_id)))
-                fyHasFn.SetValue (row, true);
+              if (fy_id > 0 && fyHasNotesKeys.Contains (new Tuple<string, int> (notesKey, fy_id)))
+                fyHasNotesField.SetValue (row, true);
+              else if (fy_id > 0 && fyHasNotesKeys.Contains (new Tuple<string, int> (allOnesNotesKey, fy_id)))
+                fyHasNotesField.SetValue (row, true);
             }
 
             // The period flag needs a valid fiscal year from the step above, so it can only be set
             // when the fiscal year flag was checked.
-            if (fy_id > 0 && fyPeriodHasFn != null && periodField != null && fyPeriodHasNotesKeys != null)
+            if (fy_id > 0 && fyPeriodHasNotesField != null && periodField != null && fyPeriodHasNotesKeys != null)
             {
               // Period 0 is accepted; only negative or null periods are skipped.
               int period_no = Convert.ToInt32 (periodField.GetValue (row, null) ?? -1);
-              if (period_no >= 0 && fyPeriodHasNotesKeys.Contains (new Tuple<string, int, int> (fn, fy_id, period_no)))
-                fyPeriodHasFn.SetValue (row, true);
-              else if (period_no >= 0 && fyPeriodHasNotesKeys.Contains (new Tuple<string, int, int> (allOnesFn, fy_id, period_no)))
-                fyPeriodHasFn.SetValue (row, true);
+              if (period_no >= 0 && fyPeriodHasNotesKeys.Contains (new Tuple<string, int, int> (notesKey, fy_id, period_no)))
+                fyPeriodHasNotesField.SetValue (row, true);
+              else if (period_no >= 0 && fyPeriodHasNotesKeys.Contains (new Tuple<string, int, int> (allOnesNotesKey, fy_id, period_no)))
+                fyPeriodHasNotesField.SetValue (row, true);
             }
           }
         }
