@@ -82,9 +82,8 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
       DateTime newDateTime = dt.AddMonths(aFYStartMonth);
       var newYear = newDateTime.Year.ToString();
       var newMonth = string.Format("{0:00}",newDateTime.Month);
-      var newPOA = newYear + "GL" + newMonth;
       
-      return newPOA;
+      return newYear + "GL" + newMonth;
     }
 
     public override string Name
