@@ -78,8 +78,8 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
       DateTime dt = new DateTime(yr, mnth, 1);
       // Only 1 keeps the calendar month, and any other value shifts back three months as an April
       // start. E.g. '202403' with 4 gives 2023-12, so '2023GL12'.
-      int aFYStartMonth = addFYStartMonth == 1 ? 0 : -3;
-      DateTime newDateTime = dt.AddMonths(aFYStartMonth);
+      int monthOffset = addFYStartMonth == 1 ? 0 : -3;
+      DateTime newDateTime = dt.AddMonths(monthOffset);
       var newYear = newDateTime.Year.ToString();
       var newMonth = string.Format("{0:00}",newDateTime.Month);
       
