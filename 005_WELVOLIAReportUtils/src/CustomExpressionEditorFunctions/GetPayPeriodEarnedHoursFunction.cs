@@ -32,7 +32,7 @@ namespace WELVOLIA.ReportUtils.CustomExpressionEditorFunctions
 
     public object Evaluate (params object[] operands)
     {
-      if (operands == null || operands.Length < 2 || operands.Length > 3)
+      if (operands == null || operands.Length < MinOperandCount || operands.Length > MaxOperandCount)
       {
         return null;
       }

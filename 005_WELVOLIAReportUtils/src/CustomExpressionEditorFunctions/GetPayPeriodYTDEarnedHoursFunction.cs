@@ -40,7 +40,7 @@ namespace WELVOLIA.ReportUtils.CustomExpressionEditorFunctions {
         public object Evaluate(params object[] operands) {
             // Wrong operand counts and null year or period yield null rather than an error, so a
             // report cell shows empty.
-            if (operands == null || operands.Length < 2 || operands.Length > 3) {
+            if (operands == null || operands.Length < MinOperandCount || operands.Length > MaxOperandCount) {
                 return null;
             }
             else if (operands[0] == null || operands[1] == null) {

@@ -34,7 +34,7 @@ namespace WELVOLIA.ReportUtils.CustomExpressionEditorFunctions {
         /// Evaluate the GetPeriodEarnedHours result
         /// </summary>
         public object Evaluate(params object[] operands) {
-            if (operands == null || operands.Length < 2 || operands.Length > 3) {
+            if (operands == null || operands.Length < MinOperandCount || operands.Length > MaxOperandCount) {
                 return null;
             }
             else if (operands[0] == null || operands[1] == null) {

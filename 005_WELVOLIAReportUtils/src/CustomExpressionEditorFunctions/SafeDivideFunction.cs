@@ -31,7 +31,7 @@ namespace WELVOLIA.ReportUtils.CustomExpressionEditorFunctions {
         public object Evaluate(params object[] operands) {
             // Only the lower bound is checked here; more than three operands are not rejected, and
             // operands past the third are ignored.
-            if (operands == null || operands.Length < 2) {
+            if (operands == null || operands.Length < MinOperandCount) {
                 return null;
             }
             else if (operands[0] == null || operands[1] == null) {

@@ -39,7 +39,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
     {
       // The operands are the operator, the value, the null image and the else image, then at least
       // one value/image pair. An even count keeps every threshold matched to an image.
-      return count >= 6 && count % 2 == 0;
+      return count >= MinOperandCount && count % 2 == 0;
     }
 
     public override bool IsValidOperandType(int operandIndex, int operandCount, Type type)
@@ -110,7 +110,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
     public override object Evaluate(params object[] operands)
     {
       // Fewer than six operands cannot form a single pair, so nothing is compared.
-      if (operands == null || operands.Length < 6)
+      if (operands == null || operands.Length < MinOperandCount)
       {
         return null;
       }

@@ -46,7 +46,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
 
         public override object Evaluate(params object[] operands)
         {
-            if (operands == null || operands.Length < 2)
+            if (operands == null || operands.Length < MinOperandCount)
                 return null;
 
             if (operands[0] == null || operands[1] == null)

@@ -151,7 +151,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
         public override object Evaluate(params object[] operands)
         {
 
-            if (operands == null || operands.Length < 2 || operands.Length > 3)
+            if (operands == null || operands.Length < MinOperandCount || operands.Length > MaxOperandCount)
             {
                 return null;
             }
@@ -251,7 +251,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
         public override object Evaluate(params object[] operands)
         {
 
-            if (operands == null || operands.Length < 2 || operands.Length > 3)
+            if (operands == null || operands.Length < MinOperandCount || operands.Length > MaxOperandCount)
             {
                 return null;
             }
@@ -340,7 +340,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
         public override object Evaluate(params object[] operands)
         {
 
-            if (operands == null || operands.Length < 2 || operands.Length > 3)
+            if (operands == null || operands.Length < MinOperandCount || operands.Length > MaxOperandCount)
             {
                 return null;
             }
@@ -429,7 +429,7 @@ namespace WELVOLIA.ReportUtils.CustomReportFunctions
         public override object Evaluate(params object[] operands)
         {
 
-            if (operands == null || operands.Length < 2 || operands.Length > 3)
+            if (operands == null || operands.Length < MinOperandCount || operands.Length > MaxOperandCount)
             {
                 return null;
             }
