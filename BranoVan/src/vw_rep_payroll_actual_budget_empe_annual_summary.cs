@@ -301,9 +301,7 @@ namespace BranoVan
 					// through the getter. Changed follows the write, so its handlers read the new
 					// one. Swapping the calls would hand both sets of handlers the wrong value.
 					OnPropertyChanging("mprabea_id");
-					// This cast is an identity conversion, because value already has the field's
-					// type.
-					f____mprabea_id = (int)value;
+					f____mprabea_id = value;
 					// The name passed must match the property name exactly, because bindings and
 					// listeners match on this string. A misspelling still compiles, and the event
 					// then names a property that does not exist.
@@ -328,7 +326,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____glbm_id, value) != 0)
 				{
 					OnPropertyChanging("glbm_id");
-					f____glbm_id = (int)value;
+					f____glbm_id = value;
 					OnPropertyChanged("glbm_id");
 				}
 			}
@@ -347,7 +345,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____cc_id, value) != 0)
 				{
 					OnPropertyChanging("cc_id");
-					f____cc_id = (int)value;
+					f____cc_id = value;
 					OnPropertyChanged("cc_id");
 				}
 			}
@@ -375,7 +373,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cc_cost_centre, value) != 0)
 				{
 					OnPropertyChanging("cc_cost_centre");
-					f____cc_cost_centre = (string)value;
+					f____cc_cost_centre = value;
 					OnPropertyChanged("cc_cost_centre");
 				}
 			}
@@ -394,7 +392,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cc_description, value) != 0)
 				{
 					OnPropertyChanging("cc_description");
-					f____cc_description = (string)value;
+					f____cc_description = value;
 					OnPropertyChanged("cc_description");
 				}
 			}
@@ -413,7 +411,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cc_cost_centre_alias, value) != 0)
 				{
 					OnPropertyChanging("cc_cost_centre_alias");
-					f____cc_cost_centre_alias = (string)value;
+					f____cc_cost_centre_alias = value;
 					OnPropertyChanged("cc_cost_centre_alias");
 				}
 			}
@@ -432,7 +430,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cc_sector, value) != 0)
 				{
 					OnPropertyChanging("cc_sector");
-					f____cc_sector = (string)value;
+					f____cc_sector = value;
 					OnPropertyChanged("cc_sector");
 				}
 			}
@@ -451,7 +449,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cc_short_cost_centre, value) != 0)
 				{
 					OnPropertyChanging("cc_short_cost_centre");
-					f____cc_short_cost_centre = (string)value;
+					f____cc_short_cost_centre = value;
 					OnPropertyChanged("cc_short_cost_centre");
 				}
 			}
@@ -474,7 +472,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<byte>.Default.Compare(f____cc_fiscal_year_start_month, value) != 0)
 				{
 					OnPropertyChanging("cc_fiscal_year_start_month");
-					f____cc_fiscal_year_start_month = (byte)value;
+					f____cc_fiscal_year_start_month = value;
 					OnPropertyChanged("cc_fiscal_year_start_month");
 				}
 			}
@@ -493,7 +491,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cc_manager_responsible, value) != 0)
 				{
 					OnPropertyChanging("cc_manager_responsible");
-					f____cc_manager_responsible = (string)value;
+					f____cc_manager_responsible = value;
 					OnPropertyChanged("cc_manager_responsible");
 				}
 			}
@@ -520,7 +518,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ccnod_lev1_cclvl_id, value) != 0)
 				{
 					OnPropertyChanging("ccnod_lev1_cclvl_id");
-					f____ccnod_lev1_cclvl_id = (Nullable<int>)value;
+					f____ccnod_lev1_cclvl_id = value;
 					OnPropertyChanged("ccnod_lev1_cclvl_id");
 				}
 			}
@@ -539,7 +537,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cclvl_cost_centre_sgroup1, value) != 0)
 				{
 					OnPropertyChanging("cclvl_cost_centre_sgroup1");
-					f____cclvl_cost_centre_sgroup1 = (string)value;
+					f____cclvl_cost_centre_sgroup1 = value;
 					OnPropertyChanged("cclvl_cost_centre_sgroup1");
 				}
 			}
@@ -558,7 +556,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cclvl_description1, value) != 0)
 				{
 					OnPropertyChanging("cclvl_description1");
-					f____cclvl_description1 = (string)value;
+					f____cclvl_description1 = value;
 					OnPropertyChanged("cclvl_description1");
 				}
 			}
@@ -577,7 +575,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ccnod_lev2_cclvl_id, value) != 0)
 				{
 					OnPropertyChanging("ccnod_lev2_cclvl_id");
-					f____ccnod_lev2_cclvl_id = (Nullable<int>)value;
+					f____ccnod_lev2_cclvl_id = value;
 					OnPropertyChanged("ccnod_lev2_cclvl_id");
 				}
 			}
@@ -596,7 +594,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cclvl_cost_centre_sgroup2, value) != 0)
 				{
 					OnPropertyChanging("cclvl_cost_centre_sgroup2");
-					f____cclvl_cost_centre_sgroup2 = (string)value;
+					f____cclvl_cost_centre_sgroup2 = value;
 					OnPropertyChanged("cclvl_cost_centre_sgroup2");
 				}
 			}
@@ -615,7 +613,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cclvl_description2, value) != 0)
 				{
 					OnPropertyChanging("cclvl_description2");
-					f____cclvl_description2 = (string)value;
+					f____cclvl_description2 = value;
 					OnPropertyChanged("cclvl_description2");
 				}
 			}
@@ -634,7 +632,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ccnod_lev3_cclvl_id, value) != 0)
 				{
 					OnPropertyChanging("ccnod_lev3_cclvl_id");
-					f____ccnod_lev3_cclvl_id = (Nullable<int>)value;
+					f____ccnod_lev3_cclvl_id = value;
 					OnPropertyChanged("ccnod_lev3_cclvl_id");
 				}
 			}
@@ -653,7 +651,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cclvl_cost_centre_sgroup3, value) != 0)
 				{
 					OnPropertyChanging("cclvl_cost_centre_sgroup3");
-					f____cclvl_cost_centre_sgroup3 = (string)value;
+					f____cclvl_cost_centre_sgroup3 = value;
 					OnPropertyChanged("cclvl_cost_centre_sgroup3");
 				}
 			}
@@ -672,7 +670,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cclvl_description3, value) != 0)
 				{
 					OnPropertyChanging("cclvl_description3");
-					f____cclvl_description3 = (string)value;
+					f____cclvl_description3 = value;
 					OnPropertyChanged("cclvl_description3");
 				}
 			}
@@ -691,7 +689,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ccnod_lev4_cclvl_id, value) != 0)
 				{
 					OnPropertyChanging("ccnod_lev4_cclvl_id");
-					f____ccnod_lev4_cclvl_id = (Nullable<int>)value;
+					f____ccnod_lev4_cclvl_id = value;
 					OnPropertyChanged("ccnod_lev4_cclvl_id");
 				}
 			}
@@ -710,7 +708,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cclvl_cost_centre_sgroup4, value) != 0)
 				{
 					OnPropertyChanging("cclvl_cost_centre_sgroup4");
-					f____cclvl_cost_centre_sgroup4 = (string)value;
+					f____cclvl_cost_centre_sgroup4 = value;
 					OnPropertyChanged("cclvl_cost_centre_sgroup4");
 				}
 			}
@@ -729,7 +727,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cclvl_description4, value) != 0)
 				{
 					OnPropertyChanging("cclvl_description4");
-					f____cclvl_description4 = (string)value;
+					f____cclvl_description4 = value;
 					OnPropertyChanged("cclvl_description4");
 				}
 			}
@@ -748,7 +746,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ccnod_lev5_cclvl_id, value) != 0)
 				{
 					OnPropertyChanging("ccnod_lev5_cclvl_id");
-					f____ccnod_lev5_cclvl_id = (Nullable<int>)value;
+					f____ccnod_lev5_cclvl_id = value;
 					OnPropertyChanged("ccnod_lev5_cclvl_id");
 				}
 			}
@@ -767,7 +765,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cclvl_cost_centre_sgroup5, value) != 0)
 				{
 					OnPropertyChanging("cclvl_cost_centre_sgroup5");
-					f____cclvl_cost_centre_sgroup5 = (string)value;
+					f____cclvl_cost_centre_sgroup5 = value;
 					OnPropertyChanged("cclvl_cost_centre_sgroup5");
 				}
 			}
@@ -786,7 +784,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cclvl_description5, value) != 0)
 				{
 					OnPropertyChanging("cclvl_description5");
-					f____cclvl_description5 = (string)value;
+					f____cclvl_description5 = value;
 					OnPropertyChanged("cclvl_description5");
 				}
 			}
@@ -809,7 +807,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____cc_cct_id, value) != 0)
 				{
 					OnPropertyChanging("cc_cct_id");
-					f____cc_cct_id = (int)value;
+					f____cc_cct_id = value;
 					OnPropertyChanged("cc_cct_id");
 				}
 			}
@@ -828,7 +826,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cct_account_type, value) != 0)
 				{
 					OnPropertyChanging("cct_account_type");
-					f____cct_account_type = (string)value;
+					f____cct_account_type = value;
 					OnPropertyChanged("cct_account_type");
 				}
 			}
@@ -847,7 +845,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____cct_description, value) != 0)
 				{
 					OnPropertyChanging("cct_description");
-					f____cct_description = (string)value;
+					f____cct_description = value;
 					OnPropertyChanged("cct_description");
 				}
 			}
@@ -869,7 +867,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____cc_ent_id, value) != 0)
 				{
 					OnPropertyChanging("cc_ent_id");
-					f____cc_ent_id = (int)value;
+					f____cc_ent_id = value;
 					OnPropertyChanged("cc_ent_id");
 				}
 			}
@@ -888,7 +886,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ent_entity_type, value) != 0)
 				{
 					OnPropertyChanging("ent_entity_type");
-					f____ent_entity_type = (string)value;
+					f____ent_entity_type = value;
 					OnPropertyChanged("ent_entity_type");
 				}
 			}
@@ -907,7 +905,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ent_description, value) != 0)
 				{
 					OnPropertyChanging("ent_description");
-					f____ent_description = (string)value;
+					f____ent_description = value;
 					OnPropertyChanged("ent_description");
 				}
 			}
@@ -930,7 +928,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____se_id, value) != 0)
 				{
 					OnPropertyChanging("se_id");
-					f____se_id = (int)value;
+					f____se_id = value;
 					OnPropertyChanged("se_id");
 				}
 			}
@@ -949,7 +947,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____se_secondary_account, value) != 0)
 				{
 					OnPropertyChanging("se_secondary_account");
-					f____se_secondary_account = (string)value;
+					f____se_secondary_account = value;
 					OnPropertyChanged("se_secondary_account");
 				}
 			}
@@ -968,7 +966,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____se_description, value) != 0)
 				{
 					OnPropertyChanging("se_description");
-					f____se_description = (string)value;
+					f____se_description = value;
 					OnPropertyChanged("se_description");
 				}
 			}
@@ -992,7 +990,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____senod_lev1_selvl_id, value) != 0)
 				{
 					OnPropertyChanging("senod_lev1_selvl_id");
-					f____senod_lev1_selvl_id = (Nullable<int>)value;
+					f____senod_lev1_selvl_id = value;
 					OnPropertyChanged("senod_lev1_selvl_id");
 				}
 			}
@@ -1011,7 +1009,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____selvl_secondary_sgroup1, value) != 0)
 				{
 					OnPropertyChanging("selvl_secondary_sgroup1");
-					f____selvl_secondary_sgroup1 = (string)value;
+					f____selvl_secondary_sgroup1 = value;
 					OnPropertyChanged("selvl_secondary_sgroup1");
 				}
 			}
@@ -1030,7 +1028,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____selvl_description1, value) != 0)
 				{
 					OnPropertyChanging("selvl_description1");
-					f____selvl_description1 = (string)value;
+					f____selvl_description1 = value;
 					OnPropertyChanged("selvl_description1");
 				}
 			}
@@ -1049,7 +1047,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____senod_lev2_selvl_id, value) != 0)
 				{
 					OnPropertyChanging("senod_lev2_selvl_id");
-					f____senod_lev2_selvl_id = (Nullable<int>)value;
+					f____senod_lev2_selvl_id = value;
 					OnPropertyChanged("senod_lev2_selvl_id");
 				}
 			}
@@ -1068,7 +1066,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____selvl_secondary_sgroup2, value) != 0)
 				{
 					OnPropertyChanging("selvl_secondary_sgroup2");
-					f____selvl_secondary_sgroup2 = (string)value;
+					f____selvl_secondary_sgroup2 = value;
 					OnPropertyChanged("selvl_secondary_sgroup2");
 				}
 			}
@@ -1087,7 +1085,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____selvl_description2, value) != 0)
 				{
 					OnPropertyChanging("selvl_description2");
-					f____selvl_description2 = (string)value;
+					f____selvl_description2 = value;
 					OnPropertyChanged("selvl_description2");
 				}
 			}
@@ -1106,7 +1104,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____senod_lev3_selvl_id, value) != 0)
 				{
 					OnPropertyChanging("senod_lev3_selvl_id");
-					f____senod_lev3_selvl_id = (Nullable<int>)value;
+					f____senod_lev3_selvl_id = value;
 					OnPropertyChanged("senod_lev3_selvl_id");
 				}
 			}
@@ -1125,7 +1123,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____selvl_secondary_sgroup3, value) != 0)
 				{
 					OnPropertyChanging("selvl_secondary_sgroup3");
-					f____selvl_secondary_sgroup3 = (string)value;
+					f____selvl_secondary_sgroup3 = value;
 					OnPropertyChanged("selvl_secondary_sgroup3");
 				}
 			}
@@ -1144,7 +1142,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____selvl_description3, value) != 0)
 				{
 					OnPropertyChanging("selvl_description3");
-					f____selvl_description3 = (string)value;
+					f____selvl_description3 = value;
 					OnPropertyChanged("selvl_description3");
 				}
 			}
@@ -1163,7 +1161,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____senod_lev4_selvl_id, value) != 0)
 				{
 					OnPropertyChanging("senod_lev4_selvl_id");
-					f____senod_lev4_selvl_id = (Nullable<int>)value;
+					f____senod_lev4_selvl_id = value;
 					OnPropertyChanged("senod_lev4_selvl_id");
 				}
 			}
@@ -1182,7 +1180,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____selvl_secondary_sgroup4, value) != 0)
 				{
 					OnPropertyChanging("selvl_secondary_sgroup4");
-					f____selvl_secondary_sgroup4 = (string)value;
+					f____selvl_secondary_sgroup4 = value;
 					OnPropertyChanged("selvl_secondary_sgroup4");
 				}
 			}
@@ -1201,7 +1199,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____selvl_description4, value) != 0)
 				{
 					OnPropertyChanging("selvl_description4");
-					f____selvl_description4 = (string)value;
+					f____selvl_description4 = value;
 					OnPropertyChanged("selvl_description4");
 				}
 			}
@@ -1220,7 +1218,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____senod_lev5_selvl_id, value) != 0)
 				{
 					OnPropertyChanging("senod_lev5_selvl_id");
-					f____senod_lev5_selvl_id = (Nullable<int>)value;
+					f____senod_lev5_selvl_id = value;
 					OnPropertyChanged("senod_lev5_selvl_id");
 				}
 			}
@@ -1239,7 +1237,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____selvl_secondary_sgroup5, value) != 0)
 				{
 					OnPropertyChanging("selvl_secondary_sgroup5");
-					f____selvl_secondary_sgroup5 = (string)value;
+					f____selvl_secondary_sgroup5 = value;
 					OnPropertyChanged("selvl_secondary_sgroup5");
 				}
 			}
@@ -1258,7 +1256,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____selvl_description5, value) != 0)
 				{
 					OnPropertyChanging("selvl_description5");
-					f____selvl_description5 = (string)value;
+					f____selvl_description5 = value;
 					OnPropertyChanged("selvl_description5");
 				}
 			}
@@ -1280,7 +1278,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____se_sat_id, value) != 0)
 				{
 					OnPropertyChanging("se_sat_id");
-					f____se_sat_id = (int)value;
+					f____se_sat_id = value;
 					OnPropertyChanged("se_sat_id");
 				}
 			}
@@ -1299,7 +1297,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____sat_account_type, value) != 0)
 				{
 					OnPropertyChanging("sat_account_type");
-					f____sat_account_type = (string)value;
+					f____sat_account_type = value;
 					OnPropertyChanged("sat_account_type");
 				}
 			}
@@ -1318,7 +1316,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____sat_description, value) != 0)
 				{
 					OnPropertyChanging("sat_description");
-					f____sat_description = (string)value;
+					f____sat_description = value;
 					OnPropertyChanged("sat_description");
 				}
 			}
@@ -1340,7 +1338,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____se_sag_id, value) != 0)
 				{
 					OnPropertyChanging("se_sag_id");
-					f____se_sag_id = (int)value;
+					f____se_sag_id = value;
 					OnPropertyChanged("se_sag_id");
 				}
 			}
@@ -1359,7 +1357,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____sag_account_group, value) != 0)
 				{
 					OnPropertyChanging("sag_account_group");
-					f____sag_account_group = (string)value;
+					f____sag_account_group = value;
 					OnPropertyChanged("sag_account_group");
 				}
 			}
@@ -1378,7 +1376,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____sag_description, value) != 0)
 				{
 					OnPropertyChanging("sag_description");
-					f____sag_description = (string)value;
+					f____sag_description = value;
 					OnPropertyChanged("sag_description");
 				}
 			}
@@ -1401,7 +1399,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____prd_id, value) != 0)
 				{
 					OnPropertyChanging("prd_id");
-					f____prd_id = (Nullable<int>)value;
+					f____prd_id = value;
 					OnPropertyChanged("prd_id");
 				}
 			}
@@ -1420,7 +1418,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____prd_production_type, value) != 0)
 				{
 					OnPropertyChanging("prd_production_type");
-					f____prd_production_type = (string)value;
+					f____prd_production_type = value;
 					OnPropertyChanged("prd_production_type");
 				}
 			}
@@ -1439,7 +1437,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____prd_description, value) != 0)
 				{
 					OnPropertyChanging("prd_description");
-					f____prd_description = (string)value;
+					f____prd_description = value;
 					OnPropertyChanged("prd_description");
 				}
 			}
@@ -1461,7 +1459,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____jc_id, value) != 0)
 				{
 					OnPropertyChanging("jc_id");
-					f____jc_id = (int)value;
+					f____jc_id = value;
 					OnPropertyChanged("jc_id");
 				}
 			}
@@ -1480,7 +1478,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____jc_job_cost_code, value) != 0)
 				{
 					OnPropertyChanging("jc_job_cost_code");
-					f____jc_job_cost_code = (string)value;
+					f____jc_job_cost_code = value;
 					OnPropertyChanged("jc_job_cost_code");
 				}
 			}
@@ -1499,7 +1497,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____jc_description, value) != 0)
 				{
 					OnPropertyChanging("jc_description");
-					f____jc_description = (string)value;
+					f____jc_description = value;
 					OnPropertyChanged("jc_description");
 				}
 			}
@@ -1518,7 +1516,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____jc_manager_responsible, value) != 0)
 				{
 					OnPropertyChanging("jc_manager_responsible");
-					f____jc_manager_responsible = (string)value;
+					f____jc_manager_responsible = value;
 					OnPropertyChanged("jc_manager_responsible");
 				}
 			}
@@ -1540,7 +1538,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____eo_eog_id, value) != 0)
 				{
 					OnPropertyChanging("eo_eog_id");
-					f____eo_eog_id = (int)value;
+					f____eo_eog_id = value;
 					OnPropertyChanged("eo_eog_id");
 				}
 			}
@@ -1559,7 +1557,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eog_organization_group, value) != 0)
 				{
 					OnPropertyChanging("eog_organization_group");
-					f____eog_organization_group = (string)value;
+					f____eog_organization_group = value;
 					OnPropertyChanged("eog_organization_group");
 				}
 			}
@@ -1578,7 +1576,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eog_description, value) != 0)
 				{
 					OnPropertyChanging("eog_description");
-					f____eog_description = (string)value;
+					f____eog_description = value;
 					OnPropertyChanged("eog_description");
 				}
 			}
@@ -1600,7 +1598,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____eo_id, value) != 0)
 				{
 					OnPropertyChanging("eo_id");
-					f____eo_id = (int)value;
+					f____eo_id = value;
 					OnPropertyChanged("eo_id");
 				}
 			}
@@ -1619,7 +1617,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eo_organization_unit, value) != 0)
 				{
 					OnPropertyChanging("eo_organization_unit");
-					f____eo_organization_unit = (string)value;
+					f____eo_organization_unit = value;
 					OnPropertyChanged("eo_organization_unit");
 				}
 			}
@@ -1638,7 +1636,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eo_description, value) != 0)
 				{
 					OnPropertyChanging("eo_description");
-					f____eo_description = (string)value;
+					f____eo_description = value;
 					OnPropertyChanged("eo_description");
 				}
 			}
@@ -1661,7 +1659,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ebnod_lev1_eblvl_id, value) != 0)
 				{
 					OnPropertyChanging("ebnod_lev1_eblvl_id");
-					f____ebnod_lev1_eblvl_id = (Nullable<int>)value;
+					f____ebnod_lev1_eblvl_id = value;
 					OnPropertyChanged("ebnod_lev1_eblvl_id");
 				}
 			}
@@ -1680,7 +1678,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eblvl_earning_benefit_sgroup1, value) != 0)
 				{
 					OnPropertyChanging("eblvl_earning_benefit_sgroup1");
-					f____eblvl_earning_benefit_sgroup1 = (string)value;
+					f____eblvl_earning_benefit_sgroup1 = value;
 					OnPropertyChanged("eblvl_earning_benefit_sgroup1");
 				}
 			}
@@ -1699,7 +1697,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eblvl_description1, value) != 0)
 				{
 					OnPropertyChanging("eblvl_description1");
-					f____eblvl_description1 = (string)value;
+					f____eblvl_description1 = value;
 					OnPropertyChanged("eblvl_description1");
 				}
 			}
@@ -1718,7 +1716,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ebnod_lev2_eblvl_id, value) != 0)
 				{
 					OnPropertyChanging("ebnod_lev2_eblvl_id");
-					f____ebnod_lev2_eblvl_id = (Nullable<int>)value;
+					f____ebnod_lev2_eblvl_id = value;
 					OnPropertyChanged("ebnod_lev2_eblvl_id");
 				}
 			}
@@ -1737,7 +1735,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eblvl_earning_benefit_sgroup2, value) != 0)
 				{
 					OnPropertyChanging("eblvl_earning_benefit_sgroup2");
-					f____eblvl_earning_benefit_sgroup2 = (string)value;
+					f____eblvl_earning_benefit_sgroup2 = value;
 					OnPropertyChanged("eblvl_earning_benefit_sgroup2");
 				}
 			}
@@ -1756,7 +1754,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eblvl_description2, value) != 0)
 				{
 					OnPropertyChanging("eblvl_description2");
-					f____eblvl_description2 = (string)value;
+					f____eblvl_description2 = value;
 					OnPropertyChanged("eblvl_description2");
 				}
 			}
@@ -1775,7 +1773,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ebnod_lev3_eblvl_id, value) != 0)
 				{
 					OnPropertyChanging("ebnod_lev3_eblvl_id");
-					f____ebnod_lev3_eblvl_id = (Nullable<int>)value;
+					f____ebnod_lev3_eblvl_id = value;
 					OnPropertyChanged("ebnod_lev3_eblvl_id");
 				}
 			}
@@ -1794,7 +1792,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eblvl_earning_benefit_sgroup3, value) != 0)
 				{
 					OnPropertyChanging("eblvl_earning_benefit_sgroup3");
-					f____eblvl_earning_benefit_sgroup3 = (string)value;
+					f____eblvl_earning_benefit_sgroup3 = value;
 					OnPropertyChanged("eblvl_earning_benefit_sgroup3");
 				}
 			}
@@ -1813,7 +1811,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eblvl_description3, value) != 0)
 				{
 					OnPropertyChanging("eblvl_description3");
-					f____eblvl_description3 = (string)value;
+					f____eblvl_description3 = value;
 					OnPropertyChanged("eblvl_description3");
 				}
 			}
@@ -1832,7 +1830,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ebnod_lev4_eblvl_id, value) != 0)
 				{
 					OnPropertyChanging("ebnod_lev4_eblvl_id");
-					f____ebnod_lev4_eblvl_id = (Nullable<int>)value;
+					f____ebnod_lev4_eblvl_id = value;
 					OnPropertyChanged("ebnod_lev4_eblvl_id");
 				}
 			}
@@ -1851,7 +1849,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eblvl_earning_benefit_sgroup4, value) != 0)
 				{
 					OnPropertyChanging("eblvl_earning_benefit_sgroup4");
-					f____eblvl_earning_benefit_sgroup4 = (string)value;
+					f____eblvl_earning_benefit_sgroup4 = value;
 					OnPropertyChanged("eblvl_earning_benefit_sgroup4");
 				}
 			}
@@ -1870,7 +1868,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eblvl_description4, value) != 0)
 				{
 					OnPropertyChanging("eblvl_description4");
-					f____eblvl_description4 = (string)value;
+					f____eblvl_description4 = value;
 					OnPropertyChanged("eblvl_description4");
 				}
 			}
@@ -1889,7 +1887,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ebnod_lev5_eblvl_id, value) != 0)
 				{
 					OnPropertyChanging("ebnod_lev5_eblvl_id");
-					f____ebnod_lev5_eblvl_id = (Nullable<int>)value;
+					f____ebnod_lev5_eblvl_id = value;
 					OnPropertyChanged("ebnod_lev5_eblvl_id");
 				}
 			}
@@ -1908,7 +1906,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eblvl_earning_benefit_sgroup5, value) != 0)
 				{
 					OnPropertyChanging("eblvl_earning_benefit_sgroup5");
-					f____eblvl_earning_benefit_sgroup5 = (string)value;
+					f____eblvl_earning_benefit_sgroup5 = value;
 					OnPropertyChanged("eblvl_earning_benefit_sgroup5");
 				}
 			}
@@ -1927,7 +1925,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eblvl_description5, value) != 0)
 				{
 					OnPropertyChanging("eblvl_description5");
-					f____eblvl_description5 = (string)value;
+					f____eblvl_description5 = value;
 					OnPropertyChanged("eblvl_description5");
 				}
 			}
@@ -1949,7 +1947,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____eb_id, value) != 0)
 				{
 					OnPropertyChanging("eb_id");
-					f____eb_id = (int)value;
+					f____eb_id = value;
 					OnPropertyChanged("eb_id");
 				}
 			}
@@ -1968,7 +1966,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eb_earning_benefit_code, value) != 0)
 				{
 					OnPropertyChanging("eb_earning_benefit_code");
-					f____eb_earning_benefit_code = (string)value;
+					f____eb_earning_benefit_code = value;
 					OnPropertyChanged("eb_earning_benefit_code");
 				}
 			}
@@ -1987,7 +1985,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eb_labour_category, value) != 0)
 				{
 					OnPropertyChanging("eb_labour_category");
-					f____eb_labour_category = (string)value;
+					f____eb_labour_category = value;
 					OnPropertyChanged("eb_labour_category");
 				}
 			}
@@ -2006,7 +2004,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____eb_description, value) != 0)
 				{
 					OnPropertyChanging("eb_description");
-					f____eb_description = (string)value;
+					f____eb_description = value;
 					OnPropertyChanged("eb_description");
 				}
 			}
@@ -2028,7 +2026,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____eb_ebty_id, value) != 0)
 				{
 					OnPropertyChanging("eb_ebty_id");
-					f____eb_ebty_id = (int)value;
+					f____eb_ebty_id = value;
 					OnPropertyChanged("eb_ebty_id");
 				}
 			}
@@ -2047,7 +2045,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ebty_earning_or_benefit, value) != 0)
 				{
 					OnPropertyChanging("ebty_earning_or_benefit");
-					f____ebty_earning_or_benefit = (string)value;
+					f____ebty_earning_or_benefit = value;
 					OnPropertyChanged("ebty_earning_or_benefit");
 				}
 			}
@@ -2066,7 +2064,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ebty_description, value) != 0)
 				{
 					OnPropertyChanging("ebty_description");
-					f____ebty_description = (string)value;
+					f____ebty_description = value;
 					OnPropertyChanged("ebty_description");
 				}
 			}
@@ -2089,7 +2087,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ectnod_lev1_ectlvl_id, value) != 0)
 				{
 					OnPropertyChanging("ectnod_lev1_ectlvl_id");
-					f____ectnod_lev1_ectlvl_id = (Nullable<int>)value;
+					f____ectnod_lev1_ectlvl_id = value;
 					OnPropertyChanged("ectnod_lev1_ectlvl_id");
 				}
 			}
@@ -2108,7 +2106,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ectlvl_employee_class_sgroup1, value) != 0)
 				{
 					OnPropertyChanging("ectlvl_employee_class_sgroup1");
-					f____ectlvl_employee_class_sgroup1 = (string)value;
+					f____ectlvl_employee_class_sgroup1 = value;
 					OnPropertyChanged("ectlvl_employee_class_sgroup1");
 				}
 			}
@@ -2127,7 +2125,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ectlvl_description1, value) != 0)
 				{
 					OnPropertyChanging("ectlvl_description1");
-					f____ectlvl_description1 = (string)value;
+					f____ectlvl_description1 = value;
 					OnPropertyChanged("ectlvl_description1");
 				}
 			}
@@ -2146,7 +2144,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ectnod_lev2_ectlvl_id, value) != 0)
 				{
 					OnPropertyChanging("ectnod_lev2_ectlvl_id");
-					f____ectnod_lev2_ectlvl_id = (Nullable<int>)value;
+					f____ectnod_lev2_ectlvl_id = value;
 					OnPropertyChanged("ectnod_lev2_ectlvl_id");
 				}
 			}
@@ -2165,7 +2163,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ectlvl_employee_class_sgroup2, value) != 0)
 				{
 					OnPropertyChanging("ectlvl_employee_class_sgroup2");
-					f____ectlvl_employee_class_sgroup2 = (string)value;
+					f____ectlvl_employee_class_sgroup2 = value;
 					OnPropertyChanged("ectlvl_employee_class_sgroup2");
 				}
 			}
@@ -2184,7 +2182,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ectlvl_description2, value) != 0)
 				{
 					OnPropertyChanging("ectlvl_description2");
-					f____ectlvl_description2 = (string)value;
+					f____ectlvl_description2 = value;
 					OnPropertyChanged("ectlvl_description2");
 				}
 			}
@@ -2203,7 +2201,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ectnod_lev3_ectlvl_id, value) != 0)
 				{
 					OnPropertyChanging("ectnod_lev3_ectlvl_id");
-					f____ectnod_lev3_ectlvl_id = (Nullable<int>)value;
+					f____ectnod_lev3_ectlvl_id = value;
 					OnPropertyChanged("ectnod_lev3_ectlvl_id");
 				}
 			}
@@ -2222,7 +2220,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ectlvl_employee_class_sgroup3, value) != 0)
 				{
 					OnPropertyChanging("ectlvl_employee_class_sgroup3");
-					f____ectlvl_employee_class_sgroup3 = (string)value;
+					f____ectlvl_employee_class_sgroup3 = value;
 					OnPropertyChanged("ectlvl_employee_class_sgroup3");
 				}
 			}
@@ -2241,7 +2239,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ectlvl_description3, value) != 0)
 				{
 					OnPropertyChanging("ectlvl_description3");
-					f____ectlvl_description3 = (string)value;
+					f____ectlvl_description3 = value;
 					OnPropertyChanged("ectlvl_description3");
 				}
 			}
@@ -2260,7 +2258,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ectnod_lev4_ectlvl_id, value) != 0)
 				{
 					OnPropertyChanging("ectnod_lev4_ectlvl_id");
-					f____ectnod_lev4_ectlvl_id = (Nullable<int>)value;
+					f____ectnod_lev4_ectlvl_id = value;
 					OnPropertyChanged("ectnod_lev4_ectlvl_id");
 				}
 			}
@@ -2279,7 +2277,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ectlvl_employee_class_sgroup4, value) != 0)
 				{
 					OnPropertyChanging("ectlvl_employee_class_sgroup4");
-					f____ectlvl_employee_class_sgroup4 = (string)value;
+					f____ectlvl_employee_class_sgroup4 = value;
 					OnPropertyChanged("ectlvl_employee_class_sgroup4");
 				}
 			}
@@ -2298,7 +2296,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ectlvl_description4, value) != 0)
 				{
 					OnPropertyChanging("ectlvl_description4");
-					f____ectlvl_description4 = (string)value;
+					f____ectlvl_description4 = value;
 					OnPropertyChanged("ectlvl_description4");
 				}
 			}
@@ -2317,7 +2315,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____ectnod_lev5_ectlvl_id, value) != 0)
 				{
 					OnPropertyChanging("ectnod_lev5_ectlvl_id");
-					f____ectnod_lev5_ectlvl_id = (Nullable<int>)value;
+					f____ectnod_lev5_ectlvl_id = value;
 					OnPropertyChanged("ectnod_lev5_ectlvl_id");
 				}
 			}
@@ -2336,7 +2334,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ectlvl_employee_class_sgroup5, value) != 0)
 				{
 					OnPropertyChanging("ectlvl_employee_class_sgroup5");
-					f____ectlvl_employee_class_sgroup5 = (string)value;
+					f____ectlvl_employee_class_sgroup5 = value;
 					OnPropertyChanged("ectlvl_employee_class_sgroup5");
 				}
 			}
@@ -2355,7 +2353,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ectlvl_description5, value) != 0)
 				{
 					OnPropertyChanging("ectlvl_description5");
-					f____ectlvl_description5 = (string)value;
+					f____ectlvl_description5 = value;
 					OnPropertyChanged("ectlvl_description5");
 				}
 			}
@@ -2377,7 +2375,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____ect_id, value) != 0)
 				{
 					OnPropertyChanging("ect_id");
-					f____ect_id = (int)value;
+					f____ect_id = value;
 					OnPropertyChanged("ect_id");
 				}
 			}
@@ -2396,7 +2394,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ect_employee_class, value) != 0)
 				{
 					OnPropertyChanging("ect_employee_class");
-					f____ect_employee_class = (string)value;
+					f____ect_employee_class = value;
 					OnPropertyChanged("ect_employee_class");
 				}
 			}
@@ -2415,7 +2413,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ect_description, value) != 0)
 				{
 					OnPropertyChanging("ect_description");
-					f____ect_description = (string)value;
+					f____ect_description = value;
 					OnPropertyChanged("ect_description");
 				}
 			}
@@ -2437,7 +2435,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____ect_ecg_id, value) != 0)
 				{
 					OnPropertyChanging("ect_ecg_id");
-					f____ect_ecg_id = (int)value;
+					f____ect_ecg_id = value;
 					OnPropertyChanged("ect_ecg_id");
 				}
 			}
@@ -2456,7 +2454,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ecg_employee_class_group, value) != 0)
 				{
 					OnPropertyChanging("ecg_employee_class_group");
-					f____ecg_employee_class_group = (string)value;
+					f____ecg_employee_class_group = value;
 					OnPropertyChanged("ecg_employee_class_group");
 				}
 			}
@@ -2475,7 +2473,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____ecg_description, value) != 0)
 				{
 					OnPropertyChanging("ecg_description");
-					f____ecg_description = (string)value;
+					f____ecg_description = value;
 					OnPropertyChanged("ecg_description");
 				}
 			}
@@ -2497,7 +2495,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____et_id, value) != 0)
 				{
 					OnPropertyChanging("et_id");
-					f____et_id = (int)value;
+					f____et_id = value;
 					OnPropertyChanged("et_id");
 				}
 			}
@@ -2516,7 +2514,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____et_employee_type, value) != 0)
 				{
 					OnPropertyChanging("et_employee_type");
-					f____et_employee_type = (string)value;
+					f____et_employee_type = value;
 					OnPropertyChanged("et_employee_type");
 				}
 			}
@@ -2535,7 +2533,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____et_description, value) != 0)
 				{
 					OnPropertyChanging("et_description");
-					f____et_description = (string)value;
+					f____et_description = value;
 					OnPropertyChanged("et_description");
 				}
 			}
@@ -2557,7 +2555,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____et_etg_id, value) != 0)
 				{
 					OnPropertyChanging("et_etg_id");
-					f____et_etg_id = (int)value;
+					f____et_etg_id = value;
 					OnPropertyChanged("et_etg_id");
 				}
 			}
@@ -2576,7 +2574,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____etg_employee_type, value) != 0)
 				{
 					OnPropertyChanging("etg_employee_type");
-					f____etg_employee_type = (string)value;
+					f____etg_employee_type = value;
 					OnPropertyChanged("etg_employee_type");
 				}
 			}
@@ -2595,7 +2593,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____etg_description, value) != 0)
 				{
 					OnPropertyChanging("etg_description");
-					f____etg_description = (string)value;
+					f____etg_description = value;
 					OnPropertyChanged("etg_description");
 				}
 			}
@@ -2618,7 +2616,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____mprabea_empe_id, value) != 0)
 				{
 					OnPropertyChanging("mprabea_empe_id");
-					f____mprabea_empe_id = (int)value;
+					f____mprabea_empe_id = value;
 					OnPropertyChanged("mprabea_empe_id");
 				}
 			}
@@ -2637,7 +2635,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____empe_employee_number, value) != 0)
 				{
 					OnPropertyChanging("empe_employee_number");
-					f____empe_employee_number = (string)value;
+					f____empe_employee_number = value;
 					OnPropertyChanged("empe_employee_number");
 				}
 			}
@@ -2656,7 +2654,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____empe_employee_name, value) != 0)
 				{
 					OnPropertyChanging("empe_employee_name");
-					f____empe_employee_name = (string)value;
+					f____empe_employee_name = value;
 					OnPropertyChanged("empe_employee_name");
 				}
 			}
@@ -2679,7 +2677,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____proj_id, value) != 0)
 				{
 					OnPropertyChanging("proj_id");
-					f____proj_id = (Nullable<int>)value;
+					f____proj_id = value;
 					OnPropertyChanged("proj_id");
 				}
 			}
@@ -2698,7 +2696,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____proj_project_code, value) != 0)
 				{
 					OnPropertyChanging("proj_project_code");
-					f____proj_project_code = (string)value;
+					f____proj_project_code = value;
 					OnPropertyChanged("proj_project_code");
 				}
 			}
@@ -2717,7 +2715,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____proj_project_description, value) != 0)
 				{
 					OnPropertyChanging("proj_project_description");
-					f____proj_project_description = (string)value;
+					f____proj_project_description = value;
 					OnPropertyChanged("proj_project_description");
 				}
 			}
@@ -2740,7 +2738,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____proj_owner_syu_id, value) != 0)
 				{
 					OnPropertyChanging("proj_owner_syu_id");
-					f____proj_owner_syu_id = (Nullable<int>)value;
+					f____proj_owner_syu_id = value;
 					OnPropertyChanged("proj_owner_syu_id");
 				}
 			}
@@ -2759,7 +2757,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____proj_owner_syu_name, value) != 0)
 				{
 					OnPropertyChanging("proj_owner_syu_name");
-					f____proj_owner_syu_name = (string)value;
+					f____proj_owner_syu_name = value;
 					OnPropertyChanged("proj_owner_syu_name");
 				}
 			}
@@ -2781,7 +2779,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<int>>.Default.Compare(f____projc_preqc_id, value) != 0)
 				{
 					OnPropertyChanging("projc_preqc_id");
-					f____projc_preqc_id = (Nullable<int>)value;
+					f____projc_preqc_id = value;
 					OnPropertyChanged("projc_preqc_id");
 				}
 			}
@@ -2800,7 +2798,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____preqc_project_request_category, value) != 0)
 				{
 					OnPropertyChanging("preqc_project_request_category");
-					f____preqc_project_request_category = (string)value;
+					f____preqc_project_request_category = value;
 					OnPropertyChanged("preqc_project_request_category");
 				}
 			}
@@ -2819,7 +2817,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____preqc_description, value) != 0)
 				{
 					OnPropertyChanging("preqc_description");
-					f____preqc_description = (string)value;
+					f____preqc_description = value;
 					OnPropertyChanged("preqc_description");
 				}
 			}
@@ -2841,7 +2839,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<int>.Default.Compare(f____fy_id, value) != 0)
 				{
 					OnPropertyChanging("fy_id");
-					f____fy_id = (int)value;
+					f____fy_id = value;
 					OnPropertyChanged("fy_id");
 				}
 			}
@@ -2864,7 +2862,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<short>.Default.Compare(f____fy_fiscal_year, value) != 0)
 				{
 					OnPropertyChanging("fy_fiscal_year");
-					f____fy_fiscal_year = (short)value;
+					f____fy_fiscal_year = value;
 					OnPropertyChanged("fy_fiscal_year");
 				}
 			}
@@ -2883,7 +2881,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____fy_description, value) != 0)
 				{
 					OnPropertyChanging("fy_description");
-					f____fy_description = (string)value;
+					f____fy_description = value;
 					OnPropertyChanged("fy_description");
 				}
 			}
@@ -2911,7 +2909,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_ann_pra_amount, value) != 0)
 				{
 					OnPropertyChanging("mprabea_ann_pra_amount");
-					f____mprabea_ann_pra_amount = (decimal)value;
+					f____mprabea_ann_pra_amount = value;
 					OnPropertyChanged("mprabea_ann_pra_amount");
 				}
 			}
@@ -2930,7 +2928,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_ann_pra_hours, value) != 0)
 				{
 					OnPropertyChanging("mprabea_ann_pra_hours");
-					f____mprabea_ann_pra_hours = (decimal)value;
+					f____mprabea_ann_pra_hours = value;
 					OnPropertyChanged("mprabea_ann_pra_hours");
 				}
 			}
@@ -2949,7 +2947,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_ann_pra_ftes, value) != 0)
 				{
 					OnPropertyChanging("mprabea_ann_pra_ftes");
-					f____mprabea_ann_pra_ftes = (decimal)value;
+					f____mprabea_ann_pra_ftes = value;
 					OnPropertyChanged("mprabea_ann_pra_ftes");
 				}
 			}
@@ -2968,7 +2966,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_ann_prb_amount, value) != 0)
 				{
 					OnPropertyChanging("mprabea_ann_prb_amount");
-					f____mprabea_ann_prb_amount = (decimal)value;
+					f____mprabea_ann_prb_amount = value;
 					OnPropertyChanged("mprabea_ann_prb_amount");
 				}
 			}
@@ -2987,7 +2985,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_ann_prb_hours, value) != 0)
 				{
 					OnPropertyChanging("mprabea_ann_prb_hours");
-					f____mprabea_ann_prb_hours = (decimal)value;
+					f____mprabea_ann_prb_hours = value;
 					OnPropertyChanged("mprabea_ann_prb_hours");
 				}
 			}
@@ -3006,7 +3004,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_ann_prb_ftes, value) != 0)
 				{
 					OnPropertyChanging("mprabea_ann_prb_ftes");
-					f____mprabea_ann_prb_ftes = (decimal)value;
+					f____mprabea_ann_prb_ftes = value;
 					OnPropertyChanged("mprabea_ann_prb_ftes");
 				}
 			}
@@ -3029,7 +3027,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_py_ann_pra_amount, value) != 0)
 				{
 					OnPropertyChanging("mprabea_py_ann_pra_amount");
-					f____mprabea_py_ann_pra_amount = (decimal)value;
+					f____mprabea_py_ann_pra_amount = value;
 					OnPropertyChanged("mprabea_py_ann_pra_amount");
 				}
 			}
@@ -3048,7 +3046,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_py_ann_pra_hours, value) != 0)
 				{
 					OnPropertyChanging("mprabea_py_ann_pra_hours");
-					f____mprabea_py_ann_pra_hours = (decimal)value;
+					f____mprabea_py_ann_pra_hours = value;
 					OnPropertyChanged("mprabea_py_ann_pra_hours");
 				}
 			}
@@ -3067,7 +3065,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_py_ann_pra_ftes, value) != 0)
 				{
 					OnPropertyChanging("mprabea_py_ann_pra_ftes");
-					f____mprabea_py_ann_pra_ftes = (decimal)value;
+					f____mprabea_py_ann_pra_ftes = value;
 					OnPropertyChanged("mprabea_py_ann_pra_ftes");
 				}
 			}
@@ -3090,7 +3088,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_ann_prb_act_variance, value) != 0)
 				{
 					OnPropertyChanging("mprabea_ann_prb_act_variance");
-					f____mprabea_ann_prb_act_variance = (decimal)value;
+					f____mprabea_ann_prb_act_variance = value;
 					OnPropertyChanged("mprabea_ann_prb_act_variance");
 				}
 			}
@@ -3109,7 +3107,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_py_ann_prb_amount, value) != 0)
 				{
 					OnPropertyChanging("mprabea_py_ann_prb_amount");
-					f____mprabea_py_ann_prb_amount = (decimal)value;
+					f____mprabea_py_ann_prb_amount = value;
 					OnPropertyChanged("mprabea_py_ann_prb_amount");
 				}
 			}
@@ -3128,7 +3126,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_py_ann_prb_hours, value) != 0)
 				{
 					OnPropertyChanging("mprabea_py_ann_prb_hours");
-					f____mprabea_py_ann_prb_hours = (decimal)value;
+					f____mprabea_py_ann_prb_hours = value;
 					OnPropertyChanged("mprabea_py_ann_prb_hours");
 				}
 			}
@@ -3147,7 +3145,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<decimal>.Default.Compare(f____mprabea_py_ann_prb_ftes, value) != 0)
 				{
 					OnPropertyChanging("mprabea_py_ann_prb_ftes");
-					f____mprabea_py_ann_prb_ftes = (decimal)value;
+					f____mprabea_py_ann_prb_ftes = value;
 					OnPropertyChanged("mprabea_py_ann_prb_ftes");
 				}
 			}
@@ -3173,7 +3171,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<decimal>>.Default.Compare(f____mprabea_ann_prb_amount_variance, value) != 0)
 				{
 					OnPropertyChanging("mprabea_ann_prb_amount_variance");
-					f____mprabea_ann_prb_amount_variance = (Nullable<decimal>)value;
+					f____mprabea_ann_prb_amount_variance = value;
 					OnPropertyChanged("mprabea_ann_prb_amount_variance");
 				}
 			}
@@ -3192,7 +3190,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<decimal>>.Default.Compare(f____mprabea_ann_prb_hours_variance, value) != 0)
 				{
 					OnPropertyChanging("mprabea_ann_prb_hours_variance");
-					f____mprabea_ann_prb_hours_variance = (Nullable<decimal>)value;
+					f____mprabea_ann_prb_hours_variance = value;
 					OnPropertyChanged("mprabea_ann_prb_hours_variance");
 				}
 			}
@@ -3211,7 +3209,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<decimal>>.Default.Compare(f____mprabea_ann_prb_ftes_variance, value) != 0)
 				{
 					OnPropertyChanging("mprabea_ann_prb_ftes_variance");
-					f____mprabea_ann_prb_ftes_variance = (Nullable<decimal>)value;
+					f____mprabea_ann_prb_ftes_variance = value;
 					OnPropertyChanged("mprabea_ann_prb_ftes_variance");
 				}
 			}
@@ -3234,7 +3232,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<string>.Default.Compare(f____notes_key, value) != 0)
 				{
 					OnPropertyChanging("notes_key");
-					f____notes_key = (string)value;
+					f____notes_key = value;
 					OnPropertyChanged("notes_key");
 				}
 			}
@@ -3260,7 +3258,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<bool>>.Default.Compare(f____has_notes, value) != 0)
 				{
 					OnPropertyChanging("has_notes");
-					f____has_notes = (Nullable<bool>)value;
+					f____has_notes = value;
 					OnPropertyChanged("has_notes");
 				}
 			}
@@ -3283,7 +3281,7 @@ namespace BranoVan
 				if (System.Collections.Generic.Comparer<Nullable<bool>>.Default.Compare(f____fy_has_notes, value) != 0)
 				{
 					OnPropertyChanging("fy_has_notes");
-					f____fy_has_notes = (Nullable<bool>)value;
+					f____fy_has_notes = value;
 					OnPropertyChanged("fy_has_notes");
 				}
 			}
