@@ -66,7 +66,7 @@ namespace BranoVan
       // notifications afterwards.
       if (this.PropertyChanged == null || this.m____OldValues != null)
         return;
-      this.PropertyChanged((object) this, new PropertyChangedEventArgs(parameterName));
+      this.PropertyChanged(this, new PropertyChangedEventArgs(parameterName));
     }
 
     protected void OnPropertyChanging(string parameterName)
@@ -75,7 +75,7 @@ namespace BranoVan
       // EndUpdate.
       if (this.PropertyChanging == null)
         return;
-      this.PropertyChanging((object) this, new PropertyChangingEventArgs(parameterName));
+      this.PropertyChanging(this, new PropertyChangingEventArgs(parameterName));
     }
 
     /// <summary>

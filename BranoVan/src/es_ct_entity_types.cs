@@ -56,14 +56,14 @@ namespace BranoVan
       // Skipped during an open edit. No catch-up notification follows EndUpdate.
       if (this.PropertyChanged == null || this.m____OldValues != null)
         return;
-      this.PropertyChanged((object) this, new PropertyChangedEventArgs(parameterName));
+      this.PropertyChanged(this, new PropertyChangedEventArgs(parameterName));
     }
 
     protected void OnPropertyChanging(string parameterName)
     {
       if (this.PropertyChanging == null)
         return;
-      this.PropertyChanging((object) this, new PropertyChangingEventArgs(parameterName));
+      this.PropertyChanging(this, new PropertyChangingEventArgs(parameterName));
     }
 
     /// <summary>

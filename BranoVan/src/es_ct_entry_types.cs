@@ -59,7 +59,7 @@ namespace BranoVan
       // Suppressed during an open edit, so bound listeners miss changes made in it.
       if (this.PropertyChanged == null || this.m____OldValues != null)
         return;
-      this.PropertyChanged((object) this, new PropertyChangedEventArgs(parameterName));
+      this.PropertyChanged(this, new PropertyChangedEventArgs(parameterName));
     }
 
     protected void OnPropertyChanging(string parameterName)
@@ -68,7 +68,7 @@ namespace BranoVan
       // PropertyChanged.
       if (this.PropertyChanging == null)
         return;
-      this.PropertyChanging((object) this, new PropertyChangingEventArgs(parameterName));
+      this.PropertyChanging(this, new PropertyChangingEventArgs(parameterName));
     }
 
     /// <summary>

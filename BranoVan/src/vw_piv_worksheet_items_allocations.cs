@@ -299,7 +299,7 @@ namespace BranoVan
 			// inside the bracket only by reading the properties again.
 			if (this.PropertyChanged != null && __OldValues == null)
 			{
-				this.PropertyChanged((object)this, new global::System.ComponentModel.PropertyChangedEventArgs(parameterName));
+				this.PropertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(parameterName));
 			}
 		}
 		protected void OnPropertyChanging(String parameterName)
@@ -310,7 +310,7 @@ namespace BranoVan
 			// Changed while a bracket is open.
 			if (this.PropertyChanging != null)
 			{
-				this.PropertyChanging((object)this, new global::System.ComponentModel.PropertyChangingEventArgs(parameterName));
+				this.PropertyChanging(this, new global::System.ComponentModel.PropertyChangingEventArgs(parameterName));
 			}
 		}
 		/// <summary>

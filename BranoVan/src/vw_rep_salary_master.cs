@@ -211,7 +211,7 @@ namespace BranoVan {
                 if (this.m____OldValues==null) {
                     // The sender is this row, and the arguments carry only the property name, not
                     // the old or new value.
-                    this.PropertyChanged(((object)(this)), new System.ComponentModel.PropertyChangedEventArgs(parameterName));
+                    this.PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(parameterName));
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace BranoVan {
             if (this.PropertyChanging!=null) {
                 // The sender is this row. At this point the backing field still holds the old
                 // value.
-                this.PropertyChanging(((object)(this)), new System.ComponentModel.PropertyChangingEventArgs(parameterName));
+                this.PropertyChanging(this, new System.ComponentModel.PropertyChangingEventArgs(parameterName));
             }
         }
         /// <summary>
